@@ -1,0 +1,131 @@
+namespace AccountData.Tourism
+{
+    partial class FrmBrowsGroup
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn1 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn2 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.UI.GridViewTextBoxColumn gridViewTextBoxColumn3 = new Telerik.WinControls.UI.GridViewTextBoxColumn();
+            Telerik.WinControls.Data.SortDescriptor sortDescriptor1 = new Telerik.WinControls.Data.SortDescriptor();
+            Telerik.WinControls.UI.TableViewDefinition tableViewDefinition1 = new Telerik.WinControls.UI.TableViewDefinition();
+            this.GvTran = new Telerik.WinControls.UI.RadGridView();
+            ((System.ComponentModel.ISupportInitialize)(this.GvTran)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GvTran.MasterTemplate)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // GvTran
+            // 
+            this.GvTran.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
+            this.GvTran.Cursor = System.Windows.Forms.Cursors.Default;
+            this.GvTran.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.GvTran.Font = new System.Drawing.Font("Segoe UI", 8.25F);
+            this.GvTran.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.GvTran.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.GvTran.Location = new System.Drawing.Point(0, 0);
+            // 
+            // GvTran
+            // 
+            this.GvTran.MasterTemplate.AllowAddNewRow = false;
+            this.GvTran.MasterTemplate.AllowCellContextMenu = false;
+            this.GvTran.MasterTemplate.AllowColumnChooser = false;
+            this.GvTran.MasterTemplate.AllowColumnHeaderContextMenu = false;
+            this.GvTran.MasterTemplate.AllowColumnReorder = false;
+            this.GvTran.MasterTemplate.AllowColumnResize = false;
+            this.GvTran.MasterTemplate.AllowDeleteRow = false;
+            this.GvTran.MasterTemplate.AllowDragToGroup = false;
+            this.GvTran.MasterTemplate.AutoGenerateColumns = false;
+            this.GvTran.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
+            this.GvTran.MasterTemplate.ClipboardCopyMode = Telerik.WinControls.UI.GridViewClipboardCopyMode.Disabled;
+            this.GvTran.MasterTemplate.ClipboardCutMode = Telerik.WinControls.UI.GridViewClipboardCutMode.Disabled;
+            this.GvTran.MasterTemplate.ClipboardPasteMode = Telerik.WinControls.UI.GridViewClipboardPasteMode.Disabled;
+            gridViewTextBoxColumn1.EnableExpressionEditor = false;
+            gridViewTextBoxColumn1.FieldName = "GroupID";
+            gridViewTextBoxColumn1.HeaderText = "رقم";
+            gridViewTextBoxColumn1.MaxWidth = 100;
+            gridViewTextBoxColumn1.MinWidth = 100;
+            gridViewTextBoxColumn1.Name = "Col_ID";
+            gridViewTextBoxColumn1.ReadOnly = true;
+            gridViewTextBoxColumn1.Width = 100;
+            gridViewTextBoxColumn2.EnableExpressionEditor = false;
+            gridViewTextBoxColumn2.FieldName = "SerialNo";
+            gridViewTextBoxColumn2.HeaderText = "الرقم التسلسلي";
+            gridViewTextBoxColumn2.MinWidth = 100;
+            gridViewTextBoxColumn2.Name = "col_SerialNo";
+            gridViewTextBoxColumn2.Width = 103;
+            gridViewTextBoxColumn3.EnableExpressionEditor = false;
+            gridViewTextBoxColumn3.FieldName = "GroupName";
+            gridViewTextBoxColumn3.HeaderText = "الاسم بالعربي";
+            gridViewTextBoxColumn3.MinWidth = 200;
+            gridViewTextBoxColumn3.Name = "Col_Name";
+            gridViewTextBoxColumn3.ReadOnly = true;
+            gridViewTextBoxColumn3.Width = 295;
+            this.GvTran.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
+            gridViewTextBoxColumn1,
+            gridViewTextBoxColumn2,
+            gridViewTextBoxColumn3});
+            this.GvTran.MasterTemplate.EnableFiltering = true;
+            sortDescriptor1.PropertyName = "column1";
+            this.GvTran.MasterTemplate.SortDescriptors.AddRange(new Telerik.WinControls.Data.SortDescriptor[] {
+            sortDescriptor1});
+            this.GvTran.MasterTemplate.ViewDefinition = tableViewDefinition1;
+            this.GvTran.MinimumSize = new System.Drawing.Size(516, 424);
+            this.GvTran.Name = "GvTran";
+            this.GvTran.ReadOnly = true;
+            this.GvTran.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.GvTran.RootElement.MinSize = new System.Drawing.Size(516, 424);
+            this.GvTran.Size = new System.Drawing.Size(516, 424);
+            this.GvTran.TabIndex = 221;
+            this.GvTran.Text = "radGridView1";
+            this.GvTran.CellDoubleClick += new Telerik.WinControls.UI.GridViewCellEventHandler(this.GvTran_CellDoubleClick);
+            this.GvTran.DoubleClick += new System.EventHandler(this.GvTran_DoubleClick);
+            // 
+            // FrmBrowsGroup
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(500, 385);
+            this.Controls.Add(this.GvTran);
+            this.MaximizeBox = false;
+            this.MaximumSize = new System.Drawing.Size(516, 424);
+            this.MinimumSize = new System.Drawing.Size(516, 424);
+            this.Name = "FrmBrowsGroup";
+            this.Text = "بحث عن مجموعة";
+            this.Load += new System.EventHandler(this.FrmBrowsGroup_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.GvTran.MasterTemplate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GvTran)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Telerik.WinControls.UI.RadGridView GvTran;
+
+
+    }
+}
