@@ -600,6 +600,39 @@ namespace AccountData
             }
         }
 
+        /// <summary>
+        /// Lists the incoming cheques that can still be deposited: not yet deposited (FixD), collected
+        /// (FixAcc) or returned (ReturnCH). The grid is emptied first, so each call shows the current
+        /// list.
+        /// </summary>
+        private void FillGridView()
+        {
+            GvTranCheck.Rows.Clear();
+            using (AccountsysDataContext db = new AccountsysDataContext())
+            {
+                // A null flag means the step never ran, so it is tested explicitly: in SQL a null is
+                // neither equal nor unequal to 1.
+                var checks = (from c in db.Acc_CheckInComes
+                              join a in db.Acc_AccountDetails on c.AccountDetailID equals a.AccountDetailID
+                              join b in db.Acc_Banks on c.BankID equals b.BankID
+                              where (c.FixD == null || c.FixD != 1) && (c.FixAcc == null || c.FixAcc != 1) && (c.ReturnCH == null || c.ReturnCH != 1)
+                              select new { c.CheckNo, c.Amount, a.AccountDetailNameAr, a.AccountDetailNameEn, c.DueDate, b.BankNameAr, b.BankNameEn, c.AccountDetailID, c.BankID }).ToList();
+                foreach (var c in checks)
+                {
+                    // The values follow the grid's column order: Tran, gvCheckNo, gvAmount,
+                    // gvAccountName, gvDueDate, gvBankName, gvAccountID, gvBankID.
+                    if (GlobalVaribal.ILangInterFace == 0)
+                    {
+                        GvTranCheck.Rows.Add(false, c.CheckNo, c.Amount, c.AccountDetailNameAr, Convert.ToDateTime(c.DueDate).ToShortDateString(), c.BankNameAr, c.AccountDetailID, c.BankID);
+                    }
+                    else
+                    {
+                        GvTranCheck.Rows.Add(false, c.CheckNo, c.Amount, c.AccountDetailNameEn, Convert.ToDateTime(c.DueDate).ToShortDateString(), c.BankNameEn, c.AccountDetailID, c.BankID);
+                    }
+                }
+            }
+        }
+
         private void button2_Click(object sender, EventArgs e)
         {
             FillGridView();

@@ -767,5 +767,29 @@ namespace AccountData
             if (e.KeyCode == Keys.Return)
                 this.SelectNextControl(sender as Control, true, true, true, true);
         }
+
+        private void cbReturn_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                this.SelectNextControl(sender as Control, true, true, true, true);
+        }
+
+        private void cbAccural_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                this.SelectNextControl(sender as Control, true, true, true, true);
+        }
+
+        private void cbDeposit_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                this.SelectNextControl(sender as Control, true, true, true, true);
+        }
+
+        private void txtNotes_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+                this.SelectNextControl(sender as Control, true, true, true, true);
+        }
     }
 }

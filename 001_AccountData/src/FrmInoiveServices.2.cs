@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using DataAccess;
 using DevComponents.DotNetBar;
-using AccountCls;
 using TextJDWordS;
 using GeneralClasses;
 namespace AccountData
@@ -342,6 +341,23 @@ namespace AccountData
         }
 
         /// <summary>
+        /// Prints the invoice whose number is in txtInvoiceNo through the invoice report.
+        /// </summary>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ReportDataAccess.PrintCrystalReports Print = new ReportDataAccess.PrintCrystalReports();
+                FrmReportView Frpt = new FrmReportView(Print.Sp_Invoice(GlobalVaribal.ILangInterFace == 0 ? 1 : 0, txtInvoiceNo.Text));
+                Frpt.ShowDialog();
+            }
+            catch (Exception ex)
+            {
+                JDWORDS.Log_Error(this.Name, "btnPrint_Click", ex, GlobalVaribal.SUserName);
+            }
+        }
+
+        /// <summary>
         /// Open to add new data source
         /// </summary>
         /// <param name="sender"></param>
@@ -568,7 +584,7 @@ namespace AccountData
                     {
                         AutoText = (TextBox)e.Control;
                         AutoText.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                        AutoText.AutoCompleteCustomSource = DataService;
+                        AutoText.AutoCompleteCustomSource = Dataservice;
                         AutoText.AutoCompleteSource = AutoCompleteSource.CustomSource;
                     }
                 }
@@ -579,7 +595,7 @@ namespace AccountData
                     {
                         AutoText = (TextBox)e.Control;
                         AutoText.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                        AutoText.AutoCompleteCustomSource = DataServiceID;
+                        AutoText.AutoCompleteCustomSource = Dataserviceid;
                         AutoText.AutoCompleteSource = AutoCompleteSource.CustomSource;
                     }
                 }
@@ -590,7 +606,7 @@ namespace AccountData
                     {
                         AutoText = (TextBox)e.Control;
                         AutoText.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                        AutoText.AutoCompleteCustomSource = DataIvoiceAccount;
+                        AutoText.AutoCompleteCustomSource = Dataivoiceaccount;
                         AutoText.AutoCompleteSource = AutoCompleteSource.CustomSource;
                     }
                 }

@@ -371,7 +371,12 @@ namespace AccountData
                             // All pending inserts and edits are written here. The form is reset
                             // only after this succeeds.
                             _AccountsysDataContext.SubmitChanges();
-                            // Clear runs before Per and before the print prompt.
+                            // The print prompt comes before Clear, so that Yes prints the voucher
+                            // just saved while it is still on screen.
+                            if (MessageBox.Show(GlobalVaribal.ILangInterFace == 0 ? " تمت العملية بنجاح هل تريد الطباعة" : "The operation was successfully , You Wont Print, ", "ASAS-BS", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                            {
+                                btnPrint_Click(null, null);
+                            }
                             Clear();
                             cmbVoucherType.Focus();
                             Per();
@@ -381,20 +386,10 @@ namespace AccountData
                             if (GlobalVaribal.ILangInterFace == 0)
                             {
                                 splbl.Text = "تمت العملية بنجاح";
-                                if (MessageBox.Show(" تمت العملية بنجاح هل تريد الطباعة", "ASAS-BS", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                                {
-                                    // Printing is started through the print button handler, with
-                                    // no sender or event arguments.
-                                    btnPrint_Click(null, null);
-                                }
                             }
                             else
                             {
                                 splbl.Text = "The operation was successfully";
-                                if (MessageBox.Show("The operation was successfully , You Wont Print, ", "ASAS-BS", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                                {
-                                    btnPrint_Click(null, null);
-                                }
                             }
                             splbl.ForeColor = Color.Green;
                         }
@@ -741,6 +736,11 @@ namespace AccountData
                             #endregion
 
                             _AccountsysDataContext.SubmitChanges();
+                            // As on insert, the print prompt comes before Clear.
+                            if (MessageBox.Show(GlobalVaribal.ILangInterFace == 0 ? " تمت العملية بنجاح هل تريد الطباعة" : "The operation was successfully , You Wont Print, ", "ASAS-BS", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                            {
+                                btnPrint_Click(null, null);
+                            }
                             // Flag 0 puts the form back into browse mode before the buttons and
                             // text boxes are reset.
                             Flag = 0;
@@ -753,18 +753,10 @@ namespace AccountData
                             if (GlobalVaribal.ILangInterFace == 0)
                             {
                                 splbl.Text = "تمت العملية بنجاح";
-                                if (MessageBox.Show(" تمت العملية بنجاح هل تريد الطباعة", "ASAS-BS", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                                {
-                                    btnPrint_Click(null, null);
-                                }
                             }
                             else
                             {
                                 splbl.Text = "The operation was successfully";
-                                if (MessageBox.Show("The operation was successfully , You Wont Print, ", "ASAS-BS", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                                {
-                                    btnPrint_Click(null, null);
-                                }
                             }
                             splbl.ForeColor = Color.Green;
                         }

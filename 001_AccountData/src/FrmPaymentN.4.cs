@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using TextJDWordS;
 using DataAccess;
-using GeneralClasses.Clss;
 using ReportDataAccess;
  
 namespace AccountData
@@ -39,6 +38,21 @@ namespace AccountData
 
         private void btnLog_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Prints the voucher on screen (number and type) through the payment voucher report, in
+        /// Arabic for interface language 0 and in English otherwise.
+        /// </summary>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                PrintCrystalReports Print = new PrintCrystalReports();
+                FrmReportView Frpt = new FrmReportView(Print.AccountingTest(GlobalVaribal.ILangInterFace == 0 ? 1 : 0, Convert.ToInt32(txtVoucherNo.Text), Convert.ToInt32(cmbVoucherType.SelectedValue), GlobalVaribal.CompanyID, GlobalVaribal.BranchID));
+                Frpt.ShowDialog();
+            }
+            catch (Exception Err) { JDWORDS.Log_Error(Name, "btnPrint_Click", Err, GlobalVaribal.SUserName); }
         }
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)

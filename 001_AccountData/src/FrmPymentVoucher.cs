@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Threading;

@@ -560,6 +560,61 @@ namespace AccountData
             FillGridView4();
         }
 
+        /// <summary>
+        /// The four lists add the cheques not yet returned, one group after the other, each group
+        /// in the colour of its legend label (set in FrmReturnInCome_Load): deposited and collected,
+        /// collected only, deposited only, and neither. They append, so the grid is cleared first.
+        /// </summary>
+        private void FillGridView1()
+        {
+            FillGridView(true, true, lblAccrualDepositC.BackColor);
+        }
+
+        private void FillGridView2()
+        {
+            FillGridView(false, true, lblAccrualC.BackColor);
+        }
+
+        private void FillGridView3()
+        {
+            FillGridView(true, false, lblDepositC.BackColor);
+        }
+
+        private void FillGridView4()
+        {
+            FillGridView(false, false, lblNAccrualNDepositC.BackColor);
+        }
+
+        /// <summary>
+        /// Adds the cheques not returned (ReturnCH) whose deposit (FixD) and collection (FixAcc)
+        /// flags match, a flag counting as set only when it is 1.
+        /// </summary>
+        private void FillGridView(bool deposited, bool accrued, Color color)
+        {
+            using (AccountsysDataContext db = new AccountsysDataContext())
+            {
+                // A null ReturnCH is tested explicitly, because in SQL a null is neither equal nor
+                // unequal to 1; the group is then picked in memory.
+                var checks = (from c in db.Acc_CheckInComes
+                              join a in db.Acc_AccountDetails on c.AccountDetailID equals a.AccountDetailID
+                              join b in db.Acc_Banks on c.BankID equals b.BankID
+                              where c.ReturnCH == null || c.ReturnCH != 1
+                              select new { c.CheckNo, c.Amount, a.AccountDetailNameAr, a.AccountDetailNameEn, c.DueDate, b.BankNameAr, b.BankNameEn, c.AccountDetailID, c.BankID, c.FixD, c.FixAcc }).ToList()
+                              .Where(c => (c.FixD == 1) == deposited && (c.FixAcc == 1) == accrued);
+                foreach (var c in checks)
+                {
+                    // The values follow the grid's column order: Tran, gvCheckNo, gvAmount,
+                    // gvAccountName, gvDueDate, gvBankName, gvAccountID, gvBankID.
+                    int row;
+                    if (GlobalVaribal.ILangInterFace == 0)
+                        row = GvTranCheck.Rows.Add(false, c.CheckNo, c.Amount, c.AccountDetailNameAr, Convert.ToDateTime(c.DueDate).ToShortDateString(), c.BankNameAr, c.AccountDetailID, c.BankID);
+                    else
+                        row = GvTranCheck.Rows.Add(false, c.CheckNo, c.Amount, c.AccountDetailNameEn, Convert.ToDateTime(c.DueDate).ToShortDateString(), c.BankNameEn, c.AccountDetailID, c.BankID);
+                    GvTranCheck.Rows[row].DefaultCellStyle.BackColor = color;
+                }
+            }
+        }
+
         private void FrmReturnInCome_Load(object sender, EventArgs e)
         {
             FillCmpo();

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using GeneralClasses;
-using GeneralClasses.PresentationFontManager;
 
 namespace AccountData
 {

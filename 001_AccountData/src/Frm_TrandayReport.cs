@@ -148,6 +148,75 @@ namespace AccountData
 
         }
         /// <summary>
+        /// Fills the grid from the journal (Acc_Tran_day) for the chosen dates, both included, and
+        /// voucher type (-1 for all): dt gets one row per voucher with its debit and credit totals,
+        /// Detaildt its lines, shown under it through Template1's relation "Tran". A voucher is
+        /// its number together with its type, so the relation uses both columns.
+        /// </summary>
+        private void btnexcute_Click(object sender, EventArgs e)
+        {
+            using (AccountsysDataContext db = new AccountsysDataContext())
+            {
+                DateTime d1 = txtfromDate.Value.Date;
+                DateTime d2 = txtToDate.Value.Date;
+                int type = Convert.ToInt32(ddlVoucherType.SelectedValue);
+                var lines = (from t in db.Acc_Tran_days
+                             join v in db.Acc_VoutcherTypes on t.VoutcherTypeNo equals v.VoutcherTypeID
+                             join a in db.Acc_AccountDetails on t.AccountDetailNO equals a.AccountDetailID
+                             where t.Vo_date >= d1 && t.Vo_date <= d2 && (type == -1 || t.VoutcherTypeNo == type)
+                             orderby t.Vo_date, t.VoutcherTypeNo, t.Vo_no, t.TranNumber
+                             select new { t.Vo_no, t.VoutcherTypeNo, v.VoutcherTypeNameAr, v.VoutcherTypeNameEn, t.Vo_date, t.Debt, t.Credit, t.Subject, t.AccountDetailNO, a.AccountDetailNameAr, a.AccountDetailNameEn }).ToList();
+
+                dt = new DataTable();
+                dt.Columns.Add("TransNo", typeof(int));
+                dt.Columns.Add("VoType", typeof(string));
+                dt.Columns.Add("Debt", typeof(double));
+                dt.Columns.Add("Credit", typeof(double));
+                dt.Columns.Add("CName", typeof(string));
+                dt.Columns.Add("Date", typeof(DateTime));
+                Detaildt = new DataTable();
+                Detaildt.Columns.Add("TransNo", typeof(int));
+                Detaildt.Columns.Add("VoType", typeof(string));
+                Detaildt.Columns.Add("Debt", typeof(double));
+                Detaildt.Columns.Add("Credit", typeof(double));
+                Detaildt.Columns.Add("Subject", typeof(string));
+                Detaildt.Columns.Add("AccountNo", typeof(string));
+                Detaildt.Columns.Add("AccountName", typeof(string));
+                foreach (var voucher in lines.GroupBy(l => new { l.Vo_no, l.VoutcherTypeNo }))
+                {
+                    var first = voucher.First();
+                    string voType = GlobalVaribal.ILangView == 0 ? first.VoutcherTypeNameAr : first.VoutcherTypeNameEn;
+                    // The voucher's subject and date are those of its first line.
+                    dt.Rows.Add(first.Vo_no, voType, voucher.Sum(l => l.Debt ?? 0), voucher.Sum(l => l.Credit ?? 0), first.Subject, first.Vo_date);
+                    foreach (var l in voucher)
+                    {
+                        Detaildt.Rows.Add(l.Vo_no, voType, l.Debt ?? 0, l.Credit ?? 0, l.Subject, l.AccountDetailNO, GlobalVaribal.ILangView == 0 ? l.AccountDetailNameAr : l.AccountDetailNameEn);
+                    }
+                }
+
+                GvTran.DataSource = dt;
+                Template1.DataSource = Detaildt;
+                GridViewRelation relation = new GridViewRelation(GvTran.MasterGridViewTemplate);
+                relation.ChildTemplate = Template1;
+                relation.RelationName = "Tran";
+                relation.ParentColumnNames.Add("TransNo");
+                relation.ParentColumnNames.Add("VoType");
+                relation.ChildColumnNames.Add("TransNo");
+                relation.ChildColumnNames.Add("VoType");
+                GvTran.Relations.Clear();
+                GvTran.Relations.Add(relation);
+            }
+        }
+
+        /// <summary>
+        /// Summaries of the detail lines use the same currency format as the Debt and Credit columns.
+        /// </summary>
+        private void Template1_SummaryEvaluate(object sender, GroupSummaryEvaluationEventArgs e)
+        {
+            e.FormatString = GlobalVaribalCurrancy.FormatCurrncyS;
+        }
+
+        /// <summary>
         /// RadPrintDocument fills in the bracketed tokens at print time. PrintHierarchy with
         /// SelectViewToPrint includes the per-account child rows. Both objects are disposed once
         /// the modal preview closes.

@@ -864,7 +864,7 @@ namespace GeneralClasses
 				ProjectData.SetProjectError(ex3);
 				Exception ex4 = ex3;
 				// Errors are logged under "SaveToExcel1" and not rethrown.
-				Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel1", ex4);
+				ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel1", ex4);
 				ProjectData.ClearProjectError();
 			}
         }
@@ -1757,7 +1757,7 @@ namespace GeneralClasses
 				ProjectData.SetProjectError(ex3);
 				Exception ex4 = ex3;
 				// Logged as "SaveToExcel2".
-				Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel2", ex4);
+				ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel2", ex4);
 				ProjectData.ClearProjectError();
 			}
         }
@@ -1833,7 +1833,7 @@ namespace GeneralClasses
 			{
 				ProjectData.SetProjectError(ex3);
 				Exception ex4 = ex3;
-				Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel3", ex4);
+				ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel3", ex4);
 				ProjectData.ClearProjectError();
 			}
 		}
@@ -1891,7 +1891,7 @@ namespace GeneralClasses
 				Exception ex4 = ex3;
 				// This overload and the DataGridView overload both log under the same
 				// "SaveToExcel" name.
-				Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel", ex4);
+				ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel", ex4);
 				ProjectData.ClearProjectError();
 			}
         }
@@ -1964,7 +1964,7 @@ namespace GeneralClasses
 			{
 				ProjectData.SetProjectError(ex3);
 				Exception ex4 = ex3;
-				Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel", ex4);
+				ClsWeldetix.Log_Error("Cls_ForReport", "SaveToExcel", ex4);
 				ProjectData.ClearProjectError();
 			}
         }
@@ -2219,7 +2219,7 @@ namespace GeneralClasses
             {
                 ProjectData.SetProjectError(ex);
                 Exception ex2 = ex;
-                Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "ImportrToExecl", ex2);
+                ClsWeldetix.Log_Error("Cls_ForReport", "ImportrToExecl", ex2);
                 ProjectData.ClearProjectError();
             }
         }
@@ -2406,7 +2406,7 @@ namespace GeneralClasses
             {
                 ProjectData.SetProjectError(ex);
                 Exception ex2 = ex;
-                Weldetix.ClsWeldetix.Log_Error("Cls_ForReport", "ImportrToExeclWithoutDGVHeader", ex2);
+                ClsWeldetix.Log_Error("Cls_ForReport", "ImportrToExeclWithoutDGVHeader", ex2);
                 ProjectData.ClearProjectError();
             }
         }

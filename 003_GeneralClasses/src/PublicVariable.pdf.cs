@@ -225,7 +225,7 @@ namespace GeneralClasses
                 var iv = _obj.CreateIV(PublicVariable.FilePassword);
                 // Decryption writes the plain text to SQLFilePath, and that file is read and then
                 // deleted below.
-                _obj.EncryptOrDecryptFile(PublicVariable.SQLFilePathDec, PublicVariable.SQLFilePath, keys, iv, ClsGetSql.Mode.Decrypt);
+                _obj.EncryptOrDecryptFile(PublicVariable.SQLFilePathDec, PublicVariable.SQLFilePath, keys, iv, (int)ClsGetSql.CryptoAction.ActionDecrypt);
 
                 var _file = System.IO.File.OpenRead(PublicVariable.SQLFilePath);
                 StreamReader _line = new StreamReader(_file);

@@ -28,7 +28,7 @@ namespace ReportDataAccess
             constr = "Data Source=" + DataAccess.ConnectionStringCs.strConnectionServerName + ";Initial Catalog=" + DataAccess.ConnectionStringCs.strConnectionDatabaseName + ";Persist Security Info=True;User ID=" + DataAccess.ConnectionStringCs.strConnectionUserName + ";Password=" + DataAccess.ConnectionStringCs.strConnectionPassword + ";";
          }
 
-        public static DataTable Voucher(int VoNo, int Type)
+        public static DataTable Voucher(int VoNo, int Type, int CompanyID, int BranchID)
         {
             Connectionsrting();
             SqlConnection conn = new SqlConnection(constr);
@@ -43,6 +43,8 @@ namespace ReportDataAccess
             // value's length.
             cmd.Parameters.AddWithValue("@Vo_no", VoNo);
             cmd.Parameters.AddWithValue("@Type", Type);
+            cmd.Parameters.AddWithValue("@CompanyID", CompanyID);
+            cmd.Parameters.AddWithValue("@BranchID", BranchID);
             da.SelectCommand = cmd;
             // Fill opens the connection itself when it is closed and closes it again afterwards.
             // No explicit Open or Close is needed around it, and the connection is left closed on
@@ -71,7 +73,7 @@ namespace ReportDataAccess
             return data;
         }
 
-        public static DataTable TreeGenSetting()
+        public static DataTable TreeGenSetting(int CompanyID, int BranchID)
         {
             Connectionsrting();
             SqlConnection conn = new SqlConnection(constr);
@@ -81,15 +83,17 @@ namespace ReportDataAccess
             cmd.Connection = conn;
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "Sp_Check";
-            // Only @Types is sent here. The @Vo_no and @Type parameters used by the cheque branch
-            // are left out, so this branch must not depend on them.
+            // Only @Types and the company and branch are sent here. The @Vo_no and @Type parameters
+            // used by the cheque branch are left out, so this branch must not depend on them.
             cmd.Parameters.AddWithValue("@Types", "TreeGenSetting");
+            cmd.Parameters.AddWithValue("@CompanyID", CompanyID);
+            cmd.Parameters.AddWithValue("@BranchID", BranchID);
             da.SelectCommand = cmd;
             da.Fill(data);
             return data;
         }
 
-        public static DataTable AccountStatment(string accountId, DateTime d1, DateTime d2)
+        public static DataTable AccountStatment(string accountId, DateTime d1, DateTime d2, int CompanyID, int BranchID)
         {
             Connectionsrting();
             SqlConnection conn = new SqlConnection(constr);
@@ -106,6 +110,8 @@ namespace ReportDataAccess
             // such as whether the end date is inclusive, is decided inside the procedure.
             cmd.Parameters.AddWithValue("@date1", d1);
             cmd.Parameters.AddWithValue("@date2", d2);
+            cmd.Parameters.AddWithValue("@CompanyID", CompanyID);
+            cmd.Parameters.AddWithValue("@BranchID", BranchID);
             da.SelectCommand = cmd;
             da.Fill(data);
             return data;
@@ -129,7 +135,7 @@ namespace ReportDataAccess
             return data;
         }
 
-        public static DataTable AccountStatmentBalance(string accountId, DateTime d1)
+        public static DataTable AccountStatmentBalance(string accountId, DateTime d1, int CompanyID, int BranchID)
         {
             Connectionsrting();
             SqlConnection conn = new SqlConnection(constr);
@@ -143,6 +149,8 @@ namespace ReportDataAccess
             cmd.CommandText = "Sp_AccountStatmentArBefore";
             cmd.Parameters.AddWithValue("@AccountNo", accountId);
             cmd.Parameters.AddWithValue("@date1", d1);
+            cmd.Parameters.AddWithValue("@CompanyID", CompanyID);
+            cmd.Parameters.AddWithValue("@BranchID", BranchID);
             da.SelectCommand = cmd;
             da.Fill(data);
             return data;

@@ -14,10 +14,10 @@ namespace ReportDataAccess
      /// Voucher print: loads one voucher by number and type into the payment voucher template,
      /// Arabic for language 1 and English for 0.
      /// </summary>
-     public  ReportDocument AccountingTest(int ReportLang,int VoucherNo,int VType)
+     public  ReportDocument AccountingTest(int ReportLang,int VoucherNo,int VType,int CompanyID,int BranchID)
             {
                 System.Data.DataTable dtCustomers=new System.Data.DataTable();
-                dtCustomers = PrintCrystalReportDataAccess.Voucher(VoucherNo,VType);
+                dtCustomers = PrintCrystalReportDataAccess.Voucher(VoucherNo,VType,CompanyID,BranchID);
                 ReportDocument crystalReport = new ReportDocument();
                 if (ReportLang == 1)
                 {
@@ -44,12 +44,12 @@ namespace ReportDataAccess
                 return crystalReport;
             }
 #region   كشف حساب  
-     public ReportDocument AccountStatment(int ReportLang, string accountId, DateTime d1, DateTime d2)
+     public ReportDocument AccountStatment(int ReportLang, string accountId, DateTime d1, DateTime d2, int CompanyID, int BranchID)
      {
          System.Data.DataTable dtCustomers = new System.Data.DataTable();
          System.Data.DataTable dtBalance = new System.Data.DataTable();
-         dtCustomers = PrintCrystalReportDataAccess.AccountStatment(accountId, d1, d2);
-         dtBalance = PrintCrystalReportDataAccess.AccountStatmentBalance(accountId, d1.Date);
+         dtCustomers = PrintCrystalReportDataAccess.AccountStatment(accountId, d1, d2, CompanyID, BranchID);
+         dtBalance = PrintCrystalReportDataAccess.AccountStatmentBalance(accountId, d1.Date, CompanyID, BranchID);
          // Everything in this block depends on a balance row for the account; without one,
          // AccountDetaiBalance keeps the value from the data source and the running balance starts
          // from that.

@@ -110,7 +110,7 @@ namespace ReportDataAccess
                     // SingleOrDefault throws if more than one row exists and returns null if none
                     // does. With no row, the next line throws NullReferenceException, which the
                     // catch turns into 0.
-                    DataAccess.Setting _Setting = dt.Settings.Select(s => s).SingleOrDefault();
+                    DataAccess.Acc_Setting _Setting = dt.Acc_Settings.Select(s => s).SingleOrDefault();
 
                     // Fields are copied one at a time, so a failure partway leaves the earlier
                     // settings updated and the later ones at their previous values.

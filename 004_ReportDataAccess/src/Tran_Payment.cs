@@ -138,7 +138,7 @@ namespace ReportDataAccess
             return myDataTable;
         }
 
-        public static DataTable Brows(string name)
+        public static DataTable Brows(string name, int CompanyID, int BranchID)
         {
             Connectionsrting();
             SqlConnection myConnection = new SqlConnection(constr);
@@ -151,6 +151,8 @@ namespace ReportDataAccess
             myCommand.CommandText = "Sp_Check";
             // The parameter name is "@Types", unlike the "@Type" used by the other procedures.
             myCommand.Parameters.AddWithValue("@Types", name);
+            myCommand.Parameters.AddWithValue("@CompanyID", CompanyID);
+            myCommand.Parameters.AddWithValue("@BranchID", BranchID);
             adapter.SelectCommand = myCommand;
             adapter.Fill(myDataTable);
             return myDataTable;

@@ -4,9 +4,7 @@ using DataAccess;
 using System.Windows.Forms;
 using DataAccess.DB_Filed;
 using Telerik.WinControls.UI.Export;
-using CardSetting;
 using System.Drawing.Printing;
-using GeneralClasses.ModelClasses;
 using CrystalDecisions.CrystalReports.Engine;
 
 namespace AccountData.AccSetting

@@ -1,4 +1,3 @@
-using AccountData.Tree;
 using DataAccess;
 using DevComponents.DotNetBar;
 using System;

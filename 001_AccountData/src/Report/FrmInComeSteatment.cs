@@ -11,7 +11,6 @@ using AccountData.Report.Rpt;
 using CrystalDecisions.CrystalReports.Engine;
 using DataAccess;
 using AccountData.Properties;
-using AccountData.ReportDataAccess;
 using DataAccess.DB_Filed;
 using System.Linq.Expressions;
 
