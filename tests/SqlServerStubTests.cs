@@ -129,6 +129,23 @@ namespace AccountData.Tests
         }
 
         [Fact]
+        public void SecondConnectionWorksWhileTheFirstHoldsAWrite()
+        {
+            using (var a = new SqlConnection(connection))
+            using (var b = new SqlConnection(connection))
+            {
+                a.Open();
+                var tran = a.BeginTransaction();
+                new SqlCommand("INSERT INTO Acc_Bank (BankID) VALUES (9)", a, tran).ExecuteNonQuery();
+                b.Open();
+                Assert.Equal(0, (int)new SqlCommand("SELECT COUNT(*) FROM Acc_Bank", b).ExecuteScalar());
+                tran.Commit();
+                new SqlCommand("INSERT INTO Acc_Bank (BankID) VALUES (10)", b).ExecuteNonQuery();
+                Assert.Equal(2, (int)new SqlCommand("SELECT COUNT(*) FROM Acc_Bank", a).ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void BadStatementRaisesSqlException()
         {
             var e = Assert.Throws<SqlException>(() => Run("SELECT * FROM Acc_Nothing"));

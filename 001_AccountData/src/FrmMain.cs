@@ -289,19 +289,19 @@ namespace AccountData
 
         private void btnTree_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<frmTree>().Any())
+            if (Application.OpenForms.OfType<FrmTreeManual>().Any())
             {
-                if (Application.OpenForms.OfType<frmTree>().Single().WindowState == FormWindowState.Minimized)
+                if (Application.OpenForms.OfType<FrmTreeManual>().Single().WindowState == FormWindowState.Minimized)
                 {
-                    Application.OpenForms.OfType<frmTree>().Single().WindowState = FormWindowState.Normal;
+                    Application.OpenForms.OfType<FrmTreeManual>().Single().WindowState = FormWindowState.Normal;
                 }
 
-                Application.OpenForms.OfType<frmTree>().Single().Show();
+                Application.OpenForms.OfType<FrmTreeManual>().Single().Show();
 
             }
             else
             {
-                frmTree fo = new frmTree();
+                FrmTreeManual fo = new FrmTreeManual();
                 this.AddOwnedForm(fo);
                 fo.Show();
             }  
@@ -377,21 +377,21 @@ namespace AccountData
 
         private void btnTransaction_Click(object sender, EventArgs e)
         {
-            if (Application.OpenForms.OfType<FrmTransActionDaily>().Any())
+            if (Application.OpenForms.OfType<FrmTransaction>().Any())
             {
-                if (Application.OpenForms.OfType<FrmTransActionDaily>().Single().WindowState == FormWindowState.Minimized)
+                if (Application.OpenForms.OfType<FrmTransaction>().Single().WindowState == FormWindowState.Minimized)
                 {
                     // A minimized instance of this form is brought back maximized rather than
                     // Normal, matching the new instance opened maximized below.
-                    Application.OpenForms.OfType<FrmTransActionDaily>().Single().WindowState = FormWindowState.Maximized;
+                    Application.OpenForms.OfType<FrmTransaction>().Single().WindowState = FormWindowState.Maximized;
                 }
 
-                Application.OpenForms.OfType<FrmTransActionDaily>().Single().Show();
+                Application.OpenForms.OfType<FrmTransaction>().Single().Show();
 
             }
             else
             {
-                FrmTransActionDaily fo = new FrmTransActionDaily();
+                FrmTransaction fo = new FrmTransaction();
                 // WindowState is set before Show so the form's first appearance is already
                 // maximized, not at its designer size.
                 fo.WindowState = FormWindowState.Maximized;
@@ -404,19 +404,19 @@ namespace AccountData
         {
 
 
-            if (Application.OpenForms.OfType<FrmRecieptNN>().Any())
+            if (Application.OpenForms.OfType<FrmPymentVoucher>().Any())
             {
-                if (Application.OpenForms.OfType<FrmRecieptNN>().Single().WindowState == FormWindowState.Minimized)
+                if (Application.OpenForms.OfType<FrmPymentVoucher>().Single().WindowState == FormWindowState.Minimized)
                 {
-                    Application.OpenForms.OfType<FrmRecieptNN>().Single().WindowState = FormWindowState.Normal;
+                    Application.OpenForms.OfType<FrmPymentVoucher>().Single().WindowState = FormWindowState.Normal;
                 }
 
-                Application.OpenForms.OfType<FrmRecieptNN>().Single().Show();
+                Application.OpenForms.OfType<FrmPymentVoucher>().Single().Show();
 
             }
             else
             {
-                FrmRecieptNN fo = new FrmRecieptNN();
+                FrmPymentVoucher fo = new FrmPymentVoucher();
                 this.AddOwnedForm(fo);
                 fo.Show();
             }

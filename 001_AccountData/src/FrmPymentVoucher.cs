@@ -812,7 +812,7 @@ namespace AccountData
         {
             if (e.KeyCode == Keys.F9)
             {
-                using (FrmSearchVoucherNo objSearchTran = new FrmSearchVoucherNo())
+                using (FrmSearchVoucherNo objSearchTran = new FrmSearchVoucherNo(iVoucherType))
                 {
                     objSearchTran.ShowDialog();
                     // Setting the text raises TextChanged, which loads the chosen voucher through

@@ -818,7 +818,7 @@ namespace AccountData
         {
             if (e.KeyCode == Keys.F9)
             {
-                using (FrmSearchVoucherNo Frm = new FrmSearchVoucherNo())
+                using (FrmSearchVoucherNo Frm = new FrmSearchVoucherNo(iVoucherType))
                 {
                     Frm.ShowDialog();
                     // Loading happens on Leave through GetData, not here.

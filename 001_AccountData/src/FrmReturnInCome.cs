@@ -601,6 +601,9 @@ namespace AccountData
                               where c.ReturnCH == null || c.ReturnCH != 1
                               select new { c.CheckNo, c.Amount, a.AccountDetailNameAr, a.AccountDetailNameEn, c.DueDate, b.BankNameAr, b.BankNameEn, c.AccountDetailID, c.BankID, c.FixD, c.FixAcc }).ToList()
                               .Where(c => (c.FixD == 1) == deposited && (c.FixAcc == 1) == accrued);
+                // Each group gets its own style object: rows made from the template can share one.
+                DataGridViewCellStyle style = new DataGridViewCellStyle(GvTranCheck.RowTemplate.DefaultCellStyle);
+                style.BackColor = color;
                 foreach (var c in checks)
                 {
                     // The values follow the grid's column order: Tran, gvCheckNo, gvAmount,
@@ -610,7 +613,7 @@ namespace AccountData
                         row = GvTranCheck.Rows.Add(false, c.CheckNo, c.Amount, c.AccountDetailNameAr, Convert.ToDateTime(c.DueDate).ToShortDateString(), c.BankNameAr, c.AccountDetailID, c.BankID);
                     else
                         row = GvTranCheck.Rows.Add(false, c.CheckNo, c.Amount, c.AccountDetailNameEn, Convert.ToDateTime(c.DueDate).ToShortDateString(), c.BankNameEn, c.AccountDetailID, c.BankID);
-                    GvTranCheck.Rows[row].DefaultCellStyle.BackColor = color;
+                    GvTranCheck.Rows[row].DefaultCellStyle = style;
                 }
             }
         }

@@ -620,11 +620,11 @@ namespace AccountData
             {
                 case Keys.F4:
 
-                    // F4 opens frmTree only on the account number and account name columns.
+                    // F4 opens FrmTreeManual only on the account number and account name columns.
                     // Elsewhere it only shows a status message.
                     if (IndexCell == 0 || IndexCell == 1)
                     {
-                        using (frmTree frm = new frmTree())
+                        using (FrmTreeManual frm = new FrmTreeManual())
                         {
                             frm.ShowDialog();
 
@@ -651,19 +651,19 @@ namespace AccountData
                     }
                     break;
                 case Keys.F6:
-                    using (frmTree frm = new frmTree())
+                    using (FrmTreeManual frm = new FrmTreeManual())
                     {
                         frm.ShowDialog();
                     }
                     break;
                 case Keys.F7:
-                    using (frmTree frm = new frmTree())
+                    using (FrmTreeManual frm = new FrmTreeManual())
                     {
                         frm.ShowDialog();
                     }
                     break;
                 case Keys.F10:
-                    using (frmTree frm = new frmTree())
+                    using (FrmTreeManual frm = new FrmTreeManual())
                     {
                         frm.ShowDialog();
                     }

@@ -75,6 +75,7 @@ namespace AccountData
             this.TvChart.Name = "TvChart";
             this.TvChart.Size = new System.Drawing.Size(535, 344);
             this.TvChart.TabIndex = 10;
+            this.TvChart.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.TvChart_AfterSelect);
             // 
             // tvDeitals
             // 

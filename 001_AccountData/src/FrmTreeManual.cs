@@ -50,6 +50,13 @@ namespace AccountData
         private void TvChart_AfterSelect(object sender, TreeViewEventArgs e)
         {
             tvDeitals.Nodes.Clear();
+            using (AccountsysDataContext db = new AccountsysDataContext())
+            {
+                foreach (Acc_AccountDetail item in db.Acc_AccountDetails.Where(a => a.AccountChartID == Convert.ToString(e.Node.Tag)).ToList().Where(a => a.TypeAccount != true))
+                {
+                    tvDeitals.Nodes.Add(item.AccountDetailID + " " + (GlobalVaribal.ILangView == 0 ? item.AccountDetailNameAr : item.AccountDetailNameEn)).Tag = item.AccountDetailID;
+                }
+            }
         }
 
         
@@ -108,6 +115,7 @@ namespace AccountData
                     // With no node selected this throws and the status bar asks for a selection.
                     frmAccDetail.sAccountChiled = Convert.ToString(TvChart.SelectedNode.Tag);
                     frmAccDetail.ShowDialog();
+                    TvChart_AfterSelect(TvChart, new TreeViewEventArgs(TvChart.SelectedNode));
                 }
             }
             catch (Exception) {

@@ -276,13 +276,13 @@ namespace AccountData
         }
         private void btnTree_Click(object sender, EventArgs e)
         {
-            if (isload("frmTree"))
+            if (isload("FrmTreeManual"))
             {
             }
             else
             {
 
-                frmTree frm = new frmTree();
+                FrmTreeManual frm = new FrmTreeManual();
                 frm.MdiParent = this;
                 frm.Show();
             }
@@ -303,9 +303,9 @@ namespace AccountData
         private void btnDailyTransactions_Click(object sender, EventArgs e)
         {
             
-            // There is no isload check here either, so every click adds another FrmTranAction
+            // There is no isload check here either, so every click adds another FrmTransaction
             // child.
-            FrmTranAction frm = new FrmTranAction();
+            FrmTransaction frm = new FrmTransaction();
             frm.MdiParent = this;
             frm.Show();
         }
@@ -326,13 +326,13 @@ namespace AccountData
         private void btnReceipt_Click(object sender, EventArgs e)
         {
 
-            if (isload("FrmRecieptNN"))
+            if (isload("FrmPymentVoucher"))
             {
             }
             else
             {
 
-                FrmRecieptNN frm = new FrmRecieptNN();
+                FrmPymentVoucher frm = new FrmPymentVoucher();
                 frm.MdiParent = this;
                 frm.Show();
             }
@@ -488,13 +488,13 @@ namespace AccountData
 
         private void ribbonButton2_Click(object sender, EventArgs e)
         {
-            if (isload("FrmPayment"))
+            if (isload("FrmPymentVoucher"))
             {
             }
             else
             {
 
-                FrmPayment frm = new FrmPayment();
+                FrmPymentVoucher frm = new FrmPymentVoucher();
                 frm.MdiParent = this;
                 frm.Show();
             }
@@ -558,7 +558,7 @@ namespace AccountData
 
         private void ribbonButton7_Click(object sender, EventArgs e)
         {
-            FrmTransActionDaily frm = new FrmTransActionDaily();
+            FrmTransaction frm = new FrmTransaction();
             frm.Show();
         }
     }

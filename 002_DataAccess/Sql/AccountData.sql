@@ -1,6 +1,6 @@
 -- The program's database: a table for each entity of AccountsysDataContext that the program
 -- uses, the stored procedures it calls, and its first data. DatabaseStart runs it, batch by batch
--- (split on GO), on a database it has just created.
+-- (split on GO), on a database that has no tables yet.
 
 CREATE TABLE Acc_AccountChart (
     AccountChartID NVarChar(100) NOT NULL,
@@ -1116,7 +1116,8 @@ GO
 
 -- First data: one company and its branch, the user admin (password admin) with every right,
 -- the settings of that company and branch, the main currency and the voucher types the payment and
--- receipt screens take from the settings. Acc_AuthorityToUseTheProgram stays empty.
+-- receipt screens take from the settings (the receipt screen's list: Acc_Gen_SettingVoucher type 1).
+-- Acc_AuthorityToUseTheProgram stays empty.
 INSERT INTO Acc_Company (CompanyID, CompanyNameAr, CompanyNameEn, BranchID) VALUES (1, N'الشركة', N'Company', 1)
 INSERT INTO Branchs (BranchNo, BranchNameAr, BranchNameEn, CompID) VALUES (1, N'الفرع الرئيسي', 'Main branch', 1)
 INSERT INTO Acc_UserType (UserTypeID, UserTypeNameAr, UserTypeNameEn, CompanyID, BranchID) VALUES (1, N'مدير', N'Manager', 1, 1)
@@ -1154,6 +1155,7 @@ INSERT INTO Acc_VoutcherType (VoutcherTypeID, VoutcherTypeNameAr, VoutcherTypeNa
 VALUES (1, N'سند صرف', N'Payment Voucher', 1, 1, 1, 1)
 INSERT INTO Acc_VoutcherType (VoutcherTypeID, VoutcherTypeNameAr, VoutcherTypeNameEn, VoutcherTypes, VoutcherTypeChartID, CompanyID, BranchID)
 VALUES (2, N'سند قبض', N'Receipt Voucher', 1, 1, 1, 1)
+INSERT INTO Acc_Gen_SettingVoucher (VoucherNo, TypeVoucher, CompanyID, BranchID) VALUES (2, 1, 1, 1)
 INSERT INTO Acc_Setting (CompNameAr, CompNameEN, Image, Currency, PaymentVouchreType, ReceiptVoucherType, CompanyID, BranchID)
 VALUES (N'الشركة', N'Company', CONVERT(varbinary(max), ''), 1, 1, 2, 1, 1)
 GO

@@ -67,9 +67,10 @@ namespace SqlServer
         public Session(string dataDir, string database)
         {
             if (!Regex.IsMatch(database, @"^[\w ]+$")) throw new ArgumentException("The stand-in takes database names of letters, digits and spaces.");
-            db = new SqliteConnection("Data Source=" + Path.Combine(dataDir, database + ".db"));
+            // Open sets the journal mode, Delete unless given here; leaving WAL waits until no other connection is open
+            db = new SqliteConnection("Data Source=" + Path.Combine(dataDir, database + ".db") + ";Journal Mode=WAL");
             db.Open();
-            Exec("PRAGMA journal_mode=WAL; PRAGMA busy_timeout=10000; " +
+            Exec("PRAGMA busy_timeout=10000; " +
                  "CREATE TABLE IF NOT EXISTS __columns (tbl TEXT COLLATE NOCASE, col TEXT COLLATE NOCASE, type TEXT, PRIMARY KEY (tbl, col)); " +
                  "CREATE TABLE IF NOT EXISTS __procs (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT)");
         }

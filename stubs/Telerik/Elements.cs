@@ -7,7 +7,7 @@ using Telerik.WinControls.Primitives;
 
 namespace Telerik.WinControls
 {
-    public enum RadAutoSizeMode { FitToAvailableSize, WrapAroundChildren }
+    public enum RadAutoSizeMode { WrapAroundChildren }
 }
 
 namespace Telerik.WinControls.Primitives

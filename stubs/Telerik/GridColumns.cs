@@ -99,8 +99,6 @@ namespace Telerik.WinControls.UI
         internal GridViewRowInfo(DataGridViewRow row) { Row = row; Cells = new GridViewCellInfoCollection(row); }
         public GridViewCellInfoCollection Cells { get; }
         public int Index => Row.Index;
-        public object DataBoundItem => Row.DataBoundItem;
-        public bool IsSelected { get => Row.Selected; set => Row.Selected = value; }
     }
 
     public class GridViewCellInfoCollection
@@ -109,7 +107,6 @@ namespace Telerik.WinControls.UI
         internal GridViewCellInfoCollection(DataGridViewRow row) { this.row = row; }
         public GridViewCellInfo this[string columnName] => new GridViewCellInfo(row.Cells[columnName]);
         public GridViewCellInfo this[int index] => new GridViewCellInfo(row.Cells[index]);
-        public int Count => row.Cells.Count;
     }
 
     public class GridViewCellInfo
@@ -141,15 +138,9 @@ namespace Telerik.WinControls.UI
                     if (!string.IsNullOrEmpty(field) && table.Columns.Contains(field)) row[field] = values[i] ?? DBNull.Value;
                 }
                 table.Rows.Add(row);
-                return this.LastOrDefault(r => (r.DataBoundItem as DataRowView)?.Row == row);
+                return this.LastOrDefault(r => (r.Row.DataBoundItem as DataRowView)?.Row == row);
             }
             return template.Wrap(Grid.Rows[Grid.Rows.Add(values)]);
-        }
-
-        public void Clear()
-        {
-            if (template.DataSource is DataTable table) table.Rows.Clear();
-            else Grid.Rows.Clear();
         }
 
         public IEnumerator<GridViewRowInfo> GetEnumerator()

@@ -73,7 +73,6 @@ namespace Telerik.WinControls.UI
     public class GridViewRelation
     {
         public GridViewRelation(GridViewTemplate parentTemplate) { ParentTemplate = parentTemplate; }
-        public GridViewRelation(GridViewTemplate parentTemplate, GridViewTemplate childTemplate) : this(parentTemplate) { ChildTemplate = childTemplate; }
         public GridViewTemplate ParentTemplate { get; set; }
         public GridViewTemplate ChildTemplate { get; set; }
         public string RelationName { get; set; }
@@ -83,7 +82,6 @@ namespace Telerik.WinControls.UI
 
     public class GridViewSummaryItem
     {
-        public GridViewSummaryItem() { }
         public GridViewSummaryItem(string name, string formatString, GridAggregateFunction aggregate) { Name = name; FormatString = formatString; Aggregate = aggregate; }
         /// <summary>The name of the column summed, under which the result shows.</summary>
         public string Name { get; set; }
@@ -195,7 +193,7 @@ namespace Telerik.WinControls.UI
             Grid.MultiSelect = false;
             filterRow = new ColumnStrip(Grid, c =>
             {
-                var box = new TextBox();
+                var box = new TextBox { Enabled = c.AllowFiltering };
                 box.TextChanged += (s, e) => ApplyFilter();
                 box.Enter += (s, e) => tip.SetToolTip(box, RadGridLocalizationProvider.CurrentProvider.GetLocalizedString("FilterOperatorContains"));
                 return box;
@@ -314,7 +312,6 @@ namespace Telerik.WinControls.UI
                 return;
             }
             Host.Dock = DockStyle.Bottom;
-            owner.Controls.Add(new Splitter { Dock = DockStyle.Bottom });
             owner.Controls.Add(Host);
             owner.PerformLayout();
         }
@@ -330,7 +327,7 @@ namespace Telerik.WinControls.UI
                 foreach (var column in Columns)
                 {
                     var text = filterRow.Visible ? filterRow.ControlOf(column)?.Text : null;
-                    if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(column.FieldName))
+                    if (!string.IsNullOrEmpty(text) && !string.IsNullOrEmpty(column.FieldName) && column.AllowFiltering)
                         conditions.Add(new Condition(column.FieldName, text, false));
                 }
             if (shown is DataView view)

@@ -11,7 +11,7 @@ using Telerik.WinControls.UI.Export;
 
 namespace Telerik.WinControls.UI
 {
-    public enum ChildViewPrintMode { PrintFirstView, SelectViewToPrint }
+    public enum ChildViewPrintMode { SelectViewToPrint }
 
     public class GridPrintStyle
     {

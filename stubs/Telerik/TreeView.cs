@@ -12,7 +12,7 @@ using Telerik.WinControls.Primitives;
 
 namespace Telerik.WinControls.UI
 {
-    public enum TreeLineStyle { Solid, Dash }
+    public enum TreeLineStyle { Dash }
 
     public class RadTreeViewEventArgs : EventArgs
     {
@@ -33,7 +33,7 @@ namespace Telerik.WinControls.UI
         internal RadTreeNodeCollection(TreeNodeCollection nodes) { this.nodes = nodes; }
         public int Count => nodes.Count;
         public RadTreeNode this[int index] => (RadTreeNode)nodes[index];
-        public void Add(RadTreeNode node) => nodes.Add(node);
+        internal void Add(RadTreeNode node) => nodes.Add(node);
         public IEnumerator<RadTreeNode> GetEnumerator() => nodes.Cast<RadTreeNode>().GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
