@@ -11,5 +11,7 @@ server=$!
 trap 'kill $server' EXIT
 until (echo > /dev/tcp/127.0.0.1/14330) 2>/dev/null; do sleep 0.2; done
 export MONO_IOMAP=all
+# The program reads and writes dates as day/month/year texts.
+export LANG=en_GB.UTF-8
 cd "$out"
 if [ -z "${DISPLAY:-}" ]; then xvfb-run -a -s "-screen 0 1280x1024x24" mono AccountData.exe; else mono AccountData.exe; fi

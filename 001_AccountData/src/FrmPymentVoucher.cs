@@ -554,11 +554,11 @@ namespace AccountData
         {
             using (AccountsysDataContext nTransact = new AccountsysDataContext())
             {
-                // Runs before every save in every mode. If the typed number equals the highest
-                // stored number for this voucher type, it is moved one past it: with 41 stored,
-                // "41" becomes "42". The ?? 0 covers a type with no rows yet, so "0" becomes "1".
+                // In add mode, if the typed number equals the highest stored number for this
+                // voucher type, it is moved one past it: with 41 stored, "41" becomes "42". The ?? 0
+                // covers a type with no rows yet, so "0" becomes "1". Edit and delete keep the number.
                 int Max = (from trn in nTransact.Acc_Tran_days where trn.VoutcherTypeNo == iVoucherType select (int?)trn.Vo_no).Max() ?? 0;
-                if (txtVouvherNo.Text == Convert.ToString(Max))
+                if (Flag == 1 && txtVouvherNo.Text == Convert.ToString(Max))
                 {
                     txtVouvherNo.Text = Convert.ToString(Max + 1);
                 }
@@ -612,7 +612,8 @@ namespace AccountData
                                         Year = Convert.ToInt32(txtDate.Value.Year),
                                         CConverter = Convert.ToDouble(GvTran.Rows[i].Cells["ExchangeRate"].Value),
                                         CurrancyID = Convert.ToInt32(GvTran.Rows[i].Cells["Currency"].Value),
-                                        FixMonth = 0
+                                        FixMonth = 0,
+                                        CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID
                                     };
                                     nVoucherdetail.Acc_Tran_days.InsertOnSubmit(Detail);
                                 }
@@ -641,7 +642,8 @@ namespace AccountData
                                     Month = Convert.ToInt32(txtDate.Value.Month),
                                     Year = Convert.ToInt32(txtDate.Value.Year),
                                     CConverter = 1,
-                                    FixMonth = 0
+                                    FixMonth = 0,
+                                    CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID
                                 };
 
                                 nVoucherdetail.Acc_Tran_days.InsertOnSubmit(Tran);
@@ -702,7 +704,8 @@ namespace AccountData
                                         cname = txtCname.Text,
                                         Month = Convert.ToInt32(txtDate.Value.Month),
                                         Year = Convert.ToInt32(txtDate.Value.Year),
-                                        FixMonth = 0
+                                        FixMonth = 0,
+                                        CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID
                                     };
                                     nVoucherdetail.Acc_Tran_days.InsertOnSubmit(Detail);
                                 }
@@ -725,7 +728,8 @@ namespace AccountData
                                     cname = txtCname.Text,
                                     FixMonth = 0,
                                     Month = Convert.ToInt32(txtDate.Value.Month),
-                                    Year = Convert.ToInt32(txtDate.Value.Year)
+                                    Year = Convert.ToInt32(txtDate.Value.Year),
+                                    CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID
                                 };
                                 nVoucherdetail.Acc_Tran_days.InsertOnSubmit(Tran);
                                 nVoucherdetail.SubmitChanges();

@@ -144,6 +144,7 @@ namespace AccountData
             this.txtVouvherNo.ButtonCustom2.Text = resources.GetString("txtVouvherNo.ButtonCustom2.Text");
             resources.ApplyResources(this.txtVouvherNo, "txtVouvherNo");
             this.txtVouvherNo.Name = "txtVouvherNo";
+            this.txtVouvherNo.Leave += new System.EventHandler(this.txtVouvherNo_Leave);
             // 
             // cmbVoucherType
             // 

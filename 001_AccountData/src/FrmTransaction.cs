@@ -326,7 +326,9 @@ namespace AccountData
                                     C_Debt = Convert.ToDouble(GvTran.Rows[i].Cells["txtCDebt"].Value),
                                     C_Credit = Convert.ToDouble(GvTran.Rows[i].Cells["txtCCredit"].Value),
                                     Subject = Convert.ToString(GvTran.Rows[i].Cells["txtSubject"].Value),
-                                    CostCenter = Convert.ToInt32(cmbVoucherType.SelectedValue),
+                                    CostCenter = Convert.ToInt32(GvTran.Rows[i].Cells["cmbCostCenter"].Value),
+                                    CurrancyID = Convert.ToInt32(GvTran.Rows[i].Cells["cmbCurrency"].Value),
+                                    CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID,
                                     TranType = 0,
                                     SalesMan = 1,
                                     Fix = 0,
@@ -384,7 +386,9 @@ namespace AccountData
                                     C_Debt = Convert.ToDouble(GvTran.Rows[i].Cells["txtCDebt"].Value),
                                     C_Credit = Convert.ToDouble(GvTran.Rows[i].Cells["txtCCredit"].Value),
                                     Subject = Convert.ToString(GvTran.Rows[i].Cells["txtSubject"].Value),
-                                    CostCenter = Convert.ToInt32(cmbVoucherType.SelectedValue),
+                                    CostCenter = Convert.ToInt32(GvTran.Rows[i].Cells["cmbCostCenter"].Value),
+                                    CurrancyID = Convert.ToInt32(GvTran.Rows[i].Cells["cmbCurrency"].Value),
+                                    CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID,
                                     TranType = 0,
                                     SalesMan = 1,
                                     Fix = 0,
@@ -702,6 +706,32 @@ namespace AccountData
         private void cmbVoucherType_SelectedIndexChanged(object sender, EventArgs e)
         {
             Max();
+        }
+
+        /// <summary>
+        /// In edit or delete mode, loads the stored lines of the typed number and the selected
+        /// voucher type into the grid, so that Save rewrites or removes what is shown.
+        /// </summary>
+        private void txtVouvherNo_Leave(object sender, EventArgs e)
+        {
+            if ((Flag == 2 || Flag == 3) && IsNumeric(txtVouvherNo.Text))
+            {
+                GvTran.Rows.Clear();
+                using (AccountsysDataContext db = new AccountsysDataContext())
+                {
+                    var qur = (from trn in db.Acc_Tran_days
+                               where trn.Vo_no == Convert.ToInt32(txtVouvherNo.Text) && trn.VoutcherTypeNo == Convert.ToInt32(cmbVoucherType.SelectedValue)
+                               orderby trn.TranNumber
+                               select trn).ToList();
+                    foreach (Acc_Tran_day trn in qur)
+                    {
+                        txtCname.Text = trn.cname;
+                        txtDate.Value = Convert.ToDateTime(trn.Vo_date);
+                        string sName = db.Acc_AccountDetails.Where(u => u.AccountDetailID == trn.AccountDetailNO).Select(u => u.AccountDetailNameEn).SingleOrDefault();
+                        GvTran.Rows.Add(trn.AccountDetailNO, sName, trn.Debt, trn.Credit, trn.Subject, trn.CurrancyID, trn.CConverter, trn.C_Debt, trn.C_Credit, trn.CostCenter);
+                    }
+                }
+            }
         }
 
         /// <summary>

@@ -1105,10 +1105,9 @@ namespace AccountData
 
                     //users
                     bVUser = Convert.ToBoolean(obj.VUser == null ? false : obj.VUser);
-                    // Only the user view, add and edit rights are loaded here. bDUser is left at
-                    // whatever value it already held.
                     bAUser = Convert.ToBoolean(obj.AUser == null ? false : obj.AUser);
                     bEUser = Convert.ToBoolean(obj.EUser == null ? false : obj.EUser);
+                    bDUser = Convert.ToBoolean(obj.DUser == null ? false : obj.DUser);
 
                     // These two flags are loaded last. If any earlier conversion throws, they keep
                     // their previous values while the flags already assigned keep their new ones.

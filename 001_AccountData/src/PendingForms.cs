@@ -2,8 +2,6 @@
 using System.Windows.Forms;
 namespace AccountData
 {
-    public class FrmRegion : Form { }
-    public class FrmCurrency : Form { }
     public class FrmTax : Form { }
     public class FrmSetting : Form { }
     public class FrmReportT : Form { public FrmReportT(string s) { } }

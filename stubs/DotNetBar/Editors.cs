@@ -54,6 +54,9 @@ namespace DevComponents.Editors.DateTimeAdv
         public eTextAlignment WatermarkAlignment { get; set; }
         public bool IsPopupCalendarOpen { get; set; }
 
+        // Shows the short date unless the designer asks for another format.
+        public DateTimeInput() { base.Format = DateTimePickerFormat.Short; }
+
         public new eDateTimePickerFormat Format
         {
             get { return base.Format == DateTimePickerFormat.Custom ? eDateTimePickerFormat.Custom : base.Format == DateTimePickerFormat.Long ? eDateTimePickerFormat.Long : eDateTimePickerFormat.Short; }
