@@ -329,6 +329,13 @@ namespace AccountData
         /// </summary>
         private void FrmInComeCheck_Load(object sender, EventArgs e)
         {
+            // Opened from a voucher (FlagCon 1), the constructor has already put the form in add
+            // mode with the voucher filled in, and only the tree is loaded here.
+            if (FlagCon == 1)
+            {
+                fillTree();
+                return;
+            }
             EnableBtn();
             DisableTxt();
             FillComVoucher();

@@ -962,6 +962,13 @@ namespace AccountData
 
         private void FrmOutCheck_Load(object sender, EventArgs e)
         {
+            // Opened from a voucher, the constructor has already put the form in add mode (Flag 1)
+            // with the voucher filled in, and only the tree is loaded here.
+            if (Flag == 1)
+            {
+                fillTree();
+                return;
+            }
             // Load leaves the form in browse mode. Per comes last because EnableBtn turns every
             // button on.
             EnableBtn();

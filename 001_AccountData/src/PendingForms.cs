@@ -2,9 +2,6 @@
 using System.Windows.Forms;
 namespace AccountData
 {
-    public class FrmTax : Form { }
-    public class FrmSetting : Form { }
-    public class FrmReportT : Form { public FrmReportT(string s) { } }
     public class FrmBalanceN : Form { }
     public class FrmGenVoucher : Form { }
     public class FrmAccountBalanc : Form { }

@@ -513,7 +513,8 @@ CREATE TABLE Acc_ServiceType (
     ServiceTypeNameAr NVarChar(50),
     ServiceTypeNameEn NVarChar(50),
     CompanyID Int,
-    BranchID Int
+    BranchID Int,
+    PRIMARY KEY (ServiceTypetID)
 )
 GO
 CREATE TABLE Acc_Setting (
@@ -538,8 +539,9 @@ CREATE TABLE Acc_Setting (
     CustInvoice NVarChar(200),
     InvoiceAccount NVarChar(200),
     TInvoice Int,
-    CompanyID Int,
-    BranchID Int
+    CompanyID Int NOT NULL,
+    BranchID Int NOT NULL,
+    PRIMARY KEY (CompanyID, BranchID)
 )
 GO
 CREATE TABLE Acc_Statuse (
@@ -562,7 +564,8 @@ CREATE TABLE Acc_Tax (
 GO
 CREATE TABLE Acc_Tbl_Costing (
     Serial Int NOT NULL,
-    TotalValue Float
+    TotalValue Float,
+    PRIMARY KEY (Serial)
 )
 GO
 CREATE TABLE Acc_Tbl_Year (
@@ -966,6 +969,51 @@ FROM Acc_ServiceInvoiceHeader h
 LEFT JOIN Acc_PaymentInvoice i ON i.InvoiceID = h.ServiceInvoiceID AND i.PaymrntID = @paymentID
 WHERE h.CustomerAccount = @CustNumber AND (i.InvoiceID IS NOT NULL OR ISNULL(h.Total, 0) - ISNULL(h.TotalPayment, 0) > 0)
 ORDER BY h.ServiceInvoiceID
+GO
+
+-- One service invoice for printing: its header, customer, salesman and type on each of its lines.
+CREATE PROCEDURE Sp_Invoice
+    @InvoiceID nvarchar(50)
+AS
+SELECT h.ServiceInvoiceID, h.ServiceInvoiceDate, h.PayType, h.CustomerAccount, c.AccountDetailNameAr AS CustomerNameAr,
+    c.AccountDetailNameEn AS CustomerNameEn, m.NameAr AS SalesManNameAr, m.NameEn AS SalesManNameEn, t.ServiceTypeNameAr,
+    t.ServiceTypeNameEn, h.Subject, h.Note, h.SubTotal, h.Discount, h.Tax, h.Total, d.ServiceID, s.ServiceNameAr, s.ServiceNameEn,
+    d.Qty, d.Price, d.Tax AS TaxPerc, d.Descount, d.DescountPerc, d.Total AS LineTotal
+FROM Acc_ServiceInvoiceHeader h
+JOIN Acc_ServiceInvoiceDetail d ON d.ServiceInvoiceID = h.ServiceInvoiceID
+LEFT JOIN Acc_Service s ON s.ServiceID = d.ServiceID
+LEFT JOIN Acc_AccountDetail c ON c.AccountDetailID = h.CustomerAccount
+LEFT JOIN Acc_SalesMan m ON m.ID = h.SalesManID
+LEFT JOIN Acc_ServiceType t ON t.ServiceTypetID = h.ServiceInvoiceType
+WHERE h.ServiceInvoiceID = CONVERT(int, @InvoiceID)
+ORDER BY d.ServiceID
+GO
+
+-- Service invoices report. "Header": the invoices between the dates (posted when TranStatusID is
+-- 2, @Trans as above), only invoice @InvoiceID unless it is 0; "Detail": the lines of @InvoiceID.
+-- @Lan 0 gives the Arabic names.
+CREATE PROCEDURE Sp_ServiceInvoice
+    @Type nvarchar(50), @Lan int, @InvoiceID int, @Trans int = -1, @DateFrom date = NULL, @DateTo date = NULL
+AS
+IF @Type = 'Header'
+    SELECT h.ServiceInvoiceID, h.ServiceInvoiceDate, h.CustomerAccount,
+        CASE WHEN @Lan = 0 THEN c.AccountDetailNameAr ELSE c.AccountDetailNameEn END AS CustomerName,
+        CASE WHEN @Lan = 0 THEN m.NameAr ELSE m.NameEn END AS SalesManName, ISNULL(h.SubTotal, 0) AS SubTotal,
+        ISNULL(h.Discount, 0) AS Discount, ISNULL(h.Tax, 0) AS Tax, ISNULL(h.Total, 0) AS Total, ISNULL(h.TotalPayment, 0) AS TotalPayment
+    FROM Acc_ServiceInvoiceHeader h
+    LEFT JOIN Acc_AccountDetail c ON c.AccountDetailID = h.CustomerAccount
+    LEFT JOIN Acc_SalesMan m ON m.ID = h.SalesManID
+    WHERE h.ServiceInvoiceDate >= @DateFrom AND h.ServiceInvoiceDate <= @DateTo
+        AND (@Trans = -1 OR CASE WHEN h.TranStatusID = 2 THEN 2 ELSE 1 END = @Trans)
+        AND (@InvoiceID = 0 OR h.ServiceInvoiceID = @InvoiceID)
+    ORDER BY h.ServiceInvoiceDate, h.ServiceInvoiceID
+ELSE
+    SELECT d.ServiceInvoiceID, d.ServiceID, CASE WHEN @Lan = 0 THEN s.ServiceNameAr ELSE s.ServiceNameEn END AS ServiceName,
+        d.Qty, d.Price, d.Tax, d.Descount, d.Total
+    FROM Acc_ServiceInvoiceDetail d
+    LEFT JOIN Acc_Service s ON s.ServiceID = d.ServiceID
+    WHERE d.ServiceInvoiceID = @InvoiceID
+    ORDER BY d.ServiceID
 GO
 
 -- Posting screen: one row per voucher, posted (@Trans 2) or not (1), limited to the dates and

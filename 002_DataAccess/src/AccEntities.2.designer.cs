@@ -192,13 +192,18 @@ namespace DataAccess
 	}
 
 	[Table(Name="dbo.Acc_ServiceType")]
-	public partial class Acc_ServiceType
+	public partial class Acc_ServiceType : AccEntity
 	{
-		[Column(DbType="Int NOT NULL")] public int ServiceTypetID { get; set; }
-		[Column(DbType="NVarChar(50)")] public string ServiceTypeNameAr { get; set; }
-		[Column(DbType="NVarChar(50)")] public string ServiceTypeNameEn { get; set; }
-		[Column(DbType="Int")] public int? CompanyID { get; set; }
-		[Column(DbType="Int")] public int? BranchID { get; set; }
+		private int _ServiceTypetID;
+		[Column(Storage="_ServiceTypetID", DbType="Int NOT NULL", IsPrimaryKey=true)] public int ServiceTypetID { get => _ServiceTypetID; set => Set(ref _ServiceTypetID, value, "ServiceTypetID"); }
+		private string _ServiceTypeNameAr;
+		[Column(Storage="_ServiceTypeNameAr", DbType="NVarChar(50)")] public string ServiceTypeNameAr { get => _ServiceTypeNameAr; set => Set(ref _ServiceTypeNameAr, value, "ServiceTypeNameAr"); }
+		private string _ServiceTypeNameEn;
+		[Column(Storage="_ServiceTypeNameEn", DbType="NVarChar(50)")] public string ServiceTypeNameEn { get => _ServiceTypeNameEn; set => Set(ref _ServiceTypeNameEn, value, "ServiceTypeNameEn"); }
+		private int? _CompanyID;
+		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
+		private int? _BranchID;
+		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
 	}
 
 	[Table(Name="dbo.Acc_Setting")]
@@ -225,15 +230,17 @@ namespace DataAccess
 		[Column(DbType="NVarChar(200)")] public string CustInvoice { get; set; }
 		[Column(DbType="NVarChar(200)")] public string InvoiceAccount { get; set; }
 		[Column(DbType="Int")] public int? TInvoice { get; set; }
-		[Column(DbType="Int")] public int? CompanyID { get; set; }
-		[Column(DbType="Int")] public int? BranchID { get; set; }
+		[Column(DbType="Int NOT NULL", IsPrimaryKey=true)] public int CompanyID { get; set; }
+		[Column(DbType="Int NOT NULL", IsPrimaryKey=true)] public int BranchID { get; set; }
 	}
 
 	[Table(Name="dbo.Acc_Tbl_Costing")]
-	public partial class Acc_Tbl_Costing
+	public partial class Acc_Tbl_Costing : AccEntity
 	{
-		[Column(DbType="Int NOT NULL")] public int Serial { get; set; }
-		[Column(DbType="Float")] public double? TotalValue { get; set; }
+		private int _Serial;
+		[Column(Storage="_Serial", DbType="Int NOT NULL", IsPrimaryKey=true)] public int Serial { get => _Serial; set => Set(ref _Serial, value, "Serial"); }
+		private double? _TotalValue;
+		[Column(Storage="_TotalValue", DbType="Float")] public double? TotalValue { get => _TotalValue; set => Set(ref _TotalValue, value, "TotalValue"); }
 	}
 
 	[Table(Name="dbo.Acc_Tbl_Year")]
