@@ -115,6 +115,25 @@ namespace AccountData.Tests
         }
 
         [Fact]
+        public void DateParameterFindsTheRowsOfItsDayHoweverTheyWereWritten()
+        {
+            Run("CREATE TABLE Acc_Day (ID Int, Day Date) INSERT INTO Acc_Day VALUES (1, '2024-03-01')");
+            Run("CREATE PROCEDURE Sp_Day @d date AS SELECT ID FROM Acc_Day WHERE Day >= @d AND Day <= @d ORDER BY ID");
+            using (var c = new SqlConnection(connection))
+            {
+                c.Open();
+                var insert = new SqlCommand("INSERT INTO Acc_Day VALUES (2, @t)", c);
+                insert.Parameters.AddWithValue("@t", new DateTime(2024, 3, 1, 8, 0, 0)); // a datetime into a date column
+                insert.ExecuteNonQuery();
+                var cmd = new SqlCommand("Sp_Day", c) { CommandType = CommandType.StoredProcedure };
+                cmd.Parameters.AddWithValue("@d", new DateTime(2024, 3, 1, 10, 30, 0));
+                var table = new DataTable();
+                new SqlDataAdapter(cmd).Fill(table);
+                Assert.Equal(new object[] { 1, 2 }, table.Rows.Cast<DataRow>().Select(r => r["ID"]));
+            }
+        }
+
+        [Fact]
         public void RolledBackTransactionLeavesNoRow()
         {
             using (var c = new SqlConnection(connection))

@@ -20,7 +20,7 @@ namespace AccountData
         List<Acc_Service> ListService;
 
 
-        public List<Acc_Receivable> ListCustomer;
+        public List<Acc_AccountDetail> ListCustomer;
         public List<Acc_SalesMan> ListSalesMan;
         public List<Acc_ServiceType> ListServiceType;
         /// <summary>
@@ -265,16 +265,16 @@ namespace AccountData
                 #region Customer
                 try
                 {
-                    ListCustomer = CSCMBFill.FillReceivablesCust();
+                    ListCustomer = CSCMBFill.FillCmbSUpplerAndCustmoer();
                     if (GlobalVaribal.ILangInterFace == 0)
                     {
-                        CmbCustomer.DisplayMember = "ReceivablesNameAr";
+                        CmbCustomer.DisplayMember = "AccountDetailNameAr";
                     }
                     else
                     {
-                        CmbCustomer.DisplayMember = "ReceivablesNameEn";
+                        CmbCustomer.DisplayMember = "AccountDetailNameEn";
                     }
-                    CmbCustomer.ValueMember = "ReceivablesID";
+                    CmbCustomer.ValueMember = "AccountDetailID";
                     CmbCustomer.DataSource = ListCustomer;
 
                 }
@@ -447,12 +447,9 @@ namespace AccountData
                                 d1.ServiceID = Convert.ToInt32(GvDataService.Rows[i].Cells["ServicesID"].Value);
                                 d1.Qty = Convert.ToDouble(GvDataService.Rows[i].Cells["Qty"].Value);
                                 d1.Price = Convert.ToDouble(GvDataService.Rows[i].Cells["Price"].Value);
-                                // The tax rate and the discount percentage are stored as whole
-                                // numbers. Convert.ToInt32 rounds them, with halves going to the
-                                // even number, so 7.5 becomes 8.
-                                d1.Tax = Convert.ToInt32(GvDataService.Rows[i].Cells["Tax"].Value);
+                                d1.Tax = Convert.ToDouble(GvDataService.Rows[i].Cells["Tax"].Value);
                                 d1.Descount = Convert.ToDouble(GvDataService.Rows[i].Cells["DiscountValue"].Value);
-                                d1.DescountPerc = Convert.ToInt32(GvDataService.Rows[i].Cells["Discount"].Value);
+                                d1.DescountPerc = Convert.ToDouble(GvDataService.Rows[i].Cells["Discount"].Value);
                                 d1.Total = Convert.ToDouble(GvDataService.Rows[i].Cells["Total"].Value);
                                 d1.CompanyID = GlobalVaribal.CompanyID;
                                 d1.BranchID = GlobalVaribal.BranchID;
@@ -537,9 +534,9 @@ namespace AccountData
                                 d1.ServiceID = Convert.ToInt32(GvDataService.Rows[i].Cells["ServicesID"].Value);
                                 d1.Qty = Convert.ToDouble(GvDataService.Rows[i].Cells["Qty"].Value);
                                 d1.Price = Convert.ToDouble(GvDataService.Rows[i].Cells["Price"].Value);
-                                d1.Tax = Convert.ToInt32(GvDataService.Rows[i].Cells["Tax"].Value);
+                                d1.Tax = Convert.ToDouble(GvDataService.Rows[i].Cells["Tax"].Value);
                                 d1.Descount = Convert.ToDouble(GvDataService.Rows[i].Cells["DiscountValue"].Value);
-                                d1.DescountPerc = Convert.ToInt32(GvDataService.Rows[i].Cells["Discount"].Value);
+                                d1.DescountPerc = Convert.ToDouble(GvDataService.Rows[i].Cells["Discount"].Value);
                                 d1.Total = Convert.ToDouble(GvDataService.Rows[i].Cells["Total"].Value);
                                 d1.CompanyID = GlobalVaribal.CompanyID;
                                 d1.BranchID = GlobalVaribal.BranchID;
@@ -679,7 +676,7 @@ namespace AccountData
                 {
                     splbl.Text = "";
                 }
-                List<Acc_Receivable> Cust = ListCustomer.Where(x => x.ReceivablesID == CmbCustomer.SelectedValue.ToString()).ToList();
+                List<Acc_AccountDetail> Cust = ListCustomer.Where(x => x.AccountDetailID == CmbCustomer.SelectedValue.ToString()).ToList();
                 // The customer must be a real entry in the loaded list, and "0" counts as no
                 // selection. Checks run in order, and the first failure's message is the one
                 // shown.
@@ -1010,7 +1007,7 @@ namespace AccountData
             {
                 if (CmbCustomer.SelectedValue != null)
                 {
-                    List<Acc_Receivable> rece = ListCustomer.Where(s1 => s1.ReceivablesID == CmbCustomer.SelectedValue).ToList();
+                    List<Acc_AccountDetail> rece = ListCustomer.Where(s1 => s1.AccountDetailID == CmbCustomer.SelectedValue).ToList();
                     if (rece.Count > 0)
                     {
                         txtCustomer.Text = CmbCustomer.SelectedValue.ToString();
@@ -1040,7 +1037,7 @@ namespace AccountData
             {
                 if (CmbCustomer.SelectedValue != null)
                 {
-                    List<Acc_Receivable> rece = ListCustomer.Where(s1 => s1.ReceivablesID == CmbCustomer.SelectedValue).ToList();
+                    List<Acc_AccountDetail> rece = ListCustomer.Where(s1 => s1.AccountDetailID == CmbCustomer.SelectedValue).ToList();
                     if (rece.Count > 0)
                     {
                         txtCustomer.Text = CmbCustomer.SelectedValue.ToString();
@@ -1068,7 +1065,7 @@ namespace AccountData
         {
             try
             {
-                List<Acc_Receivable> rece = ListCustomer.Where(s1 => s1.ReceivablesID == txtCustomer.Text).ToList();
+                List<Acc_AccountDetail> rece = ListCustomer.Where(s1 => s1.AccountDetailID == txtCustomer.Text).ToList();
                 if (rece.Count == 0)
                 {
                     txtCustomer.Text = "0";
@@ -1283,7 +1280,7 @@ namespace AccountData
 
                         if (h != null)
                         {
-                            txtDate.Text = h.OfferDate.ToString();
+                            txtDate.Value = Convert.ToDateTime(h.OfferDate);
                             CmbInvoiceType.SelectedValue = h.OfferType;
                             CmbCustomer.SelectedValue = h.CustomerAccount;
                             CmbSalseMan.SelectedValue = h.SalesManID;
@@ -1362,7 +1359,7 @@ namespace AccountData
         {
             try
             {
-                List<Acc_Receivable> rece = ListCustomer.Where(t => t.ReceivablesID == txtCustomer.Text).ToList();
+                List<Acc_AccountDetail> rece = ListCustomer.Where(t => t.AccountDetailID == txtCustomer.Text).ToList();
                 if (rece.Count > 0)
                 {
                     // The code box and the customer combo mirror each other, and unknown codes

@@ -96,17 +96,13 @@ namespace AccountData
                                 Acc_ServiceInvoiceDetailOBJ.ServiceInvoiceID = Convert.ToInt32(txtInvoiceNo.Text);
                                 Acc_ServiceInvoiceDetailOBJ.ServiceID = Convert.ToInt32(GvDataService.Rows[i].Cells["ServicesID"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.Qty = Convert.ToDouble(GvDataService.Rows[i].Cells["Qty"].Value);
-                                // Price, Tax, DescountPerc and Total are converted to whole
-                                // numbers, so a fractional grid value is rounded before saving
-                                // (2.5 becomes 2, 3.5 becomes 4, since Convert.ToInt32 rounds
-                                // halves to even). Qty and Descount keep their decimals.
-                                Acc_ServiceInvoiceDetailOBJ.Price = Convert.ToInt32(GvDataService.Rows[i].Cells["Price"].Value);
-                                Acc_ServiceInvoiceDetailOBJ.Tax = Convert.ToInt32(GvDataService.Rows[i].Cells["Tax"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.Price = Convert.ToDouble(GvDataService.Rows[i].Cells["Price"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.Tax = Convert.ToDouble(GvDataService.Rows[i].Cells["Tax"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.Descount = Convert.ToDouble(GvDataService.Rows[i].Cells["DiscountValue"].Value);
-                                Acc_ServiceInvoiceDetailOBJ.DescountPerc = Convert.ToInt32(GvDataService.Rows[i].Cells["Discount"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.DescountPerc = Convert.ToDouble(GvDataService.Rows[i].Cells["Discount"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.InvoiceAccount = GvDataService.Rows[i].Cells["AccountInvID"].Value.ToString();
                                 Acc_ServiceInvoiceDetailOBJ.CostCenterID = Convert.ToInt32(GvDataService.Rows[i].Cells["CostCenter"].Value);
-                                Acc_ServiceInvoiceDetailOBJ.Total = Convert.ToInt32(GvDataService.Rows[i].Cells["Total"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.Total = Convert.ToDouble(GvDataService.Rows[i].Cells["Total"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.CompanyID = GlobalVaribal.CompanyID;
                                 Acc_ServiceInvoiceDetailOBJ.BranchID = GlobalVaribal.BranchID;
                                 Acc_ServiceInvoiceHeaderDB.Acc_ServiceInvoiceDetails.InsertOnSubmit(Acc_ServiceInvoiceDetailOBJ);
@@ -210,12 +206,12 @@ namespace AccountData
                                 Acc_ServiceInvoiceDetailOBJ.ServiceInvoiceID = Convert.ToInt32(txtInvoiceNo.Text);
                                 Acc_ServiceInvoiceDetailOBJ.ServiceID = Convert.ToInt32(GvDataService.Rows[i].Cells["ServicesID"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.Qty = Convert.ToDouble(GvDataService.Rows[i].Cells["Qty"].Value);
-                                Acc_ServiceInvoiceDetailOBJ.Price = Convert.ToInt32(GvDataService.Rows[i].Cells["Price"].Value);
-                                Acc_ServiceInvoiceDetailOBJ.Tax = Convert.ToInt32(GvDataService.Rows[i].Cells["Tax"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.Price = Convert.ToDouble(GvDataService.Rows[i].Cells["Price"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.Tax = Convert.ToDouble(GvDataService.Rows[i].Cells["Tax"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.Descount = Convert.ToDouble(GvDataService.Rows[i].Cells["DiscountValue"].Value);
-                                Acc_ServiceInvoiceDetailOBJ.DescountPerc = Convert.ToInt32(GvDataService.Rows[i].Cells["Discount"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.DescountPerc = Convert.ToDouble(GvDataService.Rows[i].Cells["Discount"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.InvoiceAccount = GvDataService.Rows[i].Cells["AccountInvID"].Value.ToString();
-                                Acc_ServiceInvoiceDetailOBJ.Total = Convert.ToInt32(GvDataService.Rows[i].Cells["Total"].Value);
+                                Acc_ServiceInvoiceDetailOBJ.Total = Convert.ToDouble(GvDataService.Rows[i].Cells["Total"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.CostCenterID = Convert.ToInt32(GvDataService.Rows[i].Cells["CostCenter"].Value);
                                 Acc_ServiceInvoiceDetailOBJ.CompanyID = GlobalVaribal.CompanyID;
                                 Acc_ServiceInvoiceDetailOBJ.BranchID = GlobalVaribal.BranchID;

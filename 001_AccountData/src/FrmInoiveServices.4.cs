@@ -249,19 +249,19 @@ namespace AccountData
         }
 
         /// <summary>
-        /// Loads a saved invoice only when Flag is 2 or 3; for any other Flag value only the grid
-        /// and status label are cleared. A missing invoice and any load error show the same "no
-        /// invoice" message and put focus back on the invoice number.
+        /// Loads a saved invoice only when Flag is 2 or 3; for any other Flag value only the status
+        /// label is cleared, so the lines being entered stay. A missing invoice and any load error
+        /// show the same "no invoice" message and put focus back on the invoice number.
         /// </summary>
         private void Retrive(int ID)
         {
             try
             {
-                this.GvDataService.Rows.Clear();
                 this.splbl.Text = string.Empty;
 
                 if (Flag == 2 || Flag == 3)
                 {
+                    this.GvDataService.Rows.Clear();
                     try
                     {
 
@@ -269,7 +269,7 @@ namespace AccountData
                         Acc_ServiceInvoiceHeader x = DC.Acc_ServiceInvoiceHeaders.Where(s => s.ServiceInvoiceID == ID).SingleOrDefault();
                         if (x != null)
                         {
-                            this.txtDate.Text = x.ServiceInvoiceDate.ToString();
+                            this.txtDate.Value = Convert.ToDateTime(x.ServiceInvoiceDate);
                             // SelectedValue has effect only when the combo box already has a
                             // matching value in its data source.
                             this.CmbInvoiceType.SelectedValue = x.ServiceInvoiceType;

@@ -99,7 +99,7 @@ namespace AccountData
             AccSetting.FrmOfferBrowse Offer = new AccSetting.FrmOfferBrowse();
             if (Offer.ShowDialog() == DialogResult.OK)
             {
-                this.txtInvoiceNo.Text = Offer.OfferID.ToString();
+                this.txtoffer.Text = Offer.OfferID.ToString();
                 this.OfferRetrive(Offer.OfferID);
             }
         }

@@ -646,7 +646,7 @@ namespace AccountData
         {
             try
             {
-                Flag = 2;
+                Flag = 3;
                 DisableBtn();
                 EnableTxt();
                 this.txtInvoiceNo.Focus();

@@ -574,25 +574,25 @@ namespace AccountData
             else
             {
                 cmbFormName.Items.Add("Select form");
-                cmbFormName.Items.Add("Account chart");
-                cmbFormName.Items.Add("Account detail");
+                cmbFormName.Items.Add("Account Chart");
+                cmbFormName.Items.Add("Account Detail");
                 cmbFormName.Items.Add("Actions");
                 cmbFormName.Items.Add("Banks");
-                cmbFormName.Items.Add("Cost center");
+                cmbFormName.Items.Add("Cost Center");
                 cmbFormName.Items.Add("Countries");
                 cmbFormName.Items.Add("Currencies");
-                cmbFormName.Items.Add("Income statement");
-                cmbFormName.Items.Add("Income check");
-                cmbFormName.Items.Add("Out check");
+                cmbFormName.Items.Add("Income Statement");
+                cmbFormName.Items.Add("InCome Check");
+                cmbFormName.Items.Add("Out Check");
                 cmbFormName.Items.Add("Cities");
-                cmbFormName.Items.Add("Payment voucher");
-                cmbFormName.Items.Add("Receipt voucher");
+                cmbFormName.Items.Add("Payment Voucher");
+                cmbFormName.Items.Add("Receipt Voucher");
                 cmbFormName.Items.Add("Regions");
                 cmbFormName.Items.Add("Transactions");
                 cmbFormName.Items.Add("Vouchers");
-                cmbFormName.Items.Add("Vouchers type");
+                cmbFormName.Items.Add("Vouchers types");
                 cmbFormName.Items.Add("Users");
-                cmbFormName.Items.Add("Income statement header");
+                cmbFormName.Items.Add("InCome Statement Header");
                 cmbFormName.Items.Add("Invoices");
                 cmbFormName.SelectedIndex = 0;
             }

@@ -762,8 +762,8 @@ namespace AccountData
                         }
                         #endregion
                         break;
-                    // Delete mode removes the voucher, its cheques and its invoice links, and
-                    // reduces each invoice's paid total.
+                    // Delete mode removes the voucher, its journal lines, its cheques and its
+                    // invoice links, and reduces each invoice's paid total.
                     case 3:
                         #region Delete
 
@@ -772,6 +772,7 @@ namespace AccountData
                         // more than one voucher type uses this number.
                         DataAccess.Acc_Payment _del = dtt.Acc_Payments.SingleOrDefault(s => s.PaymentID == Convert.ToInt32(txtVoucherNo.Text));
                         dtt.Acc_Payments.DeleteOnSubmit(_del);
+                        dtt.Acc_Tran_days.DeleteAllOnSubmit(dtt.Acc_Tran_days.Where(a => a.Vo_no == Convert.ToInt32(txtVoucherNo.Text) && a.VoutcherTypeNo == Convert.ToInt32(cmbVoucherType.SelectedValue) && a.CompanyID == GlobalVaribal.CompanyID && a.BranchID == GlobalVaribal.BranchID));
                         var _emp2 = dtt.Acc_TblChecks.Where(s => s.Vo_no == Convert.ToInt32(txtVoucherNo.Text)
                             && s.VType == Convert.ToInt32(cmbVoucherType.SelectedValue) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID).ToList();
                         foreach (var item in _emp2)

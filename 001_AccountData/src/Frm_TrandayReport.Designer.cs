@@ -294,6 +294,13 @@ namespace AccountData
             this.GvTran.MasterGridViewTemplate.AllowColumnReorder = false;
             this.GvTran.MasterGridViewTemplate.AllowDeleteRow = false;
             this.GvTran.MasterGridViewTemplate.AllowEditRow = false;
+            this.GvTran.MasterGridViewTemplate.Columns.AddRange(new GridViewDataColumn[] {
+            new GridViewTextBoxColumn { Name = "TransNo", FieldName = "TransNo" },
+            new GridViewTextBoxColumn { Name = "VoType", FieldName = "VoType" },
+            new GridViewTextBoxColumn { Name = "Debt", FieldName = "Debt" },
+            new GridViewTextBoxColumn { Name = "Credit", FieldName = "Credit" },
+            new GridViewTextBoxColumn { Name = "CName", FieldName = "CName" },
+            new GridViewTextBoxColumn { Name = "Date", FieldName = "Date", FormatString = "{0:d}" }});
             this.GvTran.MasterGridViewTemplate.ShowCheckBoxInGroupHeader = true;
             this.GvTran.MasterGridViewTemplate.ShowFilteringRow = false;
             this.GvTran.MasterGridViewTemplate.ShowRowHeaderColumn = false;
@@ -321,6 +328,14 @@ namespace AccountData
             this.Template1.AllowColumnReorder = false;
             this.Template1.AllowDeleteRow = false;
             this.Template1.AllowEditRow = false;
+            this.Template1.Columns.AddRange(new GridViewDataColumn[] {
+            new GridViewTextBoxColumn { Name = "TransNo", FieldName = "TransNo" },
+            new GridViewTextBoxColumn { Name = "VoType", FieldName = "VoType" },
+            new GridViewTextBoxColumn { Name = "AccountNo", FieldName = "AccountNo" },
+            new GridViewTextBoxColumn { Name = "AccountName", FieldName = "AccountName" },
+            new GridViewTextBoxColumn { Name = "Debt", FieldName = "Debt" },
+            new GridViewTextBoxColumn { Name = "Credit", FieldName = "Credit" },
+            new GridViewTextBoxColumn { Name = "Subject", FieldName = "Subject" }});
             // 
             // 
             // 

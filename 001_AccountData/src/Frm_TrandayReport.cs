@@ -148,10 +148,11 @@ namespace AccountData
 
         }
         /// <summary>
-        /// Fills the grid from the journal (Acc_Tran_day) for the chosen dates, both included, and
-        /// voucher type (-1 for all): dt gets one row per voucher with its debit and credit totals,
-        /// Detaildt its lines, shown under it through Template1's relation "Tran". A voucher is
-        /// its number together with its type, so the relation uses both columns.
+        /// Fills the grid from the journal (Acc_Tran_day) of the company and branch for the chosen
+        /// dates, both included, and voucher type (-1 for all): dt gets one row per voucher with
+        /// its debit and credit totals, Detaildt its lines, shown under it through Template1's
+        /// relation "Tran". A voucher is its number together with its type, so the relation uses
+        /// both columns.
         /// </summary>
         private void btnexcute_Click(object sender, EventArgs e)
         {
@@ -164,6 +165,7 @@ namespace AccountData
                              join v in db.Acc_VoutcherTypes on t.VoutcherTypeNo equals v.VoutcherTypeID
                              join a in db.Acc_AccountDetails on t.AccountDetailNO equals a.AccountDetailID
                              where t.Vo_date >= d1 && t.Vo_date <= d2 && (type == -1 || t.VoutcherTypeNo == type)
+                                 && t.CompanyID == GlobalVaribal.CompanyID && t.BranchID == GlobalVaribal.BranchID
                              orderby t.Vo_date, t.VoutcherTypeNo, t.Vo_no, t.TranNumber
                              select new { t.Vo_no, t.VoutcherTypeNo, v.VoutcherTypeNameAr, v.VoutcherTypeNameEn, t.Vo_date, t.Debt, t.Credit, t.Subject, t.AccountDetailNO, a.AccountDetailNameAr, a.AccountDetailNameEn }).ToList();
 

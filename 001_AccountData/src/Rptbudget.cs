@@ -49,7 +49,7 @@ namespace AccountData
             if (GlobalVaribal.ILangInterFace == 0)
             {
                 GVData.Columns["col_AccountNo"].HeaderText = "رقم الحساب ";
-                GVData.Columns["col_AccountNAme"].HeaderText = "الحساب";
+                GVData.Columns["col_AccountName"].HeaderText = "الحساب";
                 GVData.Columns["col_data"].HeaderText = "البيان";
 
 
@@ -58,7 +58,7 @@ namespace AccountData
             else
             {
                 GVData.Columns["col_AccountNo"].HeaderText = " Account No ";
-                GVData.Columns["col_AccountNAme"].HeaderText = "Account Name";
+                GVData.Columns["col_AccountName"].HeaderText = "Account Name";
                 GVData.Columns["col_data"].HeaderText = "Subject";
 
             }

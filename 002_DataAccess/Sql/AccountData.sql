@@ -1162,6 +1162,21 @@ ELSE
     ORDER BY a.AccountDetailID
 GO
 
+-- Account balances: every account without sub-accounts, with its opening balance (Balance) and
+-- its balance at @date1, opening balance and lines up to that day included, on its side.
+CREATE PROCEDURE Sp_BalancesBalance
+    @date1 date, @CompanyID int, @BranchID int
+AS
+SELECT x.AccountDetailID, x.AccountDetailNameAr, x.AccountDetailNameEn, x.Balance,
+    CASE WHEN x.Total > 0 THEN x.Total ELSE 0 END AS DBalance, CASE WHEN x.Total < 0 THEN -x.Total ELSE 0 END AS CBalance
+FROM (SELECT a.AccountDetailID, a.AccountDetailNameAr, a.AccountDetailNameEn, ISNULL(a.AccountDetaiBalance, 0) AS Balance,
+          ISNULL(a.AccountDetaiBalance, 0) + (SELECT ISNULL(SUM(ISNULL(t.Debt, 0) - ISNULL(t.Credit, 0)), 0) FROM Acc_Tran_day t
+              WHERE t.AccountDetailNO = a.AccountDetailID AND t.Vo_date <= @date1 AND t.CompanyID = @CompanyID AND t.BranchID = @BranchID) AS Total
+      FROM Acc_AccountDetail a
+      WHERE a.CompanyID = @CompanyID AND NOT EXISTS (SELECT 1 FROM Acc_AccountDetail c WHERE c.AccountChartID = a.AccountDetailID)) x
+ORDER BY x.AccountDetailID
+GO
+
 -- First data: one company and its branch, the user admin (password admin) with every right,
 -- the settings of that company and branch, the main currency and the voucher types the payment and
 -- receipt screens take from the settings (the receipt screen's list: Acc_Gen_SettingVoucher type 1).
@@ -1205,5 +1220,15 @@ INSERT INTO Acc_VoutcherType (VoutcherTypeID, VoutcherTypeNameAr, VoutcherTypeNa
 VALUES (2, N'سند قبض', N'Receipt Voucher', 1, 1, 1, 1)
 INSERT INTO Acc_Gen_SettingVoucher (VoucherNo, TypeVoucher, CompanyID, BranchID) VALUES (2, 1, 1, 1)
 INSERT INTO Acc_Setting (CompNameAr, CompNameEN, Image, Currency, PaymentVouchreType, ReceiptVoucherType, CompanyID, BranchID)
-VALUES (N'الشركة', N'Company', CONVERT(varbinary(max), ''), 1, 1, 2, 1, 1)
+VALUES (N'الشركة', N'Company', 0x, 1, 1, 2, 1, 1)
+-- The receipt screen's payment types and voucher states (2 is posted, see FrmTranPayment).
+INSERT INTO Acc_PaymentType (ID, NameAr, NameEn, CompanyID) VALUES (1, N'نقدي', N'Cash', 1)
+INSERT INTO Acc_PaymentType (ID, NameAr, NameEn, CompanyID) VALUES (2, N'شيكات', N'Cheques', 1)
+INSERT INTO Acc_TransactionStatuse (TransactionStatusID, TransactionStatusNameAr, TransactionStatusNameEn, CompanyID, BranchID) VALUES (1, N'غير مرحل', N'Not posted', 1, 1)
+INSERT INTO Acc_TransactionStatuse (TransactionStatusID, TransactionStatusNameAr, TransactionStatusNameEn, CompanyID, BranchID) VALUES (2, N'مرحل', N'Posted', 1, 1)
+-- The cheque statuses (FrmCheckStatus; a receipt voucher's new cheques take status 1).
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (1, N'في الصندوق', N'In hand', 1, 1)
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (2, N'مودع', N'Deposited', 1, 1)
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (3, N'محصل', N'Collected', 1, 1)
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (4, N'مرتجع', N'Returned', 1, 1)
 GO

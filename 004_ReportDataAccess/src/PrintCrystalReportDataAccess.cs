@@ -350,7 +350,7 @@ namespace ReportDataAccess
             return data;
         }
 
-        public static DataTable BalancesBalance(string accountId, DateTime d1)
+        public static DataTable BalancesBalance(string accountId, DateTime d1, int CompanyID, int BranchID)
         {
             Connectionsrting();
             SqlConnection conn = new SqlConnection(constr);
@@ -361,6 +361,8 @@ namespace ReportDataAccess
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "Sp_BalancesBalance";
             cmd.Parameters.AddWithValue("@date1", d1);
+            cmd.Parameters.AddWithValue("@CompanyID", CompanyID);
+            cmd.Parameters.AddWithValue("@BranchID", BranchID);
             da.SelectCommand = cmd;
             da.Fill(data);
             return data;

@@ -132,11 +132,11 @@ namespace ReportDataAccess
      }
 #endregion    
 #region    ارصده الحسابات
-     public ReportDocument BalancesBalance(int ReportLang, string  accountId, DateTime d1, DateTime d2)
+     public ReportDocument BalancesBalance(int ReportLang, string  accountId, DateTime d1, DateTime d2, int CompanyID, int BranchID)
      {
          System.Data.DataTable dtCustomers = new System.Data.DataTable();
          // Only d2 is used; the balance is taken as of that date and d1 has no effect.
-         dtCustomers = PrintCrystalReportDataAccess.BalancesBalance(accountId, d2.Date);
+         dtCustomers = PrintCrystalReportDataAccess.BalancesBalance(accountId, d2.Date, CompanyID, BranchID);
          ReportDocument crystalReport = new ReportDocument();
          if (ReportLang == 1)
          {
@@ -477,12 +477,12 @@ namespace ReportDataAccess
 #region ميزان المراجعه
 
      //   ميزان المراجعه
-     public ReportDocument balancesbalance2(int ReportLang, DateTime d2)
+     public ReportDocument balancesbalance2(int ReportLang, DateTime d2, int CompanyID, int BranchID)
      {
          System.Data.DataTable dtCustomers = new System.Data.DataTable();
          System.Data.DataTable dtCustomers2 = new System.Data.DataTable();
          // An empty account id is passed to request every account for the trial balance as of d2.
-         dtCustomers = PrintCrystalReportDataAccess.BalancesBalance("", d2);
+         dtCustomers = PrintCrystalReportDataAccess.BalancesBalance("", d2, CompanyID, BranchID);
          double Balance = 0;
          ReportDocument crystalReport = new ReportDocument();
          for (int i = 0; i < dtCustomers.Rows.Count; i++)

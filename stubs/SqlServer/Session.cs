@@ -62,6 +62,7 @@ namespace SqlServer
             SqliteFunction.RegisterFunction(typeof(DateAddFunction));
             SqliteFunction.RegisterFunction(typeof(DateDiffFunction));
             SqliteFunction.RegisterFunction(typeof(DatePartFunction));
+            SqliteFunction.RegisterFunction(typeof(ConvertFunction));
         }
 
         public Session(string dataDir, string database)
@@ -468,6 +469,11 @@ namespace SqlServer
                 defs.Add(Quote(t[a].Text) + " " + type.Replace("(max)", "(-1)") + (IsText(type) ? " COLLATE NOCASE" : "") + Translate(t, c, b, f, new HashSet<string>(), true));
             }
             Exec("CREATE " + (temp ? "TEMP " : "") + "TABLE " + Quote(name) + " (" + string.Join(", ", defs) + ")");
+            // a value stored in a date or datetime column takes the column's type, as SQL Server converts it
+            var dates = types.Where(c => Base(c[1]) == "date" || Base(c[1]) == "datetime").Select(c => Quote(c[0]) + " = tsql_convert(" + Quote(c[0]) + ", '" + Base(c[1]) + "')").ToList();
+            if (dates.Count > 0)
+                foreach (var e in new[] { "INSERT", "UPDATE" })
+                    Exec("CREATE TRIGGER " + Quote(name + " " + e) + " AFTER " + e + " ON " + Quote(name) + " BEGIN UPDATE " + Quote(name) + " SET " + string.Join(", ", dates) + " WHERE rowid = NEW.rowid; END");
             if (temp)
             {
                 f.Temps.Add(name);
@@ -597,7 +603,7 @@ namespace SqlServer
             return Convert.ToString(v, Inv);
         }
 
-        static object Coerce(object v, string type)
+        public static object Coerce(object v, string type)
         {
             if (v == null || type == null) return v;
             var b = Base(type);
@@ -632,6 +638,12 @@ namespace SqlServer
 
         protected static long Ticks(string part) =>
             part == "hour" ? TimeSpan.TicksPerHour : part == "minute" ? TimeSpan.TicksPerMinute : part == "second" ? TimeSpan.TicksPerSecond : TimeSpan.TicksPerDay;
+    }
+
+    [SqliteFunction(Name = "tsql_convert", Arguments = 2, FuncType = FunctionType.Scalar)]
+    class ConvertFunction : SqliteFunction
+    {
+        public override object Invoke(object[] a) => a[0] is DBNull ? null : Session.Coerce(a[0], (string)a[1]);
     }
 
     [SqliteFunction(Name = "tsql_dateadd", Arguments = 3, FuncType = FunctionType.Scalar)]

@@ -391,7 +391,7 @@ namespace SqlServer
             if (Ints.Contains(b)) return " CAST(" + e + " AS INTEGER)";
             if (Reals.Contains(b)) return " CAST(" + e + " AS REAL)";
             if (Texts.Contains(b)) return " CAST(" + e + " AS TEXT) COLLATE NOCASE";
-            if (b == "date") return " (substr(" + e + ", 1, 10) || ' 00:00:00.000')";
+            if (b == "date" || b == "datetime") return " tsql_convert(" + e + ", '" + b + "')";
             return " (" + e + ")";
         }
 

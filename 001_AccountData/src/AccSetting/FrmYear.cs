@@ -155,6 +155,7 @@ namespace AccountData.AccSetting
                         MaxCodeOld = Math.Max(this.MAx(), MaxCodeOld + 1);
                         Acc_Tbl_Year accnew = new Acc_Tbl_Year();
                         accnew.YearID = MaxCodeOld;
+                        accnew.YearNo = Convert.ToInt32(DGV_Data.Rows[i].Cells["Col_YearID"].Value);
                         accnew.YearName = Convert.ToString(DGV_Data.Rows[i].Cells["Col_Name"].Value);
                         accnew.DateFrom = Convert.ToDateTime(DGV_Data.Rows[i].Cells["Col_DateFrom"].Value);
                         accnew.DateTo = Convert.ToDateTime(DGV_Data.Rows[i].Cells["Col_DateEnd"].Value);

@@ -64,8 +64,8 @@ namespace AccountData.Report
 
                 CmbCust.DataSource = List;
            
-            Date1.Text = DateTime.Now.ToString();
-            Date22.Text = DateTime.Now.ToString();
+            Date1.Text = DateTime.Now.ToShortDateString();
+            Date22.Text = DateTime.Now.ToShortDateString();
             if (FrmAccount != "")
             {
                 // The account is selected and the year preset is applied before the search click,
@@ -98,7 +98,7 @@ namespace AccountData.Report
                 for (int i = 0; i < List.Count; i++)
                 {
                     Balance =   Convert.ToDouble(  Balance +  Convert.ToDouble(List[i].Balances));
-                  GVTranAction.Rows[i].Cells["Col_BalanceTotal"].Value = Balance.ToString("F3");
+                  GVTranAction.Rows[i].Cells["Col_BalanceTotal"].Value = Convert.ToDouble(Balance.ToString("F3"));
                     // Rounds through text to at most three decimals. For example, 12.34567 becomes
                     // "12.346" and then 12.346. The same culture is used for formatting and
                     // parsing.

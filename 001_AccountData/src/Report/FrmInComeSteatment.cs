@@ -132,7 +132,7 @@ namespace AccountData.Report
                     ds_Report.Tables["Dt_CompanyInfo"].Rows[0]["Address"] = setting.Adress;
                     ds_Report.Tables["Dt_CompanyInfo"].Rows[0]["Logo"] = setting.Image.ToArray();
                     ds_Report.Tables["Dt_CompanyInfo"].Rows[0]["DFrom"] = txtDate1.Text;
-                    ds_Report.Tables["Dt_CompanyInfo"].Rows[0]["DFrom"] = txtDate2.Text;
+                    ds_Report.Tables["Dt_CompanyInfo"].Rows[0]["DTo"] = txtDate2.Text;
                     ds_Report.Tables["Dt_CompanyInfo"].Rows[0]["Logo"] = setting.Image.ToArray();
                     // Exactly one of UserManager and UserName gets a value, and the other column
                     // is left unset.

@@ -211,11 +211,11 @@ namespace AccountData.Report
                 Dt_Data.AcceptChanges();
             }
 
-            // AND binds tighter than OR in this filter. It keeps every row whose type is not 3,
-            // and type-3 rows only when both TOTBalanceDebt and TOTBalanceCredit are non-zero.
+            // The filter keeps every row whose type is not 3, and type-3 rows only when
+            // TOTBalanceDebt or TOTBalanceCredit is non-zero.
             if (ChB_ZeroAccount.Checked)
             {
-                (DGV_TrailBalance.DataSource as DataTable).DefaultView.RowFilter = string.Format("AccountType <> '3'  or TOTBalanceDebt <> '0'  and TOTBalanceCredit <> '0'");
+                (DGV_TrailBalance.DataSource as DataTable).DefaultView.RowFilter = string.Format("AccountType <> '3'  or TOTBalanceDebt <> '0'  or TOTBalanceCredit <> '0'");
             }
             else
             {
@@ -489,7 +489,7 @@ namespace AccountData.Report
 
             if (ChB_ZeroAccount.Checked)
             {
-                (DGV_TrailBalance.DataSource as DataTable).DefaultView.RowFilter = string.Format("AccountType <> '3'  or TOTBalanceDebt <> '0'  and TOTBalanceCredit <> '0'");
+                (DGV_TrailBalance.DataSource as DataTable).DefaultView.RowFilter = string.Format("AccountType <> '3'  or TOTBalanceDebt <> '0'  or TOTBalanceCredit <> '0'");
             }
             else
             {
