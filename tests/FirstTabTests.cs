@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using AccountData.AccSetting;
 using CrystalDecisions.CrystalReports.Engine;
@@ -39,12 +40,14 @@ namespace AccountData.Tests
 
         static T Db<T>(Func<AccountsysDataContext, T> query)
         {
+            Assert.NotNull(TestDatabase.Server);
             using (var db = new AccountsysDataContext())
                 return query(db);
         }
 
         static void Insert<T>(T row) where T : class
         {
+            Assert.NotNull(TestDatabase.Server);
             using (var db = new AccountsysDataContext())
             {
                 db.GetTable<T>().InsertOnSubmit(row);
@@ -315,6 +318,12 @@ namespace AccountData.Tests
             }
             finally
             {
+                // The reports still read one settings row for the whole database.
+                using (var db = new AccountsysDataContext())
+                {
+                    db.Acc_Settings.DeleteAllOnSubmit(db.Acc_Settings.Where(s => s.BranchID == 12));
+                    db.SubmitChanges();
+                }
                 Login(1);
             }
         }
@@ -354,11 +363,12 @@ namespace AccountData.Tests
                 ["Company"] = db => db.Acc_Companies.Count(x => x.BranchID == 1),
             };
             Insert(new Acc_Bank { BankID = Db(db => db.Acc_Banks.Max(b => (int?)b.BankID) ?? 0) + 1, BankNameEn = "Bank L", CompanyID = 1, BranchID = 1 });
-            Insert(new Acc_Bank { BankID = Db(db => db.Acc_Banks.Max(b => (int?)b.BankID) ?? 0) + 1, BankNameEn = "Bank L2", CompanyID = 1, BranchID = 2 });
+            Insert(new Acc_Region { RegionID = Db(db => db.Acc_Regions.Max(r => (int?)r.RegionID) ?? 0) + 1, RegionNameEn = "Region L", CompanyID = 1, BranchID = 2 });
             foreach (var report in counts)
                 using (var f = new FrmReportT(report.Key))
                 {
-                    var document = (ReportDocument)Dialogs.Get<CrystalDecisions.Windows.Forms.CrystalReportViewer>(f, "crystalReportViewer1").ReportSource;
+                    var viewer = typeof(FrmReportView).GetField("crystalReportViewer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                    var document = (ReportDocument)((CrystalDecisions.Windows.Forms.CrystalReportViewer)viewer).ReportSource;
                     var table = Dialogs.Get<List<DataTable>>(document, "Tables").Single();
                     Assert.Equal(Db(report.Value), table.Rows.Count);
                     Assert.All(table.Rows.Cast<DataRow>(), r => Assert.Equal(1, r["BranchID"]));

@@ -88,7 +88,7 @@ namespace AccountData.Tests
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var view = Application.OpenForms.OfType<FrmReportView>().FirstOrDefault();
+                var view = Application.OpenForms.OfType<FrmReportView>().LastOrDefault(v => v.Visible);
                 if (view == null) return;
                 timer.Stop();
                 shown = (DataTable)Dialogs.Get<CrystalReportViewer>(view, "crystalReportViewer1").Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<DataGridView>().Single().DataSource;

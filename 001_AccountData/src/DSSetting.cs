@@ -18,6 +18,11 @@ namespace AccountData
                 table.Columns.Add("TypeAccount", typeof(int));
                 table.Columns.Add("Id", typeof(int));
             }
+            // The voucher types picked in FrmGenTreeVoucher for FrmGenVoucher, read by VoucherNo.
+            DataTable voucher = Tables.Add("Voucher");
+            voucher.Columns.Add("VoucherNo", typeof(int));
+            voucher.Columns.Add("TypeVoucher", typeof(int));
+            voucher.Columns.Add("Id", typeof(int));
         }
     }
 }

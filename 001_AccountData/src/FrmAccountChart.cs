@@ -139,6 +139,9 @@ namespace AccountData
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // With Flag 0, Save does nothing.
+            if (Flag == 0)
+                return;
             if (Flag != 3 && (txtNameAr.Text == string.Empty || txtNameEn.Text == string.Empty))
             {
                 sblbl.Text = T("يجب ادخال اسم الحساب", "Please fill the account names");
@@ -164,7 +167,7 @@ namespace AccountData
                             // Main sections are of type 1, the sections below them of type 2.
                             short type = (short)(sAccountID == "0" ? 1 : 2);
                             chart = new Acc_AccountChart { AccountChartID = txtAccountID.Text, AccountCharChild = sAccountID, AccountCharType = type, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID };
-                            acc = new Acc_AccountDetail { AccountDetailID = txtAccountID.Text, AccountChartID = sAccountID, AccountTypeID = type, TypeAccount = true, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID };
+                            acc = new Acc_AccountDetail { AccountDetailID = txtAccountID.Text, AccountChartID = sAccountID, AccountTypeID = type, TypeAccount = true, AccountCust = false, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID };
                             db.Acc_AccountCharts.InsertOnSubmit(chart);
                             db.Acc_AccountDetails.InsertOnSubmit(acc);
                         }

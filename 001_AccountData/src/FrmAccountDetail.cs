@@ -150,6 +150,9 @@ namespace AccountData
 
         private void btnSave_Click(object sender, EventArgs e)
         {
+            // With Flag 0, Save does nothing.
+            if (Flag == 0)
+                return;
             if (Flag != 3 && (txtNameAr.Text == string.Empty || txtNameEn.Text == string.Empty))
             {
                 sblbl.Text = T("يجب ادخال اسم الحساب", "Please fill the account names");
@@ -163,7 +166,7 @@ namespace AccountData
                     Acc_AccountDetail acc = db.Acc_AccountDetails.SingleOrDefault(a => a.AccountDetailID == txtAccountID.Text);
                     if (Flag == 1)
                     {
-                        acc = new Acc_AccountDetail { AccountDetailID = txtAccountID.Text, AccountDetailMaxID = txtAccountID.Text.Substring(sAccountChiled.Length), AccountChartID = sAccountChiled, AccountTypeID = 3, TypeAccount = false, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID };
+                        acc = new Acc_AccountDetail { AccountDetailID = txtAccountID.Text, AccountDetailMaxID = txtAccountID.Text.Substring(sAccountChiled.Length), AccountChartID = sAccountChiled, AccountTypeID = 3, TypeAccount = false, AccountCust = false, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID };
                         db.Acc_AccountDetails.InsertOnSubmit(acc);
                     }
                     if (Flag == 3)

@@ -433,10 +433,10 @@ namespace AccountData
                     sblbl.ForeColor = Color.Red;
                 }
             }
-            else if (tvCostCenter.SelectedNode.Nodes.Count == 0 && tvCostCenter.SelectedNode.Level == 0)
+            else
             {
-                // A root without children can still be referenced by postings in Acc_Tran_days, so
-                // those are checked before arming the delete.
+                // A center without children can still be referenced by postings in Acc_Tran_days,
+                // so those are checked before arming the delete.
                 using (DataAccess.AccountsysDataContext db = new DataAccess.AccountsysDataContext())
                 {
                     var rel = (from a in db.Acc_Tran_days
@@ -473,25 +473,6 @@ namespace AccountData
                         lblContactChange();
                     }
                 }
-            }
-            else
-            {
-                // Any other selection, a sub-center, goes straight to confirmation.
-                if (GlobalVaribal.ILangInterFace == 0)
-                {
-                    sblbl.Text = "اذا كنت متاكد من عملية الحذف اضغط حفظ";
-                    sblbl.ForeColor = Color.Red;
-                }
-                else
-                {
-                    sblbl.Text = "If you are sure of the deletion process press SAVE";
-                    sblbl.ForeColor = Color.Red;
-                }
-                Flag = 3;
-                DisableBtn();
-                EnableTxt();
-                lblContactChange();
-
             }
         }
 

@@ -9,7 +9,8 @@ using TextJDWordS;
 namespace AccountData
 {
     /// <summary>
-    /// Salesmen (Acc_SalesMan) of the current company and branch, with their commission. Add/Edit/Delete only set the mode; Save applies it.
+    /// Salesmen (Acc_SalesMan) of the current company and branch, with their commission.
+    /// Add/Edit/Delete only set the mode; Save applies it.
     /// </summary>
     public class FrmSalesManN : Form
     {
@@ -70,16 +71,16 @@ namespace AccountData
         {
             using (AccountsysDataContext db = new AccountsysDataContext())
             {
-                var t = db.Acc_SalesMans.SingleOrDefault(s => s.ID == Convert.ToInt32(e.Node.Tag) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID);
-                if (t == null)
+                var m = db.Acc_SalesMans.SingleOrDefault(s => s.ID == Convert.ToInt32(e.Node.Tag) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID);
+                if (m == null)
                 {
                     Clear();
                     return;
                 }
-                txtSalesManID.Text = t.ID.ToString();
-                txtNameAr.Text = t.NameAr;
-                txtNameEn.Text = t.NameEn;
-                txtCommission.Text = t.Commission.ToString();
+                txtSalesManID.Text = m.ID.ToString();
+                txtNameAr.Text = m.NameAr;
+                txtNameEn.Text = m.NameEn;
+                txtCommission.Text = m.Commission.ToString();
             }
         }
 
@@ -165,17 +166,17 @@ namespace AccountData
             {
                 AccountsysDataContext db = new AccountsysDataContext();
                 int id = Convert.ToInt32(txtSalesManID.Text);
-                Acc_SalesMan t = Flag == 1 ? new Acc_SalesMan { ID = id, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID }
+                Acc_SalesMan m = Flag == 1 ? new Acc_SalesMan { ID = id, CompanyID = GlobalVaribal.CompanyID, BranchID = GlobalVaribal.BranchID }
                     : db.Acc_SalesMans.Single(s => s.ID == id && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID);
                 if (Flag == 3)
-                    db.Acc_SalesMans.DeleteOnSubmit(t);
+                    db.Acc_SalesMans.DeleteOnSubmit(m);
                 else
                 {
-                    t.NameAr = txtNameAr.Text;
-                    t.NameEn = txtNameEn.Text;
-                    t.Commission = txtCommission.Text == "" ? 0 : Convert.ToDouble(txtCommission.Text);
+                    m.NameAr = txtNameAr.Text;
+                    m.NameEn = txtNameEn.Text;
+                    m.Commission = txtCommission.Text == "" ? 0 : Convert.ToDouble(txtCommission.Text);
                     if (Flag == 1)
-                        db.Acc_SalesMans.InsertOnSubmit(t);
+                        db.Acc_SalesMans.InsertOnSubmit(m);
                 }
                 db.SubmitChanges();
                 LogFile();

@@ -1183,6 +1183,7 @@ GO
 -- Acc_AuthorityToUseTheProgram stays empty.
 INSERT INTO Acc_Company (CompanyID, CompanyNameAr, CompanyNameEn, BranchID) VALUES (1, N'الشركة', N'Company', 1)
 INSERT INTO Branchs (BranchNo, BranchNameAr, BranchNameEn, CompID) VALUES (1, N'الفرع الرئيسي', 'Main branch', 1)
+INSERT INTO Acc_Statuse (StatusID, StatusNameAr, StatusNameEn, CompanyID, BranchID) VALUES (1, N'فعال', N'Active', 1, 1)
 INSERT INTO Acc_UserType (UserTypeID, UserTypeNameAr, UserTypeNameEn, CompanyID, BranchID) VALUES (1, N'مدير', N'Manager', 1, 1)
 INSERT INTO Acc_User (UserID, UserFullName, Userlogin, UserPassword, IsActive, UserInterfaceLanguage, UserDataLanguage,
     ViewLanguage, ProgramLanguage, UserTypeID, CompanyID, BranchID)

@@ -288,6 +288,7 @@ namespace System.Windows.Forms
                 View.Size = value.Size;
                 value.Location = Point.Empty;
                 value.SizeChanged += delegate { View.Size = value.Size; };
+                value.ParentChanged += delegate { View.Visible = value.Parent == View; };
             }
         }
     }

@@ -114,7 +114,7 @@ namespace AccountData.AccSetting
                 {
                     for (int i = 0; i < Node.Nodes.Count; i++)
                     {
-                        ReturnResult(Node.Nodes[i], (string)Node.Nodes[i].Value);
+                        ReturnResult(Node.Nodes[i], Convert.ToString(Node.Nodes[i].Value));
                     } 
                 }
             }
