@@ -21,7 +21,8 @@ namespace AccountData.Tests
 
         static void Login(int company = 7)
         {
-            Assert.NotNull(TestDatabase.Server);
+            // The reports' chart (main accounts 1, 4, 5) goes in first, so new main sections take other numbers.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DatabaseTests).TypeHandle);
             Session.GetProperty("IUserID").SetValue(null, 1);
             Session.GetProperty("CompanyID").SetValue(null, company);
             Session.GetProperty("BranchID").SetValue(null, company);
@@ -77,7 +78,7 @@ namespace AccountData.Tests
         static void Lines(int voucher, int fixMonth, params string[] accounts)
         {
             Insert(accounts.Select((a, i) => new Acc_Tran_day { TranNumber = i, VoutcherTypeNo = 71, Vo_no = voucher, AccountDetailNO = a, Debt = i == 0 ? 10 : 0, Credit = i == 0 ? 0 : 10,
-                Vo_date = new DateTime(2031, 5, 10), cname = "v" + voucher, CostCenter = 0, TranStatusID = 1, FixMonth = fixMonth, CompanyID = 7, BranchID = 7 }).ToArray());
+                Vo_date = new DateTime(2029, 5, 10), cname = "v" + voucher, CostCenter = 0, TranStatusID = 1, FixMonth = fixMonth, CompanyID = 7, BranchID = 7 }).ToArray());
         }
 
         static void DeleteLines(params int[] vouchers) =>
@@ -115,6 +116,15 @@ namespace AccountData.Tests
         }
 
         static FrmAccountChart Chart(string parent, string node) => Show(new FrmAccountChart { sAccountCharChild = parent, sAccountID = node });
+
+        /// <summary>A main section of the chart with no statement, which the reports' main lists leave out.</summary>
+        static void MainSection(string id)
+        {
+            if (Account(id) != null)
+                return;
+            Insert(new Acc_AccountChart { AccountChartID = id, AccountCharChild = "0", AccountChartNameEN = "Main " + id, AccountCharType = 1, CompanyID = 7, BranchID = 7 });
+            Insert(new Acc_AccountDetail { AccountDetailID = id, AccountChartID = "0", AccountDetailNameAr = "رئيسي " + id, AccountDetailNameEn = "Main " + id, AccountTypeID = 1, TypeAccount = true, CompanyID = 7, BranchID = 7 });
+        }
 
         static Acc_AccountDetail Account(string id) => Db(db => db.Acc_AccountDetails.SingleOrDefault(a => a.AccountDetailID == id));
 
@@ -169,14 +179,15 @@ namespace AccountData.Tests
         public void AnAccountWithSubAccountsOrJournalLinesIsNotDeleted()
         {
             Login();
+            MainSection("77");
             string section, account;
-            using (var f = Chart("0", "0"))
+            using (var f = Chart("0", "77"))
                 section = Add(f, "Held T");
             using (var f = Show(new FrmAccountDetail { sAccountChiled = section }))
             {
                 account = Add(f, "Used T");
                 Lines(711, 0, account);
-                using (var c = Chart("0", section))
+                using (var c = Chart("77", section))
                     Assert.Equal("Cannot delete an account that has sub accounts", Remove(c));
                 Pick(f, "tvAccounts", account);
                 Assert.Equal("Cannot delete an account that has transactions or sub accounts", Remove(f));
@@ -185,7 +196,7 @@ namespace AccountData.Tests
                 Pick(f, "tvAccounts", account);
                 Remove(f);
             }
-            using (var f = Chart("0", section))
+            using (var f = Chart("77", section))
                 Remove(f);
             Assert.Null(Account(account) ?? Account(section));
         }
@@ -239,15 +250,17 @@ namespace AccountData.Tests
             Insert(new Acc_Region { RegionID = 77, RegionNameAr = "منطقة ت", RegionNameEn = "Region T", PreservationID = 0 });
             Insert(new Acc_ReceivableType { ReceivableTypeID = 77, ReceivableTypeNameAr = "عميل ت", ReceivableTypeNameEn = "Customer T" });
             Insert(new Acc_SalesMan { ID = 77, NameAr = "مندوب ت", NameEn = "Salesman T" });
+            MainSection("76");
             string group;
-            using (var f = Chart("0", "0"))
+            using (var f = Chart("0", "76"))
             {
                 Dialogs.Get<CheckBox>(f, "cbReceivable").Checked = true;
                 group = Add(f, "Customers T");
             }
             using (var f = Show(new FrmAccountDetails()))
             {
-                Pick(f, "tvReceivables", group);
+                var tree = Dialogs.Get<TreeView>(f, "tvReceivables");
+                tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => Equals(n.Tag, group));
                 Dialogs.Call(f, "btnAdd_Click");
                 string id = Dialogs.Get<Control>(f, "txtReceivablesID").Text;
                 Assert.Equal(group + "00001", id);
@@ -270,7 +283,7 @@ namespace AccountData.Tests
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Null(Account(id));
             }
-            using (var f = Chart("0", group))
+            using (var f = Chart("76", group))
                 Remove(f);
         }
 
@@ -278,20 +291,20 @@ namespace AccountData.Tests
         public void OpeningBalancesAreSavedAndRefusedAfterClosingWithoutTheRight()
         {
             Login();
-            Insert(new Acc_AccountDetail { AccountDetailID = "7700001", AccountChartID = "77", AccountDetailNameAr = "ر ت", AccountDetailNameEn = "Balance T", AccountTypeID = 3, CompanyID = 7, BranchID = 7 });
+            Insert(new Acc_AccountDetail { AccountDetailID = "7500001", AccountChartID = "75", AccountDetailNameAr = "ر ت", AccountDetailNameEn = "Balance T", AccountTypeID = 3, CompanyID = 7, BranchID = 7 });
             using (var f = Show(new FrmBalanceN()))
             {
-                var row = Dialogs.Get<DataGridView>(f, "GvBalance").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["AccountNo"].Value == "7700001");
-                row.Cells["Credit"].Value = "25.5";
+                Func<DataGridViewRow> row = () => Dialogs.Get<DataGridView>(f, "GvBalance").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["AccountNo"].Value == "7500001");
+                row().Cells["Credit"].Value = "25.5";
                 Dialogs.Call(f, "btnSave_Click");
-                Assert.Equal(-25.5, Account("7700001").AccountDetaiBalance);
-                Assert.Equal(new int?[] { 2 }, Db(db => db.Acc_LogFiles.Where(l => l.ActionName == "FrmBalanceN" && l.ActionNo == "7700001").Select(l => l.Flag).ToList()));
-                Lines(713, 1, "7700001");
+                Assert.Equal(-25.5, Account("7500001").AccountDetaiBalance);
+                Assert.Equal(new int?[] { 2 }, Db(db => db.Acc_LogFiles.Where(l => l.ActionName == "FrmBalanceN" && l.ActionNo == "7500001").Select(l => l.Flag).ToList()));
+                Lines(713, 1, "7500001");
                 Session.GetProperty("BAllowBalance").SetValue(null, false);
-                row.Cells["Credit"].Value = "30";
+                row().Cells["Credit"].Value = "30";
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Equal("Balances cannot be changed after closing", Status(f));
-                Assert.Equal(-25.5, Account("7700001").AccountDetaiBalance);
+                Assert.Equal(-25.5, Account("7500001").AccountDetaiBalance);
             }
             DeleteLines(713);
         }
@@ -374,8 +387,8 @@ namespace AccountData.Tests
             Lines(732, 0, "a", "b");
             using (var f = Show(new FrmClose()))
             {
-                Dialogs.Get<DateTimePicker>(f, "DateFrom").Value = new DateTime(2031, 5, 1);
-                Dialogs.Get<DateTimePicker>(f, "DateTo").Value = new DateTime(2031, 5, 31);
+                Dialogs.Get<DateTimePicker>(f, "DateFrom").Value = new DateTime(2029, 5, 1);
+                Dialogs.Get<DateTimePicker>(f, "DateTo").Value = new DateTime(2029, 5, 31);
                 Dialogs.Call(f, "Btn_Serach_Click");
                 Tick(Dialogs.Get<RadGridView>(f, "GvTranV"), 732);
                 Dialogs.Call(f, "buttonX1_Click");
@@ -383,7 +396,7 @@ namespace AccountData.Tests
             }
             Assert.Equal(new int?[] { 0 }, Status(731, t => t.FixMonth));
             Assert.Equal(new int?[] { 1 }, Status(732, t => t.FixMonth));
-            Assert.Equal("2031-5-2031-5", Db(db => db.Acc_Tbl_YearDetails.Single(y => y.CompanyID == 7 && y.Status == 1).YearName));
+            Assert.Equal("2029-5-2029-5", Db(db => db.Acc_Tbl_YearDetails.Single(y => y.CompanyID == 7 && y.Status == 1).YearName));
             foreach (int voucher in new[] { 731, 732 })
                 using (var f = Show(new FrmPymentVoucher { iVoucherType = 71 }))
                 {

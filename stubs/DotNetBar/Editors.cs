@@ -57,6 +57,13 @@ namespace DevComponents.Editors.DateTimeAdv
         // Shows the short date unless the designer asks for another format.
         public DateTimeInput() { base.Format = DateTimePickerFormat.Short; }
 
+        // Takes any date text, with or without its time, whatever the display format.
+        public override string Text
+        {
+            get { return base.Text; }
+            set { System.DateTime date; if (System.DateTime.TryParse(value, out date)) Value = date; else base.Text = value; }
+        }
+
         public new eDateTimePickerFormat Format
         {
             get { return base.Format == DateTimePickerFormat.Custom ? eDateTimePickerFormat.Custom : base.Format == DateTimePickerFormat.Long ? eDateTimePickerFormat.Long : eDateTimePickerFormat.Short; }

@@ -263,12 +263,12 @@ namespace AccountData.Report
 
             #endregion
             // The report is shown only for the Arabic interface and only when Acc_Settings holds a
-            // row. SingleOrDefault throws if it holds more than one.
+            // row for the company and branch.
             if (GlobalVaribal.ILangInterFace == 0)
             {
               using (AccountsysDataContext DS = new AccountsysDataContext())
                 {
-                    Acc_Setting settab = DS.Acc_Settings.Select(u => u).SingleOrDefault();
+                    Acc_Setting settab = DS.Acc_Settings.Where(u => u.CompanyID == GlobalVaribal.CompanyID && u.BranchID == GlobalVaribal.BranchID).SingleOrDefault();
                        
                          
                     if (settab != null)

@@ -118,10 +118,9 @@ namespace AccountData.Report
                     }
                 }
 
-                // The settings table is expected to hold one row. With none, the company block
-                // stays empty and the report gets no company info. With more than one,
-                // SingleOrDefault throws.
-                var setting = Context.Acc_Settings.Select(u => u).SingleOrDefault();
+                // The settings row of the company and branch. With none, the company block stays
+                // empty and the report gets no company info.
+                var setting = Context.Acc_Settings.Where(u => u.CompanyID == GlobalVaribal.CompanyID && u.BranchID == GlobalVaribal.BranchID).SingleOrDefault();
                 if (setting != null)
                 {
                     // The dataset was created empty in this method, so the row added here is
@@ -292,7 +291,7 @@ namespace AccountData.Report
 
         private void btnExist_Click(object sender, EventArgs e)
         {
-
+            this.Close();
         }
 
         #region Designer

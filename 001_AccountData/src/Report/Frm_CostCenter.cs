@@ -391,9 +391,9 @@ namespace AccountData.Report
                     // A user of type 1 is printed as manager. Everyone else is printed under the
                     // login name.
                     if (R != null) { if (R.UserTypeID == 1) { UserMNG = (R.UserFullName); } }
-                    // SingleOrDefault throws if there is more than one settings row. With none,
-                    // the company header row is not added.
-                    Acc_Setting Data = db.Acc_Settings.Select(u => u).SingleOrDefault();
+                    // The settings row of the company and branch. With none, the company header
+                    // row is not added.
+                    Acc_Setting Data = db.Acc_Settings.Where(u => u.CompanyID == GlobalVaribal.CompanyID && u.BranchID == GlobalVaribal.BranchID).SingleOrDefault();
 
                     if (Data != null)
                     {

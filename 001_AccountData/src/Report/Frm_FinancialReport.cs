@@ -265,7 +265,7 @@ namespace AccountData.Report
                             managerName = user.UserFullName;
                         }
                     }
-                    Acc_Setting setting = db.Acc_Settings.Select(s => s).SingleOrDefault();
+                    Acc_Setting setting = db.Acc_Settings.Where(u => u.CompanyID == GlobalVaribal.CompanyID && u.BranchID == GlobalVaribal.BranchID).SingleOrDefault();
                     if (setting != null)
                     {
                         DataTable companyInfo = dsReport.Tables["Dt_CompanyInfo"];
