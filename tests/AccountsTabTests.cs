@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AccountData.AccSetting;
@@ -117,14 +116,8 @@ namespace AccountData.Tests
 
         static FrmAccountChart Chart(string parent, string node) => Show(new FrmAccountChart { sAccountCharChild = parent, sAccountID = node });
 
-        /// <summary>A main section of the chart with no statement, which the reports' main lists leave out.</summary>
-        static void MainSection(string id)
-        {
-            if (Account(id) != null)
-                return;
-            Insert(new Acc_AccountChart { AccountChartID = id, AccountCharChild = "0", AccountChartNameEN = "Main " + id, AccountCharType = 1, CompanyID = 7, BranchID = 7 });
-            Insert(new Acc_AccountDetail { AccountDetailID = id, AccountChartID = "0", AccountDetailNameAr = "رئيسي " + id, AccountDetailNameEn = "Main " + id, AccountTypeID = 1, TypeAccount = true, CompanyID = 7, BranchID = 7 });
-        }
+        /// <summary>A main group account with no statement, which the reports' main lists leave out.</summary>
+        static void MainSection(string id) => Insert(new Acc_AccountDetail { AccountDetailID = id, AccountChartID = "0", AccountDetailNameAr = "رئيسي " + id, AccountDetailNameEn = "Main " + id, AccountTypeID = 1, TypeAccount = true, CompanyID = 7, BranchID = 7 });
 
         static Acc_AccountDetail Account(string id) => Db(db => db.Acc_AccountDetails.SingleOrDefault(a => a.AccountDetailID == id));
 
@@ -148,8 +141,7 @@ namespace AccountData.Tests
                 OnTree<FrmAccountDetail>(t, child, "txtAccount_Click", d => account = Add(d, "Box T"));
                 Assert.Equal(new[] { section + "01", child + "0001" }, new[] { child, account });
                 Assert.Equal(new object[] { account }, Dialogs.Get<TreeView>(t, "tvDeitals").Nodes.Cast<TreeNode>().Select(n => n.Tag));
-                Assert.Equal(section, Db(db => db.Acc_AccountCharts.Single(c => c.AccountChartID == child).AccountCharChild));
-                Assert.Equal(new object[] { section, true, 2 }, new object[] { Account(child).AccountChartID, Account(child).TypeAccount, Account(child).AccountTypeID });
+                Assert.Equal(new object[] { section, section, true, 2 }, new object[] { Db(db => db.Acc_AccountCharts.Single(c => c.AccountChartID == child).AccountCharChild), Account(child).AccountChartID, Account(child).TypeAccount, Account(child).AccountTypeID });
                 Assert.Equal(new object[] { child, 3, "Box T" }, new object[] { Account(account).AccountChartID, Account(account).AccountTypeID, Account(account).AccountDetailNameEn });
                 OnTree<FrmAccountChart>(t, section, "txtChild_Click", d =>
                 {

@@ -28,7 +28,8 @@ namespace AccountData.Tests
                     AccountDetailNameAr = "ح" + i, AccountDetailNameEn = "A" + i, AccountTypeID = 3, AccountCust = i == 9133, CompanyID = 1, BranchID = 1 }));
                 db.Acc_Gen_SettingAccounts.InsertAllOnSubmit(new[] { new Acc_Gen_SettingAccount { AccountNo = "9130", TypeAccount = 3, CompanyID = 1, BranchID = 1 },
                     new Acc_Gen_SettingAccount { AccountNo = "9135", TypeAccount = 5, CompanyID = 1, BranchID = 1 } });
-                db.Acc_CostCenters.InsertOnSubmit(new Acc_CostCenter { CostCenterID = 913, CostCenterNameAr = "م913", CostCenterNameEn = "C913", MainCenter = 0, CompanyID = 1, BranchID = 1 });
+                // The journal lists every cost centre; this one belongs to no company the reports' tests read.
+                db.Acc_CostCenters.InsertOnSubmit(new Acc_CostCenter { CostCenterID = 913, CostCenterNameAr = "م913", CostCenterNameEn = "C913", MainCenter = 0, CompanyID = 9, BranchID = 9 });
                 db.Acc_Banks.InsertOnSubmit(new Acc_Bank { BankID = 913, BankNameAr = "ب913", BankNameEn = "B913", CompanyID = 1, BranchID = 1 });
                 db.Acc_SalesMans.InsertOnSubmit(new Acc_SalesMan { ID = 913, NameAr = "م913", NameEn = "S913", CompanyID = 1, BranchID = 1 });
                 db.Acc_VoutcherTypes.InsertAllOnSubmit(new[] { 913, 914 }.Select(t => new Acc_VoutcherType { VoutcherTypeID = t, VoutcherTypeNameAr = "س" + t,
@@ -85,17 +86,19 @@ namespace AccountData.Tests
         static DataTable Printed(Form f)
         {
             DataTable shown = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            using (var timer = new Timer { Interval = 50 })
             {
-                var view = Application.OpenForms.OfType<FrmReportView>().LastOrDefault(v => v.Visible);
-                if (view == null) return;
-                timer.Stop();
-                shown = (DataTable)Dialogs.Get<CrystalReportViewer>(view, "crystalReportViewer1").Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<DataGridView>().Single().DataSource;
-                view.Close();
-            };
-            timer.Start();
-            Dialogs.Call(f, "btnPrint_Click");
+                timer.Tick += (s, e) =>
+                {
+                    var view = Application.OpenForms.OfType<FrmReportView>().LastOrDefault(v => v.Visible);
+                    if (view == null) return;
+                    timer.Stop();
+                    shown = (DataTable)Dialogs.Get<CrystalReportViewer>(view, "crystalReportViewer1").Controls.OfType<TabControl>().Single().TabPages[0].Controls.OfType<DataGridView>().Single().DataSource;
+                    view.Close();
+                };
+                timer.Start();
+                Dialogs.Call(f, "btnPrint_Click");
+            }
             return shown;
         }
 

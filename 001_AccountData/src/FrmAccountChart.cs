@@ -180,23 +180,15 @@ namespace AccountData
                     db.SubmitChanges();
                 }
                 LogFile();
-                switch (Flag)
+                if (Flag == 3)
                 {
-                    case 1:
-                        // The screen stays in add mode with the next number ready.
-                        txtAccountID.Text = Max();
-                        txtNameAr.Text = txtNameEn.Text = string.Empty;
-                        sblbl.Text = T("تمت عملية الادخال بنجاح", "Insert successfully");
-                        break;
-                    case 2:
-                        Mode(0);
-                        sblbl.Text = T("تمت عملية التعديل بنجاح", "Update successfully");
-                        break;
-                    case 3:
-                        DialogResult = DialogResult.OK;
-                        Close();
-                        return;
+                    DialogResult = DialogResult.OK;
+                    Close();
+                    return;
                 }
+                sblbl.Text = Flag == 1 ? T("تمت عملية الادخال بنجاح", "Insert successfully") : T("تمت عملية التعديل بنجاح", "Update successfully");
+                ShowNode();
+                Mode(0);
                 sblbl.ForeColor = Color.Green;
             }
             catch (Exception ex)

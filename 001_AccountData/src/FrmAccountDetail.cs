@@ -180,19 +180,9 @@ namespace AccountData
                 }
                 LogFile();
                 FillTree();
-                if (Flag == 1)
-                {
-                    // The screen stays in add mode with the next number ready.
-                    txtAccountID.Text = Max();
-                    txtNameAr.Text = txtNameEn.Text = string.Empty;
-                    sblbl.Text = T("تمت عملية الادخال بنجاح", "Insert successfully");
-                }
-                else
-                {
-                    sblbl.Text = Flag == 2 ? T("تمت عملية التعديل بنجاح", "Update successfully") : T("تمت عملية الحذف بنجاح", "Delete successfully");
-                    txtAccountID.Text = txtNameAr.Text = txtNameEn.Text = string.Empty;
-                    Mode(0);
-                }
+                sblbl.Text = Flag == 1 ? T("تمت عملية الادخال بنجاح", "Insert successfully") : Flag == 2 ? T("تمت عملية التعديل بنجاح", "Update successfully") : T("تمت عملية الحذف بنجاح", "Delete successfully");
+                txtAccountID.Text = txtNameAr.Text = txtNameEn.Text = string.Empty;
+                Mode(0);
                 sblbl.ForeColor = Color.Green;
             }
             catch (Exception ex)

@@ -104,7 +104,7 @@ namespace AccountData
                             cmbVoucherType.SelectedValue = Result.VoucherType;
                             cmbCustomer.SelectedValue = Result.AccountCust;
                             txtAmount.Text = Result.Amount.ToString();
-                            dtpDate.Value = Convert.ToDateTime(Result.Date);
+                            dtpDate.Text = Result.Date.ToString();
                             cmbSalesMan.SelectedValue = Result.SalesMan;
                             cmbPayType.SelectedValue = Result.PaymentType;
                             txtDiscountValue.Text = Result.DiscountValue == null ? "0" : Result.DiscountValue.ToString();

@@ -169,9 +169,9 @@ namespace AccountData
                 // ID's type for the selection to change.
                 cmbCustomer.SelectedValue    = "0";
                 txtAmount.Text               = string.Empty;
-                // The picker shows the date in the current culture's short format, which Max later
-                // parses back from its text with Convert.ToDateTime.
-                dtpDate.Value                = System.DateTime.Now;
+                // Setting the date through its text uses the current culture's format, which Max
+                // later parses back with Convert.ToDateTime.
+                dtpDate.Text                 = System.DateTime.Now.ToString();
                 cmbSalesMan.SelectedValue    = 0;
                 cmbPayType.SelectedValue     = 0;
                 cmbCollector.SelectedValue   = 0;

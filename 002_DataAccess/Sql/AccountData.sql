@@ -1080,10 +1080,10 @@ ORDER BY y.AccountDetailID
 GO
 
 -- Financial statement: the balance sheet (@AccountDID -2, BudgetIncome 2) or income statement
--- (-1, BudgetIncome 1) main accounts, or (1) the children of @AccountChartID, each with its
--- balance before @DateFrom, its movement in the period and the total (debit minus credit).
+-- (-1, BudgetIncome 1) main accounts of the company, or (1) the children of @AccountChartID, each
+-- with its balance before @DateFrom, its movement in the period and the total (debit minus credit).
 CREATE PROCEDURE Sp_Report_Financial
-    @AccountDID nvarchar(10), @AccountChartID nvarchar(450), @DateFrom date, @DateTo date, @Trans int, @Language int
+    @AccountDID nvarchar(10), @AccountChartID nvarchar(450), @DateFrom date, @DateTo date, @Trans int, @Language int, @CompanyID int, @BranchID int
 AS
 SELECT x.Plus, x.AccountDetailID, x.Name, x.AccountType, x.OpenBalance, x.Balance, x.OpenBalance + x.Balance AS Total, x.AccountChartID,
     CASE WHEN x.BudgetIncome = 2 THEN CASE WHEN @Language = 0 THEN N'الميزانية العمومية' ELSE N'Balance Sheet' END
@@ -1096,8 +1096,8 @@ FROM (SELECT CASE WHEN EXISTS (SELECT 1 FROM Acc_AccountDetail c WHERE c.Account
           SUM(CASE WHEN t.Vo_date >= @DateFrom THEN ISNULL(t.Debt, 0) - ISNULL(t.Credit, 0) ELSE 0 END) AS Balance
       FROM Acc_AccountDetail a
       LEFT JOIN Acc_Tran_day t ON t.AccountDetailNO LIKE a.AccountDetailID + '%' AND t.Vo_date <= @DateTo
-          AND (@Trans = -1 OR CASE WHEN t.TranStatusID = 2 THEN 2 ELSE 1 END = @Trans)
-      WHERE a.AccountChartID = @AccountChartID
+          AND t.CompanyID = @CompanyID AND t.BranchID = @BranchID AND (@Trans = -1 OR CASE WHEN t.TranStatusID = 2 THEN 2 ELSE 1 END = @Trans)
+      WHERE a.AccountChartID = @AccountChartID AND a.CompanyID = @CompanyID
           AND (@AccountDID = '1' OR @AccountDID = '-1' AND a.BudgetIncome = 1 OR @AccountDID = '-2' AND a.BudgetIncome = 2)
       GROUP BY a.AccountDetailID, a.AccountDetailNameAr, a.AccountDetailNameEn, a.AccountTypeID, a.AccountChartID, a.BudgetIncome) x
 ORDER BY x.AccountDetailID

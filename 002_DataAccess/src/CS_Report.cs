@@ -71,13 +71,14 @@ namespace DataAccess
         }
 
         /// <summary>
-        /// Balance sheet (AccountDID "-2") or income statement ("-1") main accounts, or the
-        /// children of AccountChartID ("1"), with opening balance, period movement and total.
+        /// Balance sheet (AccountDID "-2") or income statement ("-1") main accounts of the company, or
+        /// the children of AccountChartID ("1"), with opening balance, period movement and total.
         /// </summary>
         public DataTable SP_Financial(DB_TrailBalance Filter, string UserName, int Language)
         {
             return Fill("Sp_Report_Financial", "@AccountDID", Filter.AccountDID, "@AccountChartID", Filter.AccountChartID,
-                "@DateFrom", Filter.DateFrom, "@DateTo", Filter.DateTo, "@Trans", Filter.Trans, "@Language", Language).Tables[0];
+                "@DateFrom", Filter.DateFrom, "@DateTo", Filter.DateTo, "@Trans", Filter.Trans, "@Language", Language,
+                "@CompanyID", Filter.CompanyID, "@BranchID", Filter.BranchID).Tables[0];
         }
 
         /// <summary>

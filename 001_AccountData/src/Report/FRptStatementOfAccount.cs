@@ -64,8 +64,8 @@ namespace AccountData.Report
 
                 CmbCust.DataSource = List;
            
-            Date1.Text = DateTime.Now.ToShortDateString();
-            Date22.Text = DateTime.Now.ToShortDateString();
+            Date1.Text = DateTime.Now.ToString();
+            Date22.Text = DateTime.Now.ToString();
             if (FrmAccount != "")
             {
                 // The account is selected and the year preset is applied before the search click,

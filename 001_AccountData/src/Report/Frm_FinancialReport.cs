@@ -70,6 +70,8 @@ namespace AccountData.Report
             filter.DateFrom = Convert.ToDateTime(DateFrom.Value);
             filter.DateTo = Convert.ToDateTime(DateTo.Value);
             filter.Trans = -1;
+            filter.CompanyID = GlobalVaribal.CompanyID;
+            filter.BranchID = GlobalVaribal.BranchID;
             return report.SP_Financial(filter, GlobalVaribal.SUserName, GlobalVaribal.ILangInterFace);
         }
 
