@@ -144,7 +144,7 @@ namespace AccountData.Tests
         public void FinancialReportTakesTheStatementsMainAccounts()
         {
             Assert.True(Seeded);
-            var filter = new DB_TrailBalance { AccountDID = "-2", AccountChartID = "0", DateFrom = From, DateTo = To, Trans = -1 };
+            var filter = new DB_TrailBalance { AccountDID = "-2", AccountChartID = "0", DateFrom = From, DateTo = To, Trans = -1, CompanyID = 1, BranchID = 1 };
             var sheet = new CS_Report().SP_Financial(filter, "admin", 1).Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "1", 600.0, 100.0, 700.0, "Balance Sheet" }, new[] { "AccountDetailID", "OpenBalance", "Balance", "Total", "TypeFinalName" }.Select(c => sheet[c]));
             filter.AccountDID = "-1";

@@ -25,6 +25,7 @@ namespace AccountData.Tests
             foreach (var p in new[] { "CompanyID", "IUserID" })
                 Session.GetProperty(p).SetValue(null, 1);
             Session.GetProperty("BranchID").SetValue(null, branch);
+            Session.GetProperty("ILangInterFace").SetValue(null, 0);
             Session.GetMethod("FillUserPermations").Invoke(null, null);
             Session.GetMethod("FillSettings").Invoke(null, null);
             Dialogs.Start();

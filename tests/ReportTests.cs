@@ -53,8 +53,8 @@ namespace AccountData.Tests
             return true;
         }
 
-        /// <summary>Logs company 14 in, with the Arabic interface (the only one the statement prints in).</summary>
-        static T Open<T>(T form) where T : Form
+        /// <summary>Logs company 14 in, with the Arabic interface (the only one the statement prints in), and opens the screen.</summary>
+        static T Open<T>(Func<T> screen) where T : Form
         {
             Assert.True(Seeded);
             var session = typeof(FrmMain).Assembly.GetType("AccountData.GlobalVaribal");
@@ -63,6 +63,7 @@ namespace AccountData.Tests
             foreach (var p in new[] { "IUserID", "ILangInterFace", "ILangView" })
                 session.GetProperty(p).SetValue(null, p == "IUserID" ? 1 : 0);
             Dialogs.Start();
+            var form = screen();
             form.Show();
             return form;
         }
@@ -77,11 +78,12 @@ namespace AccountData.Tests
         static DataTable[] Printed(Form form, string handler)
         {
             DataTable[] tables = null;
+            var before = Application.OpenForms.OfType<FrmReportView>().ToList();
             using (var timer = new Timer { Interval = 20 })
             {
                 timer.Tick += (s, e) =>
                 {
-                    var view = Application.OpenForms.OfType<FrmReportView>().FirstOrDefault();
+                    var view = Application.OpenForms.OfType<FrmReportView>().Except(before).FirstOrDefault();
                     if (view == null) return;
                     tables = view.Controls.OfType<CrystalReportViewer>().Single().Controls.OfType<TabControl>().Single().TabPages.Cast<TabPage>()
                         .Select(p => (DataTable)p.Controls.OfType<DataGridView>().Single().DataSource).ToArray();
@@ -101,7 +103,7 @@ namespace AccountData.Tests
         [Fact]
         public void StatementOfAccountRunsFromTheOpeningBalanceAndPrintsTheLastBalanceInWords()
         {
-            using (var form = Open(new FRptStatementOfAccount()))
+            using (var form = Open(() => new FRptStatementOfAccount()))
             {
                 Dialogs.Get<ComboBox>(form, "CmbCust").SelectedValue = "881001";
                 Dates(form, "Date1", "Date22");
@@ -120,7 +122,7 @@ namespace AccountData.Tests
         [Fact]
         public void TrialBalanceTotalsDrillsDownHidesZeroAccountsAndPrintsItsGrid()
         {
-            using (var form = Open(new Frm_TrailBalance()))
+            using (var form = Open(() => new Frm_TrailBalance()))
             {
                 Dates(form, "DateFrom", "DateTo");
                 Dialogs.Call(form, "Btn_Search_Click");
@@ -150,7 +152,7 @@ namespace AccountData.Tests
         [Fact]
         public void AccountBalancesAtTheDateOnTheirSideWithTotalsAndPrint()
         {
-            using (var form = Open(new FrmAccountBalanc()))
+            using (var form = Open(() => new FrmAccountBalanc()))
             {
                 Dialogs.Get<DateTimePicker>(form, "DateTo").Value = To;
                 Dialogs.Call(form, "Btn_Serach_Click");
@@ -165,7 +167,7 @@ namespace AccountData.Tests
         [Fact]
         public void TransactionsReportShowsTheCompanysVouchersWithTheirLines()
         {
-            using (var form = Open(new Frm_TrandayReport()))
+            using (var form = Open(() => new Frm_TrandayReport()))
             {
                 Dialogs.Call(form, "btnNew_Click");
                 Dates(form, "txtfromDate", "txtToDate");
@@ -183,7 +185,7 @@ namespace AccountData.Tests
         [Fact]
         public void CostCenterReportListsCentresThenTheirLinesAndPrintsBoth()
         {
-            using (var form = Open(new Frm_CostCenter()))
+            using (var form = Open(() => new Frm_CostCenter()))
             {
                 Dates(form, "DateFrom", "DateTo");
                 Dialogs.Get<CheckBox>(form, "ChB_AllGroup").Checked = Dialogs.Get<CheckBox>(form, "ChB_AllAccounts").Checked = true;
@@ -201,7 +203,7 @@ namespace AccountData.Tests
         [Fact]
         public void BudgetSavesTheChoicesAndPrintsAssetsAgainstLiabilities()
         {
-            using (var form = Open(new Rptbudget()))
+            using (var form = Open(() => new Rptbudget()))
             {
                 var grid = Dialogs.Get<RadGridView>(form, "GVData");
                 foreach (var row in grid.Rows)
@@ -210,7 +212,7 @@ namespace AccountData.Tests
             }
             using (var db = new AccountsysDataContext())
                 Assert.Equal(new int?[] { 4, 5, 1, 2 }, db.Acc_budgets.Where(b => b.CompanyID == 14).OrderBy(b => b.AccountID).Select(b => b.AccountSubjectID));
-            using (var form = Open(new Rptbudget()))
+            using (var form = Open(() => new Rptbudget()))
             {
                 Assert.Equal(new object[] { 4, 5, 1, 2 }, Dialogs.Get<RadGridView>(form, "GVData").Rows.OrderBy(r => (string)r.Cells["col_AccountNo"].Value).Select(r => r.Cells["col_data"].Value));
                 Dates(form, "txtDate1", "txtDate2");
@@ -223,7 +225,7 @@ namespace AccountData.Tests
         [Fact]
         public void IncomeStatementPrintsTheRevenuesThenTheExpensesOfThePeriod()
         {
-            using (var form = Open(new FrmInComeSteatment()))
+            using (var form = Open(() => new FrmInComeSteatment()))
             {
                 Dates(form, "txtDate1", "txtDate2");
                 var printed = Printed(form, "btnPrint_Click");
@@ -236,7 +238,7 @@ namespace AccountData.Tests
         [Fact]
         public void FinancialReportShowsEachStatementsMainAccountsAndPrintsThem()
         {
-            using (var form = Open(new Frm_FinancialReport()))
+            using (var form = Open(() => new Frm_FinancialReport()))
             {
                 Dates(form, "DateFrom", "DateTo");
                 Dialogs.Call(form, "Btn_Serach_Click");

@@ -69,11 +69,12 @@ namespace AccountData.Tests
         /// <summary>Opens a dialog through open() and runs act on it once it shows.</summary>
         static void Modal(string name, Action<Form> act, Action open)
         {
+            var before = Application.OpenForms.Cast<Form>().ToList();
             using (var t = new Timer { Interval = 20 })
             {
                 t.Tick += (s, e) =>
                 {
-                    var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == name && x.Visible);
+                    var d = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Name == name && x.Visible && !before.Contains(x));
                     if (d != null) { t.Stop(); act(d); }
                 };
                 t.Start();
