@@ -47,6 +47,7 @@ namespace AccountData.Tests
             Assert.True(Seeded);
             foreach (var p in new[] { "CompanyID", "BranchID", "IUserID" })
                 Session.GetProperty(p).SetValue(null, 1);
+            Session.GetProperty("ILangInterFace").SetValue(null, 0);
             Session.GetMethod("FillUserPermations").Invoke(null, null);
             Session.GetMethod("FillSettings").Invoke(null, null);
             Session.GetProperty("SettingPaymentVoucherType").SetValue(null, 913);
