@@ -20,8 +20,7 @@ namespace AccountData.Tests
 
         static void Login(int company = 7)
         {
-            // The reports' chart (main accounts 1, 4, 5) goes in first, so new main sections take other numbers.
-            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(DatabaseTests).TypeHandle);
+            Assert.NotNull(TestDatabase.Server);
             Session.GetProperty("IUserID").SetValue(null, 1);
             Session.GetProperty("CompanyID").SetValue(null, company);
             Session.GetProperty("BranchID").SetValue(null, company);
