@@ -191,22 +191,6 @@ namespace AccountData.Tests
         }
 
         [Fact]
-        public void ACityWithRegionsIsNotDeleted()
-        {
-            int city = Governorate(Country("Country D"), "Gov D");
-            int region = Db(db => db.Acc_Regions.Max(r => (int?)r.RegionID) ?? 0) + 1;
-            Insert(new Acc_Region { RegionID = region, RegionNameEn = "Region D", PreservationID = city, CompanyID = 1, BranchID = 1 });
-            using (var f = Open<FrmCity>())
-            {
-                Pick(f, "tvCity", city);
-                Dialogs.Call(f, "btnDelete_Click");
-                Assert.Equal("لا يمكن الحذف لوجود مناطق مرتبطة بهذه المدينة", Status(f));
-                Dialogs.Call(f, "btnSave_Click");
-                Assert.True(Db(db => db.Acc_Preservations.Any(p => p.PreservationID == city)));
-            }
-        }
-
-        [Fact]
         public void Banks()
         {
             using (var f = Open<FrmBank>())

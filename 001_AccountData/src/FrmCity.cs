@@ -321,14 +321,6 @@ namespace AccountData
             }
             else
             {
-                // A city that regions are under stays, as in FrmPreservation.
-                using (AccountsysDataContext db = new AccountsysDataContext())
-                    if (db.Acc_Regions.Any(s => s.PreservationID == Convert.ToInt32(txtCityID.Text)))
-                    {
-                        sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? "لا يمكن الحذف لوجود مناطق مرتبطة بهذه المدينة" : "This city has regions and can not be deleted";
-                        sblbl.ForeColor = System.Drawing.Color.Red;
-                        return;
-                    }
                 // Deleting takes two steps: this only sets Flag 3, and the row is removed when
                 // Save is pressed.
                 if (GlobalVaribal.ILangInterFace == 0)

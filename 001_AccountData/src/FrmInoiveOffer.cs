@@ -1280,7 +1280,7 @@ namespace AccountData
 
                         if (h != null)
                         {
-                            txtDate.Value = Convert.ToDateTime(h.OfferDate);
+                            txtDate.Text = h.OfferDate.ToString();
                             CmbInvoiceType.SelectedValue = h.OfferType;
                             CmbCustomer.SelectedValue = h.CustomerAccount;
                             CmbSalseMan.SelectedValue = h.SalesManID;

@@ -269,7 +269,7 @@ namespace AccountData
                         Acc_ServiceInvoiceHeader x = DC.Acc_ServiceInvoiceHeaders.Where(s => s.ServiceInvoiceID == ID).SingleOrDefault();
                         if (x != null)
                         {
-                            this.txtDate.Value = Convert.ToDateTime(x.ServiceInvoiceDate);
+                            this.txtDate.Text = x.ServiceInvoiceDate.ToString();
                             // SelectedValue has effect only when the combo box already has a
                             // matching value in its data source.
                             this.CmbInvoiceType.SelectedValue = x.ServiceInvoiceType;

@@ -31,7 +31,7 @@ namespace AccountData
                         txtPhoneNo.Text = _user.UserPhone;
                         txtEmail.Text = _user.UserEmail;
                         txtConfirmPW.Text = _user.UserPassword;
-                        if (_user.UserBirthDate != null) txtBirthDate.Value = Convert.ToDateTime(_user.UserBirthDate);
+                        txtBirthDate.Value = Convert.ToDateTime(_user.UserBirthDate);
                         //الخاصة بالنظام
                         if (_user.UserInterfaceLanguage == 0)
                         { cmbProgramLanguage.SelectedIndex = 1; }

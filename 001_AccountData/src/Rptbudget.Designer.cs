@@ -82,6 +82,7 @@ namespace AccountData
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.btnPrint, "btnPrint");
+            this.btnPrint.Visible = false;
             this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             // 
             // btnExist

@@ -1180,14 +1180,15 @@ GO
 -- First data: one company and its branch, the user admin (password admin) with every right,
 -- the settings of that company and branch, the main currency and the voucher types the payment and
 -- receipt screens take from the settings (the receipt screen's list: Acc_Gen_SettingVoucher type 1).
--- Acc_AuthorityToUseTheProgram stays empty.
+-- Acc_AuthorityToUseTheProgram stays empty. admin's birth date is set, as FromUser shows it in a
+-- DateTimePicker, which takes no empty date.
 INSERT INTO Acc_Company (CompanyID, CompanyNameAr, CompanyNameEn, BranchID) VALUES (1, N'الشركة', N'Company', 1)
 INSERT INTO Branchs (BranchNo, BranchNameAr, BranchNameEn, CompID) VALUES (1, N'الفرع الرئيسي', 'Main branch', 1)
 INSERT INTO Acc_Statuse (StatusID, StatusNameAr, StatusNameEn, CompanyID, BranchID) VALUES (1, N'فعال', N'Active', 1, 1)
 INSERT INTO Acc_UserType (UserTypeID, UserTypeNameAr, UserTypeNameEn, CompanyID, BranchID) VALUES (1, N'مدير', N'Manager', 1, 1)
 INSERT INTO Acc_User (UserID, UserFullName, Userlogin, UserPassword, IsActive, UserInterfaceLanguage, UserDataLanguage,
-    ViewLanguage, ProgramLanguage, UserTypeID, CompanyID, BranchID)
-VALUES (1, N'مدير النظام', N'admin', N'admin', 1, 0, 0, 0, 0, 1, 1, 1)
+    ViewLanguage, ProgramLanguage, UserTypeID, CompanyID, BranchID, UserBirthDate)
+VALUES (1, N'مدير النظام', N'admin', N'admin', 1, 0, 0, 0, 0, 1, 1, 1, CONVERT(date, GETDATE()))
 INSERT INTO Acc_UserPermission (UserID, CompanyID, BranchID,
     VCity, ACity, ECity, DCity, VCountry, ACountry, ECountry, DCountry, VRegion, ARegion, ERegion,
     DRegion, VVoucherType, AVoucherType, EVoucherType, DVoucherType, VBank, ABank, EBank, DBank, VTree,
