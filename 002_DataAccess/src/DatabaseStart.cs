@@ -9,7 +9,7 @@ namespace DataAccess
     /// <summary>
     /// First call of the program: copies the connection values of the settings file into
     /// ConnectionStringCs, before any AccountsysDataContext reads them, and fills the database from
-    /// Sql\AccountData.sql when it has no tables yet.
+    /// Sql\AccountData.sql when it has no Acc_Setting table yet.
     /// </summary>
     public static class DatabaseStart
     {
@@ -25,8 +25,7 @@ namespace DataAccess
             ConnectionStringCs.strConnectionDatabaseName = Database;
             ConnectionStringCs.strConnectionUserName = User;
             ConnectionStringCs.strConnectionPassword = Password;
-            // A database the script has not filled yet has no tables; the stand-in makes the
-            // database itself at the first login.
+            // The script has filled the database once its Acc_Setting table exists.
             using (SqlConnection conn = new SqlConnection("Data Source=" + Server + ";Initial Catalog=" + Database + ";Persist Security Info=True;User ID=" + User + ";Password=" + Password + ";"))
             {
                 conn.Open();

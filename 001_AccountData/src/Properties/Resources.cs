@@ -1,5 +1,5 @@
-// The program's toolbar and menu images. The image files were not kept, so each one is a blank
-// 16x16 placeholder, made anew on every read as a designer-generated resource class does.
+// The program's toolbar and menu images: each is a blank 16x16 bitmap, made anew on every read as a
+// designer-generated resource class does.
 using System.Drawing;
 
 namespace AccountData.Properties
