@@ -255,6 +255,7 @@ namespace AccountData.Tests
                 Dialogs.Call(f, "btnAdd_Click");
                 string id = Dialogs.Get<Control>(f, "txtReceivablesID").Text;
                 Assert.Equal(group + "00001", id);
+                Assert.Equal(new[] { "Customer", "Supplier" }, Dialogs.Get<ComboBox>(f, "cmbReceivableType").Items.Cast<Acc_ReceivableType>().Take(2).Select(t => t.ReceivableTypeNameEn));
                 Text(f, "txtReceivablesNameAr", "عميل ت");
                 Text(f, "txtReceivablesNameEn", "Customer T");
                 foreach (var combo in new[] { "cmbRegion", "cmbReceivableType", "cmbSalesMan" })
@@ -264,6 +265,18 @@ namespace AccountData.Tests
                 Text(f, "txtReceivableAge", "30");
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Equal(new object[] { group, true, 40.0, 77 }, new object[] { Account(id).AccountChartID, Account(id).AccountCust, Account(id).AccountDetaiBalance, Account(id).RegionID });
+                Pick(f, "tvReceivables", group);
+                Dialogs.Call(f, "btnAdd_Click");
+                Text(f, "txtReceivablesNameAr", "عميل ت");
+                Text(f, "txtReceivablesNameEn", "Customer T");
+                foreach (var combo in new[] { "cmbRegion", "cmbReceivableType", "cmbSalesMan" })
+                    Dialogs.Get<ComboBox>(f, combo).SelectedValue = 77;
+                Text(f, "txtOpeningBalance", "0");
+                Text(f, "txtMaxLimit", "1000");
+                Text(f, "txtReceivableAge", "30");
+                Dialogs.Call(f, "btnSave_Click");
+                Assert.Equal("Name en duplicated", Dialogs.Get<ToolStripStatusLabel>(f, "splbl").Text);
+                Assert.Null(Account(group + "00002"));
                 Pick(f, "tvReceivables", id);
                 Dialogs.Call(f, "btnEdit_Click");
                 Text(f, "txtReceivablesNameEn", "Customer T2");
@@ -290,6 +303,12 @@ namespace AccountData.Tests
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Equal(-25.5, Account("7500001").AccountDetaiBalance);
                 Assert.Equal(new int?[] { 2 }, Db(db => db.Acc_LogFiles.Where(l => l.ActionName == "FrmBalanceN" && l.ActionNo == "7500001").Select(l => l.Flag).ToList()));
+                row().Cells["Debit"].Value = "abc";
+                Dialogs.Call(f, "GvBalance_CellEndEdit", null, null);
+                Dialogs.Call(f, "btnSave_Click");
+                Assert.Equal("Amounts must be numbers", Status(f));
+                Assert.Equal(-25.5, Account("7500001").AccountDetaiBalance);
+                row().Cells["Debit"].Value = null;
                 Lines(713, 1, "7500001");
                 Session.GetProperty("BAllowBalance").SetValue(null, false);
                 row().Cells["Credit"].Value = "30";

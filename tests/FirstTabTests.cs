@@ -218,11 +218,15 @@ namespace AccountData.Tests
                 Dialogs.Call(f, "btnSave_Click");
             }
             using (var f = Open<FrmCompany>())
+            {
+                Pick(f, "tvCompany", 1);
+                Assert.Equal(new object[] { "Company", 1 }, new[] { Dialogs.Get<Control>(f, "txtCompanyNameEn").Text, Dialogs.Get<ComboBox>(f, "cmbCompanyType").SelectedValue });
                 Crud(f, "txtCompanyID", "tvCompany",
                     () => { Text(f, "txtCompanyNameAr", "شركة ت"); Text(f, "txtCompanyNameEn", "Company T"); Dialogs.Get<ComboBox>(f, "cmbCompanyType").SelectedValue = type; },
                     () => Text(f, "txtCompanyNameEn", "Company T2"),
                     (db, id) => db.Acc_Companies.Where(c => c.CompanyID == id && c.BranchID == 1).AsEnumerable().Select(c => c.CompanyNameEn + "/" + c.CompanyTypeID).SingleOrDefault(),
                     "Company T/" + type, "Company T2/" + type, "btnAdd_Click", "btnEdit_Click");
+            }
         }
 
         [Fact]

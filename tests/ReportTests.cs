@@ -32,7 +32,7 @@ namespace AccountData.Tests
 
         static Acc_Tran_day Line(int voucher, int line, string account, double debt, double credit, int day, int month, int centre = 0, int type = 1, int status = 2, int company = 14) =>
             new Acc_Tran_day { Vo_no = voucher, VoutcherTypeNo = type, TranNumber = line, AccountDetailNO = account, Debt = debt, Credit = credit,
-                Vo_date = new DateTime(2031, month, day), CostCenter = centre, TranStatusID = status, Subject = "v" + voucher, cname = "v" + voucher, CompanyID = company, BranchID = company };
+                Vo_date = new DateTime(2031, month, day), CostCenter = centre, TranStatusID = status, Subject = "v" + voucher, cname = "c" + voucher, CompanyID = company, BranchID = company };
 
         static bool Seed()
         {
@@ -174,6 +174,7 @@ namespace AccountData.Tests
                 Dialogs.Call(form, "btnexcute_Click");
                 var vouchers = Dialogs.Get<DataTable>(form, "dt");
                 Assert.Equal(new object[] { 14002, 200.0, 200.0, 14003, 300.0, 300.0 }, vouchers.Rows.Cast<DataRow>().SelectMany(r => new[] { r["TransNo"], r["Debt"], r["Credit"] }));
+                Assert.Equal(new object[] { "c14002", "c14003" }, vouchers.Rows.Cast<DataRow>().Select(r => r["CName"]));
                 Assert.Equal(new object[] { "3101", "881001", "881002", "2101" }, Dialogs.Get<DataTable>(form, "Detaildt").Rows.Cast<DataRow>().Select(r => r["AccountNo"]));
                 Assert.Equal("المدين", Dialogs.Get<RadGridView>(form, "GvTran").MasterTemplate.Templates[0].Columns["Debt"].HeaderText.Trim());
                 Dialogs.Get<ComboBox>(form, "ddlVoucherType").SelectedValue = 2;

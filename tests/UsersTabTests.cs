@@ -180,6 +180,9 @@ namespace AccountData.Tests
                         Assert.True(expected.Any() && expected.OrderBy(s => s).SequenceEqual(shown.OrderBy(s => s)), "filter " + mask);
                     }
                 }
+                var forms = Dialogs.Get<ComboBox>(form, "cmbFormName");
+                forms.SelectedIndex = forms.Items.Count - 1;
+                Assert.Equal("FrmInvoice", Dialogs.Get<string>(form, "FilterFormName"));
             }
         }
 

@@ -974,12 +974,12 @@ namespace AccountData
                 {
                     using (DataAccess.AccountsysDataContext context = new DataAccess.AccountsysDataContext())
                     {
-                        var list = (from s in context.Acc_Receivables
-                                    where (s.ReceivablesNameAr == this.txtReceivablesNameAr.Text) || (s.ReceivablesNameEn == this.txtReceivablesNameAr.Text)
-                                    select s).ToList<DataAccess.Acc_Receivable>();
-                        var list2 = (from s in context.Acc_Receivables
-                                     where (s.ReceivablesNameAr == this.txtReceivablesNameEn.Text) || (s.ReceivablesNameEn == this.txtReceivablesNameEn.Text)
-                                     select s).ToList<DataAccess.Acc_Receivable>();
+                        var list = (from s in context.Acc_AccountDetails
+                                    where (s.AccountDetailNameAr == this.txtReceivablesNameAr.Text) || (s.AccountDetailNameEn == this.txtReceivablesNameAr.Text)
+                                    select s).ToList<DataAccess.Acc_AccountDetail>();
+                        var list2 = (from s in context.Acc_AccountDetails
+                                     where (s.AccountDetailNameAr == this.txtReceivablesNameEn.Text) || (s.AccountDetailNameEn == this.txtReceivablesNameEn.Text)
+                                     select s).ToList<DataAccess.Acc_AccountDetail>();
                         if (list2.Count > 0)
                         {
                             if (GlobalVaribal.ILangInterFace == 0)

@@ -28,7 +28,7 @@ namespace AccountData
 
         static double Amount(object value)
         {
-            return Convert.ToString(value) == string.Empty ? 0 : Convert.ToDouble(value);
+            return double.TryParse(Convert.ToString(value), out double amount) ? amount : 0;
         }
 
         private void FillGrid()
@@ -91,6 +91,12 @@ namespace AccountData
         {
             try
             {
+                if (GvBalance.Rows.Cast<DataGridViewRow>().SelectMany(r => new[] { Convert.ToString(r.Cells["Debit"].Value), Convert.ToString(r.Cells["Credit"].Value) }).Any(v => v != string.Empty && !double.TryParse(v, out _)))
+                {
+                    sblbl.Text = T("المبالغ يجب ان تكون ارقاما", "Amounts must be numbers");
+                    sblbl.ForeColor = Color.Red;
+                    return;
+                }
                 using (AccountsysDataContext db = new AccountsysDataContext())
                 {
                     if (!GlobalVaribal.BAllowBalance && db.Acc_Tran_days.Any(t => t.FixMonth == 1 && t.CompanyID == GlobalVaribal.CompanyID && t.BranchID == GlobalVaribal.BranchID))

@@ -566,7 +566,7 @@ namespace AccountData
                 cmbFormName.Items.Add("انواع السندات");
                 cmbFormName.Items.Add("المستخدمين");
                 cmbFormName.Items.Add("عناوين قائمة الدخل");
-                cmbFormName.Items.Add("فواتير المبيعات");
+                cmbFormName.Items.Add("فواتير مبيعات");
                 // Selecting index 0 here raises SelectedIndexChanged, because the handler is wired
                 // in the designer.
                 cmbFormName.SelectedIndex = 0;

@@ -167,7 +167,7 @@ namespace AccountData
                              where t.Vo_date >= d1 && t.Vo_date <= d2 && (type == -1 || t.VoutcherTypeNo == type)
                                  && t.CompanyID == GlobalVaribal.CompanyID && t.BranchID == GlobalVaribal.BranchID
                              orderby t.Vo_date, t.VoutcherTypeNo, t.Vo_no, t.TranNumber
-                             select new { t.Vo_no, t.VoutcherTypeNo, v.VoutcherTypeNameAr, v.VoutcherTypeNameEn, t.Vo_date, t.Debt, t.Credit, t.Subject, t.AccountDetailNO, a.AccountDetailNameAr, a.AccountDetailNameEn }).ToList();
+                             select new { t.Vo_no, t.VoutcherTypeNo, v.VoutcherTypeNameAr, v.VoutcherTypeNameEn, t.Vo_date, t.Debt, t.Credit, t.Subject, t.cname, t.AccountDetailNO, a.AccountDetailNameAr, a.AccountDetailNameEn }).ToList();
 
                 dt = new DataTable();
                 dt.Columns.Add("TransNo", typeof(int));
@@ -188,8 +188,8 @@ namespace AccountData
                 {
                     var first = voucher.First();
                     string voType = GlobalVaribal.ILangView == 0 ? first.VoutcherTypeNameAr : first.VoutcherTypeNameEn;
-                    // The voucher's subject and date are those of its first line.
-                    dt.Rows.Add(first.Vo_no, voType, voucher.Sum(l => l.Debt ?? 0), voucher.Sum(l => l.Credit ?? 0), first.Subject, first.Vo_date);
+                    // The voucher's description (cname) and date are those of its first line.
+                    dt.Rows.Add(first.Vo_no, voType, voucher.Sum(l => l.Debt ?? 0), voucher.Sum(l => l.Credit ?? 0), first.cname, first.Vo_date);
                     foreach (var l in voucher)
                     {
                         Detaildt.Rows.Add(l.Vo_no, voType, l.Debt ?? 0, l.Credit ?? 0, l.Subject, l.AccountDetailNO, GlobalVaribal.ILangView == 0 ? l.AccountDetailNameAr : l.AccountDetailNameEn);

@@ -1177,12 +1177,13 @@ FROM (SELECT a.AccountDetailID, a.AccountDetailNameAr, a.AccountDetailNameEn, IS
 ORDER BY x.AccountDetailID
 GO
 
--- First data: one company and its branch, the user admin (password admin) with every right,
+-- First data: one company (with one company type) and its branch, the user admin (password admin) with every right,
 -- the settings of that company and branch, the main currency and the voucher types the payment and
 -- receipt screens take from the settings (the receipt screen's list: Acc_Gen_SettingVoucher type 1).
 -- Acc_AuthorityToUseTheProgram stays empty. admin's birth date is set, as FromUser shows it in a
 -- DateTimePicker, which takes no empty date.
-INSERT INTO Acc_Company (CompanyID, CompanyNameAr, CompanyNameEn, BranchID) VALUES (1, N'الشركة', N'Company', 1)
+INSERT INTO Acc_CompanyType (CompanyTypeID, CompanyTypeNameAr, CompanyTypeNameEn, CompanyID, BranchID) VALUES (1, N'رئيسية', N'Main', 1, 1)
+INSERT INTO Acc_Company (CompanyID, CompanyNameAr, CompanyNameEn, CompanyTypeID, BranchID) VALUES (1, N'الشركة', N'Company', 1, 1)
 INSERT INTO Branchs (BranchNo, BranchNameAr, BranchNameEn, CompID) VALUES (1, N'الفرع الرئيسي', 'Main branch', 1)
 INSERT INTO Acc_Statuse (StatusID, StatusNameAr, StatusNameEn, CompanyID, BranchID) VALUES (1, N'فعال', N'Active', 1, 1)
 INSERT INTO Acc_UserType (UserTypeID, UserTypeNameAr, UserTypeNameEn, CompanyID, BranchID) VALUES (1, N'مدير', N'Manager', 1, 1)
@@ -1233,4 +1234,7 @@ INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES 
 INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (2, N'مودع', N'Deposited', 1, 1)
 INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (3, N'محصل', N'Collected', 1, 1)
 INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (4, N'مرتجع', N'Returned', 1, 1)
+-- The account types of FrmAccountDetails (its save maps type 1 to debit, 2 to credit).
+INSERT INTO Acc_ReceivableType (ReceivableTypeID, ReceivableTypeNameAr, ReceivableTypeNameEn, CompanyID, BranchID) VALUES (1, N'عميل', N'Customer', 1, 1)
+INSERT INTO Acc_ReceivableType (ReceivableTypeID, ReceivableTypeNameAr, ReceivableTypeNameEn, CompanyID, BranchID) VALUES (2, N'مورد', N'Supplier', 1, 1)
 GO
