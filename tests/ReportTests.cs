@@ -241,9 +241,16 @@ namespace AccountData.Tests
                 Dialogs.Call(form, "Btn_Serach_Click");
                 var grid = Dialogs.Get<DataGridView>(form, "DGV_TrailBalance");
                 Assert.Equal(new object[] { -1000.0, 0.0, -1000.0 }, Cells(grid, "99", "Col_AccountNo", "Col_OpenBalance", "Col_Balance", "Col_Total"));
+                // The main accounts 88 (1500, 100, 1600) and 99 add up in the balances boxes.
+                Assert.Equal(new[] { "500.000", "100.000", "600.000", TextJDWordS.JDWORDS.JDWORDS(600) },
+                    new[] { "Txt_OpenBalance", "Txt_Balance", "Txt_TotalBalance", "Txt_TotalBalanceTxt" }.Select(t => Dialogs.Get<Control>(form, t).Text));
                 Dialogs.Get<RadioButton>(form, "RB_TotalAndBalance").Checked = true;
                 Dialogs.Call(form, "Btn_Serach_Click");
                 Assert.Equal(new object[] { -500.0, -300.0, -800.0 }, Cells(grid, "2", "Col_AccountNo", "Col_OpenBalance", "Col_Balance", "Col_Total"));
+                // Posted lines only: the receipt of 15 March drops out.
+                Dialogs.Get<ComboBox>(form, "Cmb_PostingOption").SelectedIndex = 2;
+                Dialogs.Call(form, "Btn_Serach_Click");
+                Assert.Equal(new object[] { -500.0, 0.0, -500.0 }, Cells(grid, "2", "Col_AccountNo", "Col_OpenBalance", "Col_Balance", "Col_Total"));
                 Assert.Equal(200.0, Printed(form, "buttonItem1_Click").Single(t => t.TableName == "RFinancial").Rows.Cast<DataRow>().Single(r => (string)r["AccountNo"] == "3")["Total"]);
             }
         }

@@ -69,7 +69,7 @@ namespace AccountData.Report
             filter.AccountChartID = AccountChart;
             filter.DateFrom = Convert.ToDateTime(DateFrom.Value);
             filter.DateTo = Convert.ToDateTime(DateTo.Value);
-            filter.Trans = -1;
+            filter.Trans = Convert.ToInt32(((DevComponents.Editors.ComboItem)Cmb_PostingOption.Items[this.Cmb_PostingOption.SelectedIndex]).Value);
             filter.CompanyID = GlobalVaribal.CompanyID;
             filter.BranchID = GlobalVaribal.BranchID;
             return report.SP_Financial(filter, GlobalVaribal.SUserName, GlobalVaribal.ILangInterFace);
@@ -77,6 +77,20 @@ namespace AccountData.Report
 
         private void Total()
         {
+            Total(Txt_OpenBalance, Txt_OpenBalanceTxt, "Col_OpenBalance");
+            Total(Txt_Balance, Txt_BalanceTxt, "Col_Balance");
+            Total(Txt_TotalBalance, Txt_TotalBalanceTxt, "Col_Total");
+        }
+
+        /// <summary>
+        /// Sums a column over the main accounts (AccountChartID "0") only, so expanded children are
+        /// not counted twice, and writes the sum and its words in the interface language.
+        /// </summary>
+        private void Total(Control number, Control words, string column)
+        {
+            double sum = (from DataGridViewRow t in DGV_TrailBalance.Rows where Convert.ToString(t.Cells["Col_AccountID"].Value) == "0" select Convert.ToDouble(t.Cells[column].Value)).Sum();
+            number.Text = sum.ToString("0.000");
+            words.Text = GlobalVaribal.ILangInterFace == 0 ? TextJDWordS.JDWORDS.JDWORDS(sum) : new TextJDWordS.JDWORDS().AmtInWord(Convert.ToDecimal(sum));
         }
 
         private void DGV_TrailBalance_CellContentClick(object sender, DataGridViewCellEventArgs e)
