@@ -12,7 +12,8 @@ namespace AccountData.Tests
     /// <summary>
     /// The screens of FrmMain's services tab, driven through their own handlers in company and
     /// branch 15: a tax of 16%, customer 1501, cash account 1502, sales account 1503, service type
-    /// and salesman 1501, services 1501 and 1502.
+    /// and salesman 1501, services 1501 and 1502; customer 6501 with opening 500, limit 10000, age 30
+    /// and one line debit 200 / credit 50.
     /// </summary>
     public class ServicesTabTests
     {
@@ -28,6 +29,9 @@ namespace AccountData.Tests
                 db.Acc_Taxes.InsertOnSubmit(new Acc_Tax { TaxID = 1501, TaxValue = 16, CompanyID = 15, BranchID = 15 });
                 db.Acc_AccountDetails.InsertAllOnSubmit(new[] { "1501", "1502", "1503" }.Select(id => new Acc_AccountDetail { AccountDetailID = id,
                     AccountDetailNameAr = id == "1503" ? Sales : "ح" + id, AccountDetailNameEn = "A" + id, AccountCust = id == "1501", CompanyID = 15, BranchID = 15 }));
+                // Its number starts with no other test's main account: the reports add up opening balances by number.
+                db.Acc_AccountDetails.InsertOnSubmit(new Acc_AccountDetail { AccountDetailID = "6501", AccountDetailNameAr = "ح6501", AccountDetailNameEn = "A6501", AccountCust = true, AccountDetaiBalance = 500, Cust_Max = 10000, AccountDetaiAge = 30, CompanyID = 15, BranchID = 15 });
+                db.Acc_Tran_days.InsertOnSubmit(new Acc_Tran_day { Vo_no = 1501, VoutcherTypeNo = 1, TranNumber = 1, AccountDetailNO = "6501", Debt = 200, Credit = 50, Vo_date = new DateTime(2025, 1, 1), CompanyID = 15, BranchID = 15 });
                 db.Acc_Gen_SettingAccounts.InsertAllOnSubmit(new[] { new Acc_Gen_SettingAccount { AccountNo = "1502", TypeAccount = 3, CompanyID = 15, BranchID = 15 },
                     new Acc_Gen_SettingAccount { AccountNo = "1503", TypeAccount = 2, CompanyID = 15, BranchID = 15 } });
                 db.Acc_ServiceTypes.InsertOnSubmit(new Acc_ServiceType { ServiceTypetID = 1501, ServiceTypeNameAr = "سياحة", CompanyID = 15, BranchID = 15 });
@@ -317,6 +321,9 @@ namespace AccountData.Tests
             Line(f, "ServicesID", 1502, "Qty", 1, "Price", 12.5);
             Func<double[]> totals = () => new[] { "txtSubTotalValue", "txtTaxValue", "txtTotalVaue" }.Select(b => Math.Round(double.Parse(Text(f, b)), 3)).ToArray();
             Assert.Equal(new[] { 102.5, 16.4, 118.9 }, totals());
+            // Customer 6501: 500 + 200 - 50, its limit and age, and with the invoice 650 + 118.9.
+            Select(f, "CmbCustomer", "6501");
+            Assert.Equal(new[] { "650.000", "10000", "30", "768.900" }, new[] { "txtbalance", "txtMaxBalance", "txtAgeBalance", "txtBalanceWithInvoice" }.Select(b => Text(f, b)));
             Text(f, "txtDiscountValue", "11.89");
             Dialogs.Call(f, "txtDiscountValue_Leave");
             Assert.Equal(new[] { 92.25, 14.76, 107.01 }, totals());

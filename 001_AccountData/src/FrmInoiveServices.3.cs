@@ -237,7 +237,14 @@ namespace AccountData
             {
                 if (CmbCustomer.SelectedIndex != 0)
                 {
-
+                    // Balance = opening balance + every journal debit - credit of the account.
+                    Acc_AccountDetail customer = (Acc_AccountDetail)CmbCustomer.SelectedItem;
+                    System.Data.DataRow Before = ReportDataAccess.PrintCrystalReportDataAccess.AccountStatmentBalance(customer.AccountDetailID, DateTime.MaxValue.Date, GlobalVaribal.CompanyID, GlobalVaribal.BranchID).Rows[0];
+                    double balance = Convert.ToDouble(Before["AccountDetaiBalance"]) + Convert.ToDouble(Before["SDept"]) - Convert.ToDouble(Before["SCredit"]);
+                    txtbalance.Text = string.Format("{0:0.000}", balance);
+                    txtMaxBalance.Text = Convert.ToString(customer.Cust_Max);
+                    txtAgeBalance.Text = Convert.ToString(customer.AccountDetaiAge);
+                    txtBalanceWithInvoice.Text = string.Format("{0:0.000}", balance + (txtTotalVaue.Text != string.Empty ? Convert.ToDouble(txtTotalVaue.Text) : 0));
                 }
             }
             catch (Exception ex)
