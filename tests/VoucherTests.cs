@@ -112,9 +112,14 @@ namespace AccountData.Tests
                 var g = Dialogs.Get<DataGridView>(f, "GvTran");
                 Dialogs.Call(f, "btnNew_Click");
                 Pick(f, "cmbVoucherType", 914);
+                Text(f, "txtVouvherNo", "");
+                Dialogs.Call(f, "btnSave_Click");
+                Assert.Equal("enter Number Vouther No", Dialogs.Get<ToolStripStatusLabel>(f, "lblStatus").Text);
                 Text(f, "txtVouvherNo", 9141);
                 Row(g, 0, "9130", null, 100.0, 0.0, "opening", 1, 1.0, 100.0, 0.0, 913);
                 Row(g, 1, "9131", null, 0.0, 100.0, "opening", 1, 1.0, 0.0, 100.0, 913);
+                g.CurrentCell = g.Rows[1].Cells[0];
+                Assert.Equal(new[] { "100", "100" }, new[] { "lblSumDebt", "lblSumCredit" }.Select(l => Dialogs.Get<ToolStripStatusLabel>(f, l).Text));
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Equal(new[] { 913.0, 913.0, 1.0, 1.0 }, Lines(914, 9141, t => t.CostCenter.Value).Concat(Lines(914, 9141, t => t.CurrancyID.Value)));
 

@@ -295,10 +295,15 @@ namespace AccountData
 
         /// <summary>
         /// The voucher number and voucher type together pick out the stored lines that edit and
-        /// delete remove. The box text must convert to an Int32.
+        /// delete remove. Valdation's message, if any, goes to the status bar and nothing is saved.
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            lblStatus.Text = Valdation();
+            if (lblStatus.Text != string.Empty)
+            {
+                return;
+            }
             int iVouvherNo = Convert.ToInt32(txtVouvherNo.Text);
 
             {
@@ -478,13 +483,13 @@ namespace AccountData
 
 
 
-                    // The totals cover rows 0 to IndexRow - 2. For IndexRow 3 only rows 0 and 1
-                    // are summed. On row 0 both totals show 0.0.
+                    // The totals cover every entered line, all rows but the grid's empty new-row
+                    // entry. On row 0 both totals show 0.0.
                     if (e.Cell.RowIndex != 0)
                     {
                         double sum1 = 0.0;
                         double sum2 = 0.0;
-                        for (int i = 0; i <= IndexRow - 2; i++)
+                        for (int i = 0; i <= GvTran.Rows.Count - 2; i++)
                         {
                             sum1 = sum1 + Convert.ToDouble(GvTran.Rows[i].Cells["txtDebt"].Value);
                             sum2 = sum2 + Convert.ToDouble(GvTran.Rows[i].Cells["txtCredit"].Value);
