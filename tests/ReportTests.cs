@@ -19,16 +19,17 @@ namespace AccountData.Tests
     /// 14002 on 1 Mar (posted): 3101 debit 200 (centre 141) / 881001 credit 200;
     /// 14003 on 15 Mar (receipt, not posted): 881002 debit 300 / 2101 credit 300 (centre 142);
     /// 14004 on 2 Apr (posted): 881001 debit 50 / 9901 credit 50;
-    /// 14005 on 10 Mar of company 141: 881001 debit 999, which no report of company 14 shows.
+    /// 14005 on 10 Mar of company 141: 881001 debit 999, which no report of company 14 shows, nor
+    /// the opening balance 7 of company 141's main account 8899.
     /// </summary>
     public class ReportTests
     {
         static readonly DateTime From = new DateTime(2031, 3, 1), To = new DateTime(2031, 3, 31);
         static readonly bool Seeded = Seed();
 
-        static Acc_AccountDetail Account(string id, string parent, int type, int statement, int side, double? open = null) =>
+        static Acc_AccountDetail Account(string id, string parent, int type, int statement, int side, double? open = null, int company = 14) =>
             new Acc_AccountDetail { AccountDetailID = id, AccountChartID = parent, AccountDetailNameAr = "ح" + id, AccountDetailNameEn = "A" + id,
-                AccountTypeID = type, BudgetIncome = statement, DeptOrCredit = side, AccountDetaiBalance = open, CompanyID = 14, BranchID = 14 };
+                AccountTypeID = type, BudgetIncome = statement, DeptOrCredit = side, AccountDetaiBalance = open, CompanyID = company, BranchID = company };
 
         static Acc_Tran_day Line(int voucher, int line, string account, double debt, double credit, int day, int month, int centre = 0, int type = 1, int status = 2, int company = 14) =>
             new Acc_Tran_day { Vo_no = voucher, VoutcherTypeNo = type, TranNumber = line, AccountDetailNO = account, Debt = debt, Credit = credit,
@@ -41,7 +42,8 @@ namespace AccountData.Tests
             {
                 db.Acc_AccountDetails.InsertAllOnSubmit(new[] { Account("2", "0", 1, 1, 2), Account("2101", "2", 3, 1, 2), Account("3", "0", 1, 1, 1),
                     Account("3101", "3", 3, 1, 1), Account("88", "0", 1, 2, 1), Account("8810", "88", 2, 2, 1), Account("881001", "8810", 3, 2, 1, 1000),
-                    Account("881002", "8810", 3, 2, 1), Account("881003", "8810", 3, 2, 1), Account("99", "0", 1, 2, 2), Account("9901", "99", 3, 2, 2, -1000) });
+                    Account("881002", "8810", 3, 2, 1), Account("881003", "8810", 3, 2, 1), Account("99", "0", 1, 2, 2), Account("9901", "99", 3, 2, 2, -1000),
+                    Account("8899", "0", 1, 2, 1, 7, 141) });
                 db.Acc_CostCenters.InsertAllOnSubmit(new[] { 141, 142 }.Select(c => new Acc_CostCenter { CostCenterID = c, CostCenterNameAr = "م" + c, CostCenterNameEn = "C" + c, MainCenter = 0, CompanyID = 14, BranchID = 14 }));
                 db.Acc_Tran_days.InsertAllOnSubmit(new[] { Line(14001, 1, "881001", 500, 0, 20, 2), Line(14001, 2, "2101", 0, 500, 20, 2, 141),
                     Line(14002, 1, "3101", 200, 0, 1, 3, 141), Line(14002, 2, "881001", 0, 200, 1, 3), Line(14003, 1, "881002", 300, 0, 15, 3, 0, 2, 1),

@@ -1066,7 +1066,7 @@ FROM (SELECT x.*, x.OpenDebt + CASE WHEN x.OpenBalance > 0 THEN x.OpenBalance EL
       FROM (SELECT CASE WHEN EXISTS (SELECT 1 FROM Acc_AccountDetail c WHERE c.AccountChartID = a.AccountDetailID) THEN '+' ELSE '' END AS Plus,
                 a.AccountDetailID, CASE WHEN @Language = 0 THEN a.AccountDetailNameAr ELSE a.AccountDetailNameEn END AS Name,
                 a.AccountTypeID AS AccountType, a.AccountChartID,
-                (SELECT ISNULL(SUM(c.AccountDetaiBalance), 0) FROM Acc_AccountDetail c WHERE c.AccountDetailID LIKE a.AccountDetailID + '%') AS OpenBalance,
+                (SELECT ISNULL(SUM(c.AccountDetaiBalance), 0) FROM Acc_AccountDetail c WHERE c.AccountDetailID LIKE a.AccountDetailID + '%' AND c.CompanyID = @CompanyID) AS OpenBalance,
                 SUM(CASE WHEN t.Vo_date < @DateFrom THEN ISNULL(t.Debt, 0) ELSE 0 END) AS OpenDebt,
                 SUM(CASE WHEN t.Vo_date < @DateFrom THEN ISNULL(t.Credit, 0) ELSE 0 END) AS OpenCredit,
                 SUM(CASE WHEN t.Vo_date >= @DateFrom THEN ISNULL(t.Debt, 0) ELSE 0 END) AS BalanceDebt,
@@ -1091,7 +1091,7 @@ SELECT x.Plus, x.AccountDetailID, x.Name, x.AccountType, x.OpenBalance, x.Balanc
 FROM (SELECT CASE WHEN EXISTS (SELECT 1 FROM Acc_AccountDetail c WHERE c.AccountChartID = a.AccountDetailID) THEN '+' ELSE '' END AS Plus,
           a.AccountDetailID, CASE WHEN @Language = 0 THEN a.AccountDetailNameAr ELSE a.AccountDetailNameEn END AS Name,
           a.AccountTypeID AS AccountType, a.AccountChartID, a.BudgetIncome,
-          (SELECT ISNULL(SUM(c.AccountDetaiBalance), 0) FROM Acc_AccountDetail c WHERE c.AccountDetailID LIKE a.AccountDetailID + '%')
+          (SELECT ISNULL(SUM(c.AccountDetaiBalance), 0) FROM Acc_AccountDetail c WHERE c.AccountDetailID LIKE a.AccountDetailID + '%' AND c.CompanyID = @CompanyID)
           + SUM(CASE WHEN t.Vo_date < @DateFrom THEN ISNULL(t.Debt, 0) - ISNULL(t.Credit, 0) ELSE 0 END) AS OpenBalance,
           SUM(CASE WHEN t.Vo_date >= @DateFrom THEN ISNULL(t.Debt, 0) - ISNULL(t.Credit, 0) ELSE 0 END) AS Balance
       FROM Acc_AccountDetail a
@@ -1152,7 +1152,7 @@ IF @Serach = 'GetMainType'
 ELSE
     SELECT a.AccountDetailID, CASE WHEN @Language = 0 THEN a.AccountDetailNameAr ELSE a.AccountDetailNameEn END AS AccountName,
         CASE WHEN @Type = 1 THEN 1 ELSE -1 END * (SUM(ISNULL(t.Debt, 0) - ISNULL(t.Credit, 0))
-            + CASE WHEN @MainType = 2 THEN (SELECT ISNULL(SUM(c.AccountDetaiBalance), 0) FROM Acc_AccountDetail c WHERE c.AccountDetailID LIKE a.AccountDetailID + '%') ELSE 0 END) AS Balance,
+            + CASE WHEN @MainType = 2 THEN (SELECT ISNULL(SUM(c.AccountDetaiBalance), 0) FROM Acc_AccountDetail c WHERE c.AccountDetailID LIKE a.AccountDetailID + '%' AND c.CompanyID = @CompanyID) ELSE 0 END) AS Balance,
         a.AccountDetailNameAr, a.AccountDetailNameEn
     FROM Acc_AccountDetail a
     LEFT JOIN Acc_Tran_day t ON t.AccountDetailNO LIKE a.AccountDetailID + '%' AND t.Vo_date <= @DateTo
