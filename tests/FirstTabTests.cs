@@ -157,18 +157,10 @@ namespace AccountData.Tests
             int irbid = Governorate(jordan, "Gov R1"), cairo = Governorate(egypt, "Gov R2");
             using (var f = Open<FrmRegion>())
             {
-                var countries = Dialogs.Get<ComboBox>(f, "cmbCountry");
                 var governorates = Dialogs.Get<ComboBox>(f, "cmbPreservation");
                 Crud(f, "txtRegionID", "tvRegion",
-                    () => { countries.SelectedValue = jordan; governorates.SelectedValue = irbid; Text(f, "txtRegionNameAr", "منطقة ت"); Text(f, "txtRegionNameEn", "Region T"); },
-                    () =>
-                    {
-                        // Picking the region showed its governorate's country; another country offers its own governorates.
-                        Assert.Equal(new object[] { jordan, irbid }, new[] { countries.SelectedValue, governorates.SelectedValue });
-                        countries.SelectedValue = egypt;
-                        Assert.Equal(new[] { -1, cairo }, governorates.Items.Cast<Acc_Preservation>().Select(p => p.PreservationID));
-                        governorates.SelectedValue = cairo;
-                    },
+                    () => { governorates.SelectedValue = irbid; Text(f, "txtRegionNameAr", "منطقة ت"); Text(f, "txtRegionNameEn", "Region T"); },
+                    () => governorates.SelectedValue = cairo,
                     (db, id) => db.Acc_Regions.Where(r => r.RegionID == id && r.BranchID == 1).AsEnumerable().Select(r => r.RegionNameAr + "/" + r.RegionNameEn + "/" + r.PreservationID).SingleOrDefault(),
                     "منطقة ت/Region T/" + irbid, "منطقة ت/Region T/" + cairo);
             }
@@ -271,8 +263,7 @@ namespace AccountData.Tests
         }
 
         /// <summary>
-        /// Branch 12 has no settings row yet: Save adds it and the session loads it; the main
-        /// currency of the settings can't be deleted.
+        /// Branch 12 has no settings row yet: Save adds it and the session loads it.
         /// </summary>
         [Fact]
         public void SettingsOfABranchAreSavedAndLoaded()
@@ -297,12 +288,6 @@ namespace AccountData.Tests
                     Dialogs.Call(f, "btnSave_Click");
                     Assert.Equal("Branch Co/TX-1/0790000000/" + currency, Db(db => db.Acc_Settings.Where(s => s.CompanyID == 1 && s.BranchID == 12).AsEnumerable().Select(s => s.CompNameEN + "/" + s.TaxNo + "/" + s.Tel + "/" + s.Currency).Single()));
                     Assert.Equal(new object[] { "Branch Co", "TX-1" }, new[] { Session.GetProperty("SettingCompNameEn").GetValue(null), Session.GetProperty("SettingTaxNo").GetValue(null) });
-                }
-                using (var f = Open<FrmCurrency>(12))
-                {
-                    Pick(f, "tvCurrency", currency);
-                    Dialogs.Call(f, "btnDelete_Click");
-                    Assert.Equal("لا يمكن حذف العملة الرئيسية", Status(f));
                 }
             }
             finally

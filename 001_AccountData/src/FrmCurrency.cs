@@ -141,7 +141,6 @@ namespace AccountData
             lblContactChange();
         }
 
-        /// <summary>The main currency of the settings stays: FillSettings loads it at every login.</summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
             if (txtCurrencyID.Text == "")
@@ -149,12 +148,6 @@ namespace AccountData
                 Msg("يجب اختيار العملة", "Please select Currency to Delete", Color.Red);
                 return;
             }
-            using (AccountsysDataContext db = new AccountsysDataContext())
-                if (db.Acc_Settings.Any(s => s.Currency == Convert.ToInt32(txtCurrencyID.Text) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID))
-                {
-                    Msg("لا يمكن حذف العملة الرئيسية", "The main currency can not be deleted", Color.Red);
-                    return;
-                }
             Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             DisableBtn();

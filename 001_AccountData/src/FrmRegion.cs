@@ -9,7 +9,7 @@ namespace AccountData
 {
     /// <summary>
     /// Regions (Acc_Region) of the current company and branch, each under a governorate
-    /// (Acc_Preservation) picked after its country. New/Edit/Delete only set the mode; Save applies it.
+    /// (Acc_Preservation). New/Edit/Delete only set the mode; Save applies it.
     /// </summary>
     public class FrmRegion : Form
     {
@@ -19,7 +19,7 @@ namespace AccountData
         private RibbonButton btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit;
         private RibbonLabel lblContact;
         private TreeView tvRegion;
-        private ComboBoxEx cmbCountry, cmbPreservation;
+        private ComboBoxEx cmbPreservation;
         private TextBoxX txtRegionID, txtRegionNameAr, txtRegionNameEn;
         private StatusStrip statusStrip1;
         private ToolStripStatusLabel sblbl;
@@ -50,18 +50,18 @@ namespace AccountData
 
         private void EnableTxt()
         {
-            txtRegionNameAr.Enabled = txtRegionNameEn.Enabled = cmbCountry.Enabled = cmbPreservation.Enabled = true;
+            txtRegionNameAr.Enabled = txtRegionNameEn.Enabled = cmbPreservation.Enabled = true;
         }
 
         private void DisableTxt()
         {
-            txtRegionNameAr.Enabled = txtRegionNameEn.Enabled = cmbCountry.Enabled = cmbPreservation.Enabled = false;
+            txtRegionNameAr.Enabled = txtRegionNameEn.Enabled = cmbPreservation.Enabled = false;
         }
 
         private void Clear()
         {
             txtRegionID.Text = txtRegionNameAr.Text = txtRegionNameEn.Text = sblbl.Text = string.Empty;
-            cmbCountry.SelectedValue = -1;
+            cmbPreservation.SelectedValue = -1;
         }
 
         private void Msg(string ar, string en, Color color)
@@ -86,25 +86,11 @@ namespace AccountData
             TR.Expand();
         }
 
-        private void FillCountry()
+        private void FillPreservation()
         {
             using (AccountsysDataContext db = new AccountsysDataContext())
             {
-                var li = db.Acc_Countries.Where(a => a.CompanyID == GlobalVaribal.CompanyID && a.BranchID == GlobalVaribal.BranchID).ToList();
-                li.Insert(0, new Acc_Country { CountryID = -1, CountryNameAR = "اختر الدولة", CountryNameEn = "Select Country" });
-                cmbCountry.DisplayMember = GlobalVaribal.ILangView == 0 ? "CountryNameAR" : "CountryNameEn";
-                cmbCountry.ValueMember = "CountryID";
-                cmbCountry.DataSource = li;
-            }
-        }
-
-        /// <summary>The governorates offered are those of the chosen country.</summary>
-        private void cmbCountry_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            int country = Convert.ToInt32(cmbCountry.SelectedValue);
-            using (AccountsysDataContext db = new AccountsysDataContext())
-            {
-                var li = db.Acc_Preservations.Where(a => a.CountryId == country && a.CompanyID == GlobalVaribal.CompanyID && a.BranchID == GlobalVaribal.BranchID).ToList();
+                var li = db.Acc_Preservations.Where(a => a.CompanyID == GlobalVaribal.CompanyID && a.BranchID == GlobalVaribal.BranchID).ToList();
                 li.Insert(0, new Acc_Preservation { PreservationID = -1, PreservationNameAr = "اختر المحافظة", PreservationNameEn = "Select Governorate" });
                 cmbPreservation.DisplayMember = GlobalVaribal.ILangView == 0 ? "PreservationNameAr" : "PreservationNameEn";
                 cmbPreservation.ValueMember = "PreservationID";
@@ -122,7 +108,6 @@ namespace AccountData
                     txtRegionID.Text = r.RegionID.ToString();
                     txtRegionNameAr.Text = r.RegionNameAr;
                     txtRegionNameEn.Text = r.RegionNameEn;
-                    cmbCountry.SelectedValue = db.Acc_Preservations.Where(p => p.PreservationID == r.PreservationID).Select(p => p.CountryId).SingleOrDefault() ?? -1;
                     cmbPreservation.SelectedValue = r.PreservationID;
                 }
             }
@@ -190,7 +175,7 @@ namespace AccountData
 
         private void FrmRegion_Load(object sender, EventArgs e)
         {
-            FillCountry();
+            FillPreservation();
             btnRefresh_Click(sender, e);
         }
 
@@ -297,8 +282,6 @@ namespace AccountData
             btnExit.Click += new EventHandler(btnExit_Click);
             tvRegion = new TreeView { Location = new Point(8, 132), Size = new Size(230, 300) };
             tvRegion.AfterSelect += new TreeViewEventHandler(tvRegion_AfterSelect);
-            cmbCountry = new ComboBoxEx { DropDownStyle = ComboBoxStyle.DropDownList };
-            cmbCountry.SelectedIndexChanged += new EventHandler(cmbCountry_SelectedIndexChanged);
             cmbPreservation = new ComboBoxEx { DropDownStyle = ComboBoxStyle.DropDownList };
             txtRegionID = new TextBoxX { Enabled = false };
             txtRegionNameAr = new TextBoxX();
@@ -307,11 +290,10 @@ namespace AccountData
             statusStrip1 = new StatusStrip();
             statusStrip1.Items.Add(sblbl);
             Controls.Add(tvRegion);
-            Row("Country", cmbCountry, 135);
-            Row("Governorate", cmbPreservation, 163);
-            Row("Region Name (Arabic)", txtRegionNameAr, 191);
-            Row("Region Name (English)", txtRegionNameEn, 219);
-            Row("Region No.", txtRegionID, 247);
+            Row("Governorate", cmbPreservation, 135);
+            Row("Region Name (Arabic)", txtRegionNameAr, 163);
+            Row("Region Name (English)", txtRegionNameEn, 191);
+            Row("Region No.", txtRegionID, 219);
             Controls.Add(ribbon1);
             Controls.Add(statusStrip1);
             BackColor = SystemColors.GradientInactiveCaption;
