@@ -1,6 +1,6 @@
 // Stand-in for Telerik UI for WinForms' RadGridView: a grid control whose templates (the master
 // and its child templates) are each shown by a DataGridView, with data binding, declared columns,
-// rows and cells, a filter row, child rows of the current master row, and summary rows.
+// rows and cells, a filter row and child rows of the current master row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -31,7 +31,6 @@ namespace Telerik.WinControls.UI
     public enum GridViewClipboardCutMode { Enable, Disable, Disabled = Disable }
     public enum GridViewClipboardPasteMode { Enable, Disable, Disabled = Disable }
     public enum GridFilterMenuStyle { Default }
-    public enum GridAggregateFunction { Sum, Count }
 
     public class TableViewDefinition { }
 
@@ -54,9 +53,6 @@ namespace Telerik.WinControls.UI
 
     public class GroupSummaryEvaluationEventArgs : EventArgs
     {
-        public GroupSummaryEvaluationEventArgs(GridViewSummaryItem item, object value) { SummaryItem = item; Value = value; FormatString = item.FormatString; }
-        public GridViewSummaryItem SummaryItem { get; }
-        public object Value { get; set; }
         public string FormatString { get; set; }
     }
 
@@ -72,27 +68,11 @@ namespace Telerik.WinControls.UI
     /// <summary>Links a child template's rows to its parent's: ParentColumnNames and ChildColumnNames are field names.</summary>
     public class GridViewRelation
     {
-        public GridViewRelation(GridViewTemplate parentTemplate) { ParentTemplate = parentTemplate; }
-        public GridViewTemplate ParentTemplate { get; set; }
+        public GridViewRelation(GridViewTemplate parentTemplate) { }
         public GridViewTemplate ChildTemplate { get; set; }
         public string RelationName { get; set; }
         public List<string> ParentColumnNames { get; } = new List<string>();
         public List<string> ChildColumnNames { get; } = new List<string>();
-    }
-
-    public class GridViewSummaryItem
-    {
-        public GridViewSummaryItem(string name, string formatString, GridAggregateFunction aggregate) { Name = name; FormatString = formatString; Aggregate = aggregate; }
-        /// <summary>The name of the column summed, under which the result shows.</summary>
-        public string Name { get; set; }
-        public string FormatString { get; set; }
-        public GridAggregateFunction Aggregate { get; set; }
-    }
-
-    public class GridViewSummaryRowItem : List<GridViewSummaryItem>
-    {
-        public GridViewSummaryRowItem() { }
-        public GridViewSummaryRowItem(GridViewSummaryItem[] items) : base(items) { }
     }
 
     public class RadGridView : Control, ISupportInitialize
@@ -145,9 +125,6 @@ namespace Telerik.WinControls.UI
             }
         }
 
-        public List<GridViewRowInfo> SelectedRows =>
-            MasterTemplate.Grid.SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).Select(MasterTemplate.Wrap).Where(r => r != null).ToList();
-
         public event GridViewCellEventHandler CellDoubleClick;
         public event GridViewCreateCellEventHandler CreateCell;
 
@@ -172,7 +149,7 @@ namespace Telerik.WinControls.UI
     {
         internal readonly DataGridView Grid = new DataGridView();
         internal readonly Panel Host = new Panel { Dock = DockStyle.Fill };
-        readonly ColumnStrip filterRow, summaryRow;
+        readonly ColumnStrip filterRow;
         readonly ToolTip tip = new ToolTip();
         internal RadGridView Owner;
         internal GridViewTemplate Parent;
@@ -185,7 +162,6 @@ namespace Telerik.WinControls.UI
             Columns = new GridViewColumnCollection(Grid);
             Rows = new GridViewRowCollection(this);
             Templates = new GridViewCollection<GridViewTemplate>(t => t.Attach(Owner, this));
-            SummaryRowsBottom = new GridViewCollection<GridViewSummaryRowItem>(r => RefreshSummaries());
             Grid.Dock = DockStyle.Fill;
             Grid.AutoGenerateColumns = false;
             Grid.BackgroundColor = SystemColors.Window;
@@ -198,10 +174,8 @@ namespace Telerik.WinControls.UI
                 box.Enter += (s, e) => tip.SetToolTip(box, RadGridLocalizationProvider.CurrentProvider.GetLocalizedString("FilterOperatorContains"));
                 return box;
             }) { Dock = DockStyle.Top, Visible = false };
-            summaryRow = new ColumnStrip(Grid, c => new Label { TextAlign = ContentAlignment.MiddleCenter, BorderStyle = BorderStyle.FixedSingle }) { Dock = DockStyle.Bottom, Visible = false };
             Host.Controls.Add(Grid);
             Host.Controls.Add(filterRow);
-            Host.Controls.Add(summaryRow);
 
             Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.CellFormatting += OnCellFormatting;
@@ -220,17 +194,13 @@ namespace Telerik.WinControls.UI
             Grid.DataBindingComplete += (s, e) =>
             {
                 foreach (var column in Columns) Owner?.OnCreateCell(new GridViewCreateCellEventArgs(column));
-                RefreshSummaries();
             };
             Grid.CurrentCellChanged += (s, e) => { foreach (var child in Templates) child.ApplyFilter(); };
-            Grid.CellValueChanged += (s, e) => RefreshSummaries();
-            Grid.RowsRemoved += (s, e) => RefreshSummaries();
         }
 
         public GridViewColumnCollection Columns { get; }
         public GridViewRowCollection Rows { get; }
         public GridViewCollection<GridViewTemplate> Templates { get; }
-        public GridViewCollection<GridViewSummaryRowItem> SummaryRowsBottom { get; }
         public List<SortDescriptor> SortDescriptors { get; } = new List<SortDescriptor>();
         public GridViewTemplate MasterGridViewTemplate => Parent?.MasterGridViewTemplate ?? this;
         public string RelationName { get; set; }
@@ -337,7 +307,6 @@ namespace Telerik.WinControls.UI
                 list.Clear();
                 if (conditions != null) Fill(list, (IEnumerable)items, o => conditions.All(c => c.Matches(o)));
             }
-            RefreshSummaries();
             foreach (var child in Templates) child.ApplyFilter();
         }
 
@@ -386,30 +355,6 @@ namespace Telerik.WinControls.UI
                 return TypeDescriptor.GetProperties(row.DataBoundItem).Find(field, true)?.GetValue(row.DataBoundItem);
             var column = Columns.FirstOrDefault(c => c.FieldName == field || c.Name == field);
             return column == null ? null : row.Cells[column.Column.Index].Value;
-        }
-
-        void RefreshSummaries()
-        {
-            summaryRow.Visible = SummaryRowsBottom.Count > 0;
-            if (!summaryRow.Visible) return;
-            var texts = new Dictionary<string, List<string>>();
-            foreach (var item in SummaryRowsBottom.SelectMany(r => r))
-            {
-                var column = Columns[item.Name];
-                if (column == null) continue;
-                var values = Rows.Select(r => r.Cells[column.Column.Index].Value).Where(v => v != null && v != DBNull.Value).ToList();
-                object value = item.Aggregate == GridAggregateFunction.Count ? (object)values.Count : values.Sum(v => Convert.ToDecimal(v, CultureInfo.CurrentCulture));
-                var e = new GroupSummaryEvaluationEventArgs(item, value);
-                MasterGridViewTemplate.GroupSummaryEvaluate?.Invoke(this, e);
-                if (!texts.ContainsKey(column.Name)) texts[column.Name] = new List<string>();
-                texts[column.Name].Add(string.IsNullOrEmpty(e.FormatString) ? Convert.ToString(e.Value) : string.Format(e.FormatString, e.Value));
-            }
-            summaryRow.Height = Grid.RowTemplate.Height * Math.Max(1, SummaryRowsBottom.Count);
-            foreach (var column in Columns)
-            {
-                var label = summaryRow.ControlOf(column);
-                if (label != null) label.Text = texts.TryGetValue(column.Name, out var lines) ? string.Join(Environment.NewLine, lines) : "";
-            }
         }
 
         void GenerateColumns()
@@ -524,7 +469,7 @@ namespace Telerik.WinControls.UI
 
 namespace Telerik.WinControls.Layouts
 {
-    /// <summary>A strip of controls, one under each visible column of a DataGridView (the filter row, the summary row).</summary>
+    /// <summary>A strip of controls, one under each visible column of a DataGridView (the filter row).</summary>
     internal class ColumnStrip : Panel
     {
         readonly DataGridView grid;
