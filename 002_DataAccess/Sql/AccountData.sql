@@ -28,23 +28,16 @@ CREATE TABLE Acc_AccountDetail (
     AccountChartID NVarChar(MAX),
     AccountDetailNameEn NVarChar(200) NOT NULL,
     AccountDetailNameAr NVarChar(200) NOT NULL,
-    AccountType NVarChar(MAX),
     AccountTypeCust Int,
-    AccountDetailExp Bit,
     AccountDetaiBalance Float,
-    AccountDetaiBalanceCurrency Float,
     AccountDetaiAge Int,
     AccountDetaiNotes NVarChar(200),
     AccountDetaiSalesMan Int,
-    CurrencyID Int,
     Cust_Tel NVarChar(50),
     Cust_Box NVarChar(50),
-    Cust_Addres NVarChar(200),
     Cust_Max Float,
     Cust_Max_ok Bit,
     RegionID Int,
-    AccountDetailBudget Float,
-    AccountDetaiConvertor Float,
     CostCenterID Int,
     TypeAccount Bit,
     AccountCust Bit,
@@ -278,8 +271,6 @@ CREATE TABLE Acc_LogFile (
     ActionDAte DateTime,
     UserActionID Int,
     UserName NVarChar(MAX),
-    CompanyID Int,
-    BranchID Int,
     PRIMARY KEY (ID)
 )
 GO
@@ -342,7 +333,6 @@ CREATE TABLE Acc_Preservation (
 GO
 CREATE TABLE Acc_Receipt (
     ReceiptID Int NOT NULL,
-    ReceiptType Int,
     VoucherType Int,
     Date DateTime,
     AccountCust NVarChar(200),
@@ -360,8 +350,6 @@ CREATE TABLE Acc_Receipt (
     TransactionStatusID Int,
     Month Int,
     Year Int,
-    CompanyID Int,
-    BranchID Int,
     PRIMARY KEY (ReceiptID)
 )
 GO
@@ -613,9 +601,7 @@ GO
 CREATE TABLE Acc_TblStatusCheck (
     ID Int,
     NameAr NVarChar(MAX),
-    NameEn NVarChar(MAX),
-    CompanyID Int,
-    BranchID Int
+    NameEn NVarChar(MAX)
 )
 GO
 CREATE TABLE Acc_TourismGuide (
@@ -682,8 +668,6 @@ CREATE TABLE Acc_User (
     IsActive Bit,
     UserInterfaceLanguage Int,
     UserDataLanguage Int,
-    ViewLanguage Int,
-    ProgramLanguage Int,
     UserTypeID Int,
     CompanyID Int,
     BranchID Int,
@@ -1188,8 +1172,8 @@ INSERT INTO Branchs (BranchNo, BranchNameAr, BranchNameEn, CompID) VALUES (1, N'
 INSERT INTO Acc_Statuse (StatusID, StatusNameAr, StatusNameEn, CompanyID, BranchID) VALUES (1, N'فعال', N'Active', 1, 1)
 INSERT INTO Acc_UserType (UserTypeID, UserTypeNameAr, UserTypeNameEn, CompanyID, BranchID) VALUES (1, N'مدير', N'Manager', 1, 1)
 INSERT INTO Acc_User (UserID, UserFullName, Userlogin, UserPassword, IsActive, UserInterfaceLanguage, UserDataLanguage,
-    ViewLanguage, ProgramLanguage, UserTypeID, CompanyID, BranchID, UserBirthDate)
-VALUES (1, N'مدير النظام', N'admin', N'admin', 1, 0, 0, 0, 0, 1, 1, 1, CONVERT(date, GETDATE()))
+    UserTypeID, CompanyID, BranchID, UserBirthDate)
+VALUES (1, N'مدير النظام', N'admin', N'admin', 1, 0, 0, 1, 1, 1, CONVERT(date, GETDATE()))
 INSERT INTO Acc_UserPermission (UserID, CompanyID, BranchID,
     VCity, ACity, ECity, DCity, VCountry, ACountry, ECountry, DCountry, VRegion, ARegion, ERegion,
     DRegion, VVoucherType, AVoucherType, EVoucherType, DVoucherType, VBank, ABank, EBank, DBank, VTree,
@@ -1230,10 +1214,10 @@ INSERT INTO Acc_PaymentType (ID, NameAr, NameEn, CompanyID) VALUES (2, N'شيك�
 INSERT INTO Acc_TransactionStatuse (TransactionStatusID, TransactionStatusNameAr, TransactionStatusNameEn, CompanyID, BranchID) VALUES (1, N'غير مرحل', N'Not posted', 1, 1)
 INSERT INTO Acc_TransactionStatuse (TransactionStatusID, TransactionStatusNameAr, TransactionStatusNameEn, CompanyID, BranchID) VALUES (2, N'مرحل', N'Posted', 1, 1)
 -- The cheque statuses (FrmCheckStatus; a receipt voucher's new cheques take status 1).
-INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (1, N'في الصندوق', N'In hand', 1, 1)
-INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (2, N'مودع', N'Deposited', 1, 1)
-INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (3, N'محصل', N'Collected', 1, 1)
-INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn, CompanyID, BranchID) VALUES (4, N'مرتجع', N'Returned', 1, 1)
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn) VALUES (1, N'في الصندوق', N'In hand')
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn) VALUES (2, N'مودع', N'Deposited')
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn) VALUES (3, N'محصل', N'Collected')
+INSERT INTO Acc_TblStatusCheck (ID, NameAr, NameEn) VALUES (4, N'مرتجع', N'Returned')
 -- The account types of FrmAccountDetails (its save maps type 1 to debit, 2 to credit).
 INSERT INTO Acc_ReceivableType (ReceivableTypeID, ReceivableTypeNameAr, ReceivableTypeNameEn, CompanyID, BranchID) VALUES (1, N'عميل', N'Customer', 1, 1)
 INSERT INTO Acc_ReceivableType (ReceivableTypeID, ReceivableTypeNameAr, ReceivableTypeNameEn, CompanyID, BranchID) VALUES (2, N'مورد', N'Supplier', 1, 1)

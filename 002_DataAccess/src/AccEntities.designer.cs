@@ -1,6 +1,7 @@
-// Row classes for the Acc_ tables whose older un-prefixed twin is in this folder: the twin's
-// columns plus CompanyID and BranchID, mapped to dbo.Acc_<name>. AccEntity carries the change
-// notification LINQ to SQL uses to track edits; keyless tables are read-only and plain.
+// Row classes for the Acc_ tables whose older un-prefixed twin is in this folder, mapped to
+// dbo.Acc_<name>: the columns (the twin's, CompanyID and BranchID) that the program reads or
+// writes, and the [Table] mapping alone where no code touches the table. AccEntity carries the
+// change notification LINQ to SQL uses to track edits; keyless tables are read-only and plain.
 namespace DataAccess
 {
 	using System;
@@ -44,40 +45,26 @@ namespace DataAccess
 		[Column(Storage="_AccountDetailNameEn", DbType="NVarChar(200) NOT NULL", CanBeNull=false)] public string AccountDetailNameEn { get => _AccountDetailNameEn; set => Set(ref _AccountDetailNameEn, value, "AccountDetailNameEn"); }
 		private string _AccountDetailNameAr;
 		[Column(Storage="_AccountDetailNameAr", DbType="NVarChar(200) NOT NULL", CanBeNull=false)] public string AccountDetailNameAr { get => _AccountDetailNameAr; set => Set(ref _AccountDetailNameAr, value, "AccountDetailNameAr"); }
-		private string _AccountType;
-		[Column(Storage="_AccountType", DbType="NVarChar(MAX)")] public string AccountType { get => _AccountType; set => Set(ref _AccountType, value, "AccountType"); }
 		private int? _AccountTypeCust;
 		[Column(Storage="_AccountTypeCust", DbType="Int")] public int? AccountTypeCust { get => _AccountTypeCust; set => Set(ref _AccountTypeCust, value, "AccountTypeCust"); }
-		private bool? _AccountDetailExp;
-		[Column(Storage="_AccountDetailExp", DbType="Bit")] public bool? AccountDetailExp { get => _AccountDetailExp; set => Set(ref _AccountDetailExp, value, "AccountDetailExp"); }
 		private double? _AccountDetaiBalance;
 		[Column(Storage="_AccountDetaiBalance", DbType="Float")] public double? AccountDetaiBalance { get => _AccountDetaiBalance; set => Set(ref _AccountDetaiBalance, value, "AccountDetaiBalance"); }
-		private double? _AccountDetaiBalanceCurrency;
-		[Column(Storage="_AccountDetaiBalanceCurrency", DbType="Float")] public double? AccountDetaiBalanceCurrency { get => _AccountDetaiBalanceCurrency; set => Set(ref _AccountDetaiBalanceCurrency, value, "AccountDetaiBalanceCurrency"); }
 		private int? _AccountDetaiAge;
 		[Column(Storage="_AccountDetaiAge", DbType="Int")] public int? AccountDetaiAge { get => _AccountDetaiAge; set => Set(ref _AccountDetaiAge, value, "AccountDetaiAge"); }
 		private string _AccountDetaiNotes;
 		[Column(Storage="_AccountDetaiNotes", DbType="NVarChar(200)")] public string AccountDetaiNotes { get => _AccountDetaiNotes; set => Set(ref _AccountDetaiNotes, value, "AccountDetaiNotes"); }
 		private int? _AccountDetaiSalesMan;
 		[Column(Storage="_AccountDetaiSalesMan", DbType="Int")] public int? AccountDetaiSalesMan { get => _AccountDetaiSalesMan; set => Set(ref _AccountDetaiSalesMan, value, "AccountDetaiSalesMan"); }
-		private int? _CurrencyID;
-		[Column(Storage="_CurrencyID", DbType="Int")] public int? CurrencyID { get => _CurrencyID; set => Set(ref _CurrencyID, value, "CurrencyID"); }
 		private string _Cust_Tel;
 		[Column(Storage="_Cust_Tel", DbType="NVarChar(50)")] public string Cust_Tel { get => _Cust_Tel; set => Set(ref _Cust_Tel, value, "Cust_Tel"); }
 		private string _Cust_Box;
 		[Column(Storage="_Cust_Box", DbType="NVarChar(50)")] public string Cust_Box { get => _Cust_Box; set => Set(ref _Cust_Box, value, "Cust_Box"); }
-		private string _Cust_Addres;
-		[Column(Storage="_Cust_Addres", DbType="NVarChar(200)")] public string Cust_Addres { get => _Cust_Addres; set => Set(ref _Cust_Addres, value, "Cust_Addres"); }
 		private double? _Cust_Max;
 		[Column(Storage="_Cust_Max", DbType="Float")] public double? Cust_Max { get => _Cust_Max; set => Set(ref _Cust_Max, value, "Cust_Max"); }
 		private bool? _Cust_Max_ok;
 		[Column(Storage="_Cust_Max_ok", DbType="Bit")] public bool? Cust_Max_ok { get => _Cust_Max_ok; set => Set(ref _Cust_Max_ok, value, "Cust_Max_ok"); }
 		private int? _RegionID;
 		[Column(Storage="_RegionID", DbType="Int")] public int? RegionID { get => _RegionID; set => Set(ref _RegionID, value, "RegionID"); }
-		private double? _AccountDetailBudget;
-		[Column(Storage="_AccountDetailBudget", DbType="Float")] public double? AccountDetailBudget { get => _AccountDetailBudget; set => Set(ref _AccountDetailBudget, value, "AccountDetailBudget"); }
-		private double? _AccountDetaiConvertor;
-		[Column(Storage="_AccountDetaiConvertor", DbType="Float")] public double? AccountDetaiConvertor { get => _AccountDetaiConvertor; set => Set(ref _AccountDetaiConvertor, value, "AccountDetaiConvertor"); }
 		private int? _CostCenterID;
 		[Column(Storage="_CostCenterID", DbType="Int")] public int? CostCenterID { get => _CostCenterID; set => Set(ref _CostCenterID, value, "CostCenterID"); }
 		private bool? _TypeAccount;
@@ -213,46 +200,10 @@ namespace DataAccess
 	{
 		private int _ReceiptID;
 		[Column(Storage="_ReceiptID", DbType="Int NOT NULL", IsPrimaryKey=true)] public int ReceiptID { get => _ReceiptID; set => Set(ref _ReceiptID, value, "ReceiptID"); }
-		private int? _ReceiptType;
-		[Column(Storage="_ReceiptType", DbType="Int")] public int? ReceiptType { get => _ReceiptType; set => Set(ref _ReceiptType, value, "ReceiptType"); }
 		private int? _VoucherType;
 		[Column(Storage="_VoucherType", DbType="Int")] public int? VoucherType { get => _VoucherType; set => Set(ref _VoucherType, value, "VoucherType"); }
-		private DateTime? _Date;
-		[Column(Storage="_Date", DbType="DateTime")] public DateTime? Date { get => _Date; set => Set(ref _Date, value, "Date"); }
-		private string _AccountCust;
-		[Column(Storage="_AccountCust", DbType="NVarChar(200)")] public string AccountCust { get => _AccountCust; set => Set(ref _AccountCust, value, "AccountCust"); }
-		private string _AccountCash;
-		[Column(Storage="_AccountCash", DbType="NVarChar(200)")] public string AccountCash { get => _AccountCash; set => Set(ref _AccountCash, value, "AccountCash"); }
-		private string _AccountBank;
-		[Column(Storage="_AccountBank", DbType="NVarChar(200)")] public string AccountBank { get => _AccountBank; set => Set(ref _AccountBank, value, "AccountBank"); }
-		private string _AccountOthers;
-		[Column(Storage="_AccountOthers", DbType="NVarChar(200)")] public string AccountOthers { get => _AccountOthers; set => Set(ref _AccountOthers, value, "AccountOthers"); }
-		private double? _Amount;
-		[Column(Storage="_Amount", DbType="Float")] public double? Amount { get => _Amount; set => Set(ref _Amount, value, "Amount"); }
-		private double? _Cash;
-		[Column(Storage="_Cash", DbType="Float")] public double? Cash { get => _Cash; set => Set(ref _Cash, value, "Cash"); }
-		private double? _Bank;
-		[Column(Storage="_Bank", DbType="Float")] public double? Bank { get => _Bank; set => Set(ref _Bank, value, "Bank"); }
-		private double? _Others;
-		[Column(Storage="_Others", DbType="Float")] public double? Others { get => _Others; set => Set(ref _Others, value, "Others"); }
-		private bool? _BCash;
-		[Column(Storage="_BCash", DbType="Bit")] public bool? BCash { get => _BCash; set => Set(ref _BCash, value, "BCash"); }
-		private bool? _BBank;
-		[Column(Storage="_BBank", DbType="Bit")] public bool? BBank { get => _BBank; set => Set(ref _BBank, value, "BBank"); }
-		private bool? _BOthers;
-		[Column(Storage="_BOthers", DbType="Bit")] public bool? BOthers { get => _BOthers; set => Set(ref _BOthers, value, "BOthers"); }
-		private string _Subject;
-		[Column(Storage="_Subject", DbType="NVarChar(MAX)")] public string Subject { get => _Subject; set => Set(ref _Subject, value, "Subject"); }
 		private int? _TransactionStatusID;
 		[Column(Storage="_TransactionStatusID", DbType="Int")] public int? TransactionStatusID { get => _TransactionStatusID; set => Set(ref _TransactionStatusID, value, "TransactionStatusID"); }
-		private int? _Month;
-		[Column(Storage="_Month", DbType="Int")] public int? Month { get => _Month; set => Set(ref _Month, value, "Month"); }
-		private int? _Year;
-		[Column(Storage="_Year", DbType="Int")] public int? Year { get => _Year; set => Set(ref _Year, value, "Year"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
 	}
 
 	[Table(Name="dbo.Acc_ServiceInvoiceHeader")]
@@ -348,10 +299,6 @@ namespace DataAccess
 		[Column(Storage="_UserInterfaceLanguage", DbType="Int")] public int? UserInterfaceLanguage { get => _UserInterfaceLanguage; set => Set(ref _UserInterfaceLanguage, value, "UserInterfaceLanguage"); }
 		private int? _UserDataLanguage;
 		[Column(Storage="_UserDataLanguage", DbType="Int")] public int? UserDataLanguage { get => _UserDataLanguage; set => Set(ref _UserDataLanguage, value, "UserDataLanguage"); }
-		private int? _ViewLanguage;
-		[Column(Storage="_ViewLanguage", DbType="Int")] public int? ViewLanguage { get => _ViewLanguage; set => Set(ref _ViewLanguage, value, "ViewLanguage"); }
-		private int? _ProgramLanguage;
-		[Column(Storage="_ProgramLanguage", DbType="Int")] public int? ProgramLanguage { get => _ProgramLanguage; set => Set(ref _ProgramLanguage, value, "ProgramLanguage"); }
 		private int? _UserTypeID;
 		[Column(Storage="_UserTypeID", DbType="Int")] public int? UserTypeID { get => _UserTypeID; set => Set(ref _UserTypeID, value, "UserTypeID"); }
 		private int? _CompanyID;
@@ -377,10 +324,6 @@ namespace DataAccess
 		[Column(Storage="_UserActionID", DbType="Int")] public int? UserActionID { get => _UserActionID; set => Set(ref _UserActionID, value, "UserActionID"); }
 		private string _UserName;
 		[Column(Storage="_UserName", DbType="NVarChar(MAX)")] public string UserName { get => _UserName; set => Set(ref _UserName, value, "UserName"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
 	}
 
 	[Table(Name="dbo.Acc_TblStatusCheck")]
@@ -389,120 +332,23 @@ namespace DataAccess
 		[Column(DbType="Int")] public int? ID { get; set; }
 		[Column(DbType="NVarChar(MAX)")] public string NameAr { get; set; }
 		[Column(DbType="NVarChar(MAX)")] public string NameEn { get; set; }
-		[Column(DbType="Int")] public int? CompanyID { get; set; }
-		[Column(DbType="Int")] public int? BranchID { get; set; }
 	}
 
 	[Table(Name="dbo.Acc_CashBill")]
-	public partial class Acc_CashBill
-	{
-		[Column(DbType="NVarChar(10) NOT NULL", CanBeNull=false)] public string SheckNo { get; set; }
-		[Column(DbType="DateTime")] public DateTime? PostDate { get; set; }
-		[Column(DbType="Float")] public double? Amount { get; set; }
-		[Column(DbType="NVarChar(9) NOT NULL", CanBeNull=false)] public string Cuacc_no { get; set; }
-		[Column(DbType="Bit")] public bool? DiscBank { get; set; }
-		[Column(DbType="NVarChar(9)")] public string BankInNo { get; set; }
-		[Column(DbType="Bit")] public bool? Posted { get; set; }
-		[Column(DbType="DateTime")] public DateTime? PayDate { get; set; }
-		[Column(Name="[Tran]", DbType="Bit")] public bool? Tran { get; set; }
-		[Column(DbType="Int")] public int? voucher_no { get; set; }
-		[Column(DbType="Int")] public int? voucher_ty { get; set; }
-		[Column(DbType="Int")] public int? vo_nono { get; set; }
-		[Column(DbType="Int")] public int? vo_type { get; set; }
-		[Column(DbType="Int")] public int? CompanyID { get; set; }
-		[Column(DbType="Int")] public int? BranchID { get; set; }
-	}
+	public partial class Acc_CashBill { }
 
 	[Table(Name="dbo.Acc_ChackStatus")]
-	public partial class Acc_ChackStatus : AccEntity
-	{
-		private int _Id;
-		[Column(Storage="_Id", DbType="Int NOT NULL", IsPrimaryKey=true)] public int Id { get => _Id; set => Set(ref _Id, value, "Id"); }
-		private string _NameAr;
-		[Column(Storage="_NameAr", DbType="NVarChar(MAX)")] public string NameAr { get => _NameAr; set => Set(ref _NameAr, value, "NameAr"); }
-		private string _NameEn;
-		[Column(Storage="_NameEn", DbType="NVarChar(MAX)")] public string NameEn { get => _NameEn; set => Set(ref _NameEn, value, "NameEn"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
-	}
+	public partial class Acc_ChackStatus { }
 
 	[Table(Name="dbo.Acc_Chack_Tran")]
-	public partial class Acc_Chack_Tran : AccEntity
-	{
-		private int _Id;
-		[Column(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int Id { get => _Id; set => Set(ref _Id, value, "Id"); }
-		private int _ChackID;
-		[Column(Storage="_ChackID", DbType="Int NOT NULL")] public int ChackID { get => _ChackID; set => Set(ref _ChackID, value, "ChackID"); }
-		private int _Vo_no;
-		[Column(Storage="_Vo_no", DbType="Int NOT NULL")] public int Vo_no { get => _Vo_no; set => Set(ref _Vo_no, value, "Vo_no"); }
-		private int _Vo_Type;
-		[Column(Storage="_Vo_Type", DbType="Int NOT NULL")] public int Vo_Type { get => _Vo_Type; set => Set(ref _Vo_Type, value, "Vo_Type"); }
-		private string _AccountIDDebt;
-		[Column(Storage="_AccountIDDebt", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)] public string AccountIDDebt { get => _AccountIDDebt; set => Set(ref _AccountIDDebt, value, "AccountIDDebt"); }
-		private string _AccountIDCreadit;
-		[Column(Storage="_AccountIDCreadit", DbType="NVarChar(MAX) NOT NULL", CanBeNull=false)] public string AccountIDCreadit { get => _AccountIDCreadit; set => Set(ref _AccountIDCreadit, value, "AccountIDCreadit"); }
-		private int _StatusID;
-		[Column(Storage="_StatusID", DbType="Int NOT NULL")] public int StatusID { get => _StatusID; set => Set(ref _StatusID, value, "StatusID"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
-	}
+	public partial class Acc_Chack_Tran { }
 
 	[Table(Name="dbo.Acc_Gen_AccountType")]
-	public partial class Acc_Gen_AccountType : AccEntity
-	{
-		private int _ID;
-		[Column(Storage="_ID", DbType="Int NOT NULL", IsPrimaryKey=true)] public int ID { get => _ID; set => Set(ref _ID, value, "ID"); }
-		private string _TypeNameAr;
-		[Column(Storage="_TypeNameAr", DbType="NVarChar(200)")] public string TypeNameAr { get => _TypeNameAr; set => Set(ref _TypeNameAr, value, "TypeNameAr"); }
-		private string _TypeNameEn;
-		[Column(Storage="_TypeNameEn", DbType="NVarChar(200)")] public string TypeNameEn { get => _TypeNameEn; set => Set(ref _TypeNameEn, value, "TypeNameEn"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
-	}
+	public partial class Acc_Gen_AccountType { }
 
 	[Table(Name="dbo.Acc_SettingsBank")]
-	public partial class Acc_SettingsBank : AccEntity
-	{
-		private int _SettingBankID;
-		[Column(Storage="_SettingBankID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)] public int SettingBankID { get => _SettingBankID; set => Set(ref _SettingBankID, value, "SettingBankID"); }
-		private int _SettingID;
-		[Column(Storage="_SettingID", DbType="Int NOT NULL")] public int SettingID { get => _SettingID; set => Set(ref _SettingID, value, "SettingID"); }
-		private int? _BankID;
-		[Column(Storage="_BankID", DbType="Int")] public int? BankID { get => _BankID; set => Set(ref _BankID, value, "BankID"); }
-		private string _BankBrunch;
-		[Column(Storage="_BankBrunch", DbType="NVarChar(MAX)")] public string BankBrunch { get => _BankBrunch; set => Set(ref _BankBrunch, value, "BankBrunch"); }
-		private string _AccountType;
-		[Column(Storage="_AccountType", DbType="NVarChar(MAX)")] public string AccountType { get => _AccountType; set => Set(ref _AccountType, value, "AccountType"); }
-		private string _AccountNo;
-		[Column(Storage="_AccountNo", DbType="NVarChar(MAX)")] public string AccountNo { get => _AccountNo; set => Set(ref _AccountNo, value, "AccountNo"); }
-		private DateTime? _OpenDate;
-		[Column(Storage="_OpenDate", DbType="DateTime")] public DateTime? OpenDate { get => _OpenDate; set => Set(ref _OpenDate, value, "OpenDate"); }
-		private string _Notes;
-		[Column(Storage="_Notes", DbType="NVarChar(MAX)")] public string Notes { get => _Notes; set => Set(ref _Notes, value, "Notes"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
-	}
+	public partial class Acc_SettingsBank { }
 
 	[Table(Name="dbo.Acc_TransactionTypee")]
-	public partial class Acc_TransactionTypee : AccEntity
-	{
-		private int _TransactionTypeID;
-		[Column(Storage="_TransactionTypeID", DbType="Int NOT NULL", IsPrimaryKey=true)] public int TransactionTypeID { get => _TransactionTypeID; set => Set(ref _TransactionTypeID, value, "TransactionTypeID"); }
-		private string _TransactionTypeNameAr;
-		[Column(Storage="_TransactionTypeNameAr", DbType="NVarChar(50)")] public string TransactionTypeNameAr { get => _TransactionTypeNameAr; set => Set(ref _TransactionTypeNameAr, value, "TransactionTypeNameAr"); }
-		private string _TransactionTypeNameEn;
-		[Column(Storage="_TransactionTypeNameEn", DbType="NVarChar(50)")] public string TransactionTypeNameEn { get => _TransactionTypeNameEn; set => Set(ref _TransactionTypeNameEn, value, "TransactionTypeNameEn"); }
-		private int? _CompanyID;
-		[Column(Storage="_CompanyID", DbType="Int")] public int? CompanyID { get => _CompanyID; set => Set(ref _CompanyID, value, "CompanyID"); }
-		private int? _BranchID;
-		[Column(Storage="_BranchID", DbType="Int")] public int? BranchID { get => _BranchID; set => Set(ref _BranchID, value, "BranchID"); }
-	}
+	public partial class Acc_TransactionTypee { }
 }
