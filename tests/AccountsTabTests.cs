@@ -256,25 +256,22 @@ namespace AccountData.Tests
                 string id = Dialogs.Get<Control>(f, "txtReceivablesID").Text;
                 Assert.Equal(group + "00001", id);
                 Assert.Equal(new[] { "Customer", "Supplier" }, Dialogs.Get<ComboBox>(f, "cmbReceivableType").Items.Cast<Acc_ReceivableType>().Take(2).Select(t => t.ReceivableTypeNameEn));
-                Text(f, "txtReceivablesNameAr", "عميل ت");
-                Text(f, "txtReceivablesNameEn", "Customer T");
-                foreach (var combo in new[] { "cmbRegion", "cmbReceivableType", "cmbSalesMan" })
-                    Dialogs.Get<ComboBox>(f, combo).SelectedValue = 77;
-                Text(f, "txtOpeningBalance", "40");
-                Text(f, "txtMaxLimit", "1000");
-                Text(f, "txtReceivableAge", "30");
-                Dialogs.Call(f, "btnSave_Click");
+                void Save(string opening)
+                {
+                    Text(f, "txtReceivablesNameAr", "عميل ت");
+                    Text(f, "txtReceivablesNameEn", "Customer T");
+                    foreach (var combo in new[] { "cmbRegion", "cmbReceivableType", "cmbSalesMan" })
+                        Dialogs.Get<ComboBox>(f, combo).SelectedValue = 77;
+                    Text(f, "txtOpeningBalance", opening);
+                    Text(f, "txtMaxLimit", "1000");
+                    Text(f, "txtReceivableAge", "30");
+                    Dialogs.Call(f, "btnSave_Click");
+                }
+                Save("40");
                 Assert.Equal(new object[] { group, true, 40.0, 77 }, new object[] { Account(id).AccountChartID, Account(id).AccountCust, Account(id).AccountDetaiBalance, Account(id).RegionID });
                 Pick(f, "tvReceivables", group);
                 Dialogs.Call(f, "btnAdd_Click");
-                Text(f, "txtReceivablesNameAr", "عميل ت");
-                Text(f, "txtReceivablesNameEn", "Customer T");
-                foreach (var combo in new[] { "cmbRegion", "cmbReceivableType", "cmbSalesMan" })
-                    Dialogs.Get<ComboBox>(f, combo).SelectedValue = 77;
-                Text(f, "txtOpeningBalance", "0");
-                Text(f, "txtMaxLimit", "1000");
-                Text(f, "txtReceivableAge", "30");
-                Dialogs.Call(f, "btnSave_Click");
+                Save("0");
                 Assert.Equal("Name en duplicated", Dialogs.Get<ToolStripStatusLabel>(f, "splbl").Text);
                 Assert.Null(Account(group + "00002"));
                 Pick(f, "tvReceivables", id);
