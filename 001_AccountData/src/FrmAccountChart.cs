@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -30,8 +31,6 @@ namespace AccountData
         {
             InitializeComponent();
         }
-
-        static string T(string ar, string en) { return GlobalVaribal.ILangInterFace == 0 ? ar : en; }
 
         private void Per()
         {
@@ -110,14 +109,12 @@ namespace AccountData
             {
                 if (db.Acc_AccountCharts.Any(a => a.AccountCharChild == sAccountID) || db.Acc_AccountDetails.Any(a => a.AccountChartID == sAccountID))
                 {
-                    sblbl.Text = T("لا يمكن حذف حساب له حسابات فرعية", "Cannot delete an account that has sub accounts");
-                    sblbl.ForeColor = Color.Red;
+                    Msg(sblbl, "لا يمكن حذف حساب له حسابات فرعية", "Cannot delete an account that has sub accounts", Color.Red);
                     return;
                 }
             }
             Mode(3);
-            sblbl.Text = T("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE");
-            sblbl.ForeColor = Color.Red;
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
         }
 
         private void btnExit_Click(object sender, EventArgs e)
@@ -144,8 +141,7 @@ namespace AccountData
                 return;
             if (Flag != 3 && (txtNameAr.Text == string.Empty || txtNameEn.Text == string.Empty))
             {
-                sblbl.Text = T("يجب ادخال اسم الحساب", "Please fill the account names");
-                sblbl.ForeColor = Color.Red;
+                Msg(sblbl, "يجب ادخال اسم الحساب", "Please fill the account names", Color.Red);
                 return;
             }
             try
@@ -197,31 +193,16 @@ namespace AccountData
             }
         }
 
-        static C Put<C>(Control parent, C control, int x, int y, int width) where C : Control
-        {
-            control.SetBounds(x, y, width, 22);
-            parent.Controls.Add(control);
-            return control;
-        }
-
-        private RibbonButton Button(RibbonPanel panel, string text, EventHandler click)
-        {
-            RibbonButton button = new RibbonButton { Text = text };
-            button.Click += click;
-            panel.Items.Add(button);
-            return button;
-        }
-
         private void InitializeComponent()
         {
             Ribbon ribbon1 = new Ribbon { Height = 90 };
             RibbonTab ribbonTab1 = new RibbonTab { Text = T("الحساب", "Account") };
             RibbonPanel ribbonPanel1 = new RibbonPanel();
-            btnNew = Button(ribbonPanel1, T("جديد", "New"), btnNew_Click);
-            btnUpdate = Button(ribbonPanel1, T("تعديل", "Edit"), btnUpdate_Click);
-            btnDelete = Button(ribbonPanel1, T("حذف", "Delete"), btnDelete_Click);
-            btnSave = Button(ribbonPanel1, T("حفظ", "Save"), btnSave_Click);
-            btnExit = Button(ribbonPanel1, T("خروج", "Close"), btnExit_Click);
+            btnNew = AddButton(ribbonPanel1, T("جديد", "New"), btnNew_Click);
+            btnUpdate = AddButton(ribbonPanel1, T("تعديل", "Edit"), btnUpdate_Click);
+            btnDelete = AddButton(ribbonPanel1, T("حذف", "Delete"), btnDelete_Click);
+            btnSave = AddButton(ribbonPanel1, T("حفظ", "Save"), btnSave_Click);
+            btnExit = AddButton(ribbonPanel1, T("خروج", "Close"), btnExit_Click);
             ribbonTab1.Panels.Add(ribbonPanel1);
             ribbon1.Tabs.Add(ribbonTab1);
             Panel panel1 = new Panel { Dock = DockStyle.Fill, BackColor = Color.AliceBlue };

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -26,8 +27,6 @@ namespace AccountData
         {
             InitializeComponent();
         }
-
-        static string T(string ar, string en) { return GlobalVaribal.ILangInterFace == 0 ? ar : en; }
 
         private void Per()
         {
@@ -101,8 +100,7 @@ namespace AccountData
         {
             if (txtAccountID.Text != string.Empty)
                 return true;
-            sblbl.Text = T("يجب اختيار الحساب", "Please select an account");
-            sblbl.ForeColor = Color.Red;
+            Msg(sblbl, "يجب اختيار الحساب", "Please select an account", Color.Red);
             return false;
         }
 
@@ -121,14 +119,12 @@ namespace AccountData
             {
                 if (db.Acc_Tran_days.Any(t => t.AccountDetailNO == txtAccountID.Text) || db.Acc_AccountDetails.Any(a => a.AccountChartID == txtAccountID.Text))
                 {
-                    sblbl.Text = T("لا يمكن حذف حساب عليه حركات او له حسابات فرعية", "Cannot delete an account that has transactions or sub accounts");
-                    sblbl.ForeColor = Color.Red;
+                    Msg(sblbl, "لا يمكن حذف حساب عليه حركات او له حسابات فرعية", "Cannot delete an account that has transactions or sub accounts", Color.Red);
                     return;
                 }
             }
             Mode(3);
-            sblbl.Text = T("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE");
-            sblbl.ForeColor = Color.Red;
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
         }
 
         private void btnExit_Click(object sender, EventArgs e)
@@ -155,8 +151,7 @@ namespace AccountData
                 return;
             if (Flag != 3 && (txtNameAr.Text == string.Empty || txtNameEn.Text == string.Empty))
             {
-                sblbl.Text = T("يجب ادخال اسم الحساب", "Please fill the account names");
-                sblbl.ForeColor = Color.Red;
+                Msg(sblbl, "يجب ادخال اسم الحساب", "Please fill the account names", Color.Red);
                 return;
             }
             try
@@ -191,31 +186,16 @@ namespace AccountData
             }
         }
 
-        static C Put<C>(Control parent, C control, int x, int y, int width) where C : Control
-        {
-            control.SetBounds(x, y, width, 22);
-            parent.Controls.Add(control);
-            return control;
-        }
-
-        private RibbonButton Button(RibbonPanel panel, string text, EventHandler click)
-        {
-            RibbonButton button = new RibbonButton { Text = text };
-            button.Click += click;
-            panel.Items.Add(button);
-            return button;
-        }
-
         private void InitializeComponent()
         {
             Ribbon ribbon1 = new Ribbon { Height = 90 };
             RibbonTab ribbonTab1 = new RibbonTab { Text = T("الحسابات التفصيلية", "Detail accounts") };
             RibbonPanel ribbonPanel1 = new RibbonPanel();
-            btnNew = Button(ribbonPanel1, T("جديد", "New"), btnNew_Click);
-            btnUpdate = Button(ribbonPanel1, T("تعديل", "Edit"), btnUpdate_Click);
-            btnDelete = Button(ribbonPanel1, T("حذف", "Delete"), btnDelete_Click);
-            btnSave = Button(ribbonPanel1, T("حفظ", "Save"), btnSave_Click);
-            btnExit = Button(ribbonPanel1, T("خروج", "Close"), btnExit_Click);
+            btnNew = AddButton(ribbonPanel1, T("جديد", "New"), btnNew_Click);
+            btnUpdate = AddButton(ribbonPanel1, T("تعديل", "Edit"), btnUpdate_Click);
+            btnDelete = AddButton(ribbonPanel1, T("حذف", "Delete"), btnDelete_Click);
+            btnSave = AddButton(ribbonPanel1, T("حفظ", "Save"), btnSave_Click);
+            btnExit = AddButton(ribbonPanel1, T("خروج", "Close"), btnExit_Click);
             ribbonTab1.Panels.Add(ribbonPanel1);
             ribbon1.Tabs.Add(ribbonTab1);
             Panel panel1 = new Panel { Dock = DockStyle.Fill, BackColor = Color.AliceBlue };

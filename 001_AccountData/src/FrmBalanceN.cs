@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -23,8 +24,6 @@ namespace AccountData
         {
             InitializeComponent();
         }
-
-        static string T(string ar, string en) { return GlobalVaribal.ILangInterFace == 0 ? ar : en; }
 
         static double Amount(object value)
         {
@@ -93,16 +92,14 @@ namespace AccountData
             {
                 if (GvBalance.Rows.Cast<DataGridViewRow>().SelectMany(r => new[] { Convert.ToString(r.Cells["Debit"].Value), Convert.ToString(r.Cells["Credit"].Value) }).Any(v => v != string.Empty && !double.TryParse(v, out _)))
                 {
-                    sblbl.Text = T("المبالغ يجب ان تكون ارقاما", "Amounts must be numbers");
-                    sblbl.ForeColor = Color.Red;
+                    Msg(sblbl, "المبالغ يجب ان تكون ارقاما", "Amounts must be numbers", Color.Red);
                     return;
                 }
                 using (AccountsysDataContext db = new AccountsysDataContext())
                 {
                     if (!GlobalVaribal.BAllowBalance && db.Acc_Tran_days.Any(t => t.FixMonth == 1 && t.CompanyID == GlobalVaribal.CompanyID && t.BranchID == GlobalVaribal.BranchID))
                     {
-                        sblbl.Text = T("لا يمكن تعديل الارصدة بعد الاقفال", "Balances cannot be changed after closing");
-                        sblbl.ForeColor = Color.Red;
+                        Msg(sblbl, "لا يمكن تعديل الارصدة بعد الاقفال", "Balances cannot be changed after closing", Color.Red);
                         return;
                     }
                     var accounts = db.Acc_AccountDetails.Where(a => a.AccountTypeID == 3 && a.CompanyID == GlobalVaribal.CompanyID).ToDictionary(a => a.AccountDetailID);
@@ -116,23 +113,13 @@ namespace AccountData
                         LogFile(row.Account.AccountDetailID);
                 }
                 FillGrid();
-                sblbl.Text = T("تمت عملية الحفظ بنجاح", "Save successfull");
-                sblbl.ForeColor = Color.Green;
+                Msg(sblbl, "تمت عملية الحفظ بنجاح", "Save successfull", Color.Green);
             }
             catch (Exception ex)
             {
-                sblbl.Text = T("لم يتم الحفظ", "Dont Save successfull");
-                sblbl.ForeColor = Color.Red;
+                Msg(sblbl, "لم يتم الحفظ", "Dont Save successfull", Color.Red);
                 TextJDWordS.JDWORDS.Log_Error(this.Name, "btnSave_Click", ex, GlobalVaribal.SUserName);
             }
-        }
-
-        private RibbonButton Button(RibbonPanel panel, string text, EventHandler click)
-        {
-            RibbonButton button = new RibbonButton { Text = text };
-            button.Click += click;
-            panel.Items.Add(button);
-            return button;
         }
 
         private void InitializeComponent()
@@ -140,9 +127,9 @@ namespace AccountData
             Ribbon ribbon1 = new Ribbon { Height = 90 };
             RibbonTab ribbonTab1 = new RibbonTab { Text = T("الارصدة الافتتاحية", "Opening balances") };
             RibbonPanel ribbonPanel1 = new RibbonPanel();
-            btnSave = Button(ribbonPanel1, T("حفظ", "Save"), btnSave_Click);
-            btnRefresh = Button(ribbonPanel1, T("تحديث", "Refresh"), btnRefresh_Click);
-            btnExit = Button(ribbonPanel1, T("خروج", "Close"), btnExit_Click);
+            btnSave = AddButton(ribbonPanel1, T("حفظ", "Save"), btnSave_Click);
+            btnRefresh = AddButton(ribbonPanel1, T("تحديث", "Refresh"), btnRefresh_Click);
+            btnExit = AddButton(ribbonPanel1, T("خروج", "Close"), btnExit_Click);
             ribbonTab1.Panels.Add(ribbonPanel1);
             ribbon1.Tabs.Add(ribbonTab1);
             GvBalance = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, BackgroundColor = Color.AliceBlue };

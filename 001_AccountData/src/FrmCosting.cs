@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
 using TextJDWordS;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -33,16 +34,10 @@ namespace AccountData
             btnSave.Enabled = txtTotalValue.Enabled = !browsing;
         }
 
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
-        }
-
         private void lblContactChange()
         {
             string[] ar = { "التكاليف", "ادخال", "تعديل", "حذف" }, en = { "Costing", "Add new", "Edit", "Delete" };
-            lblContact.Text = GlobalVaribal.ILangInterFace == 0 ? ar[Flag] : en[Flag];
+            lblContact.Text = T(ar[Flag], en[Flag]);
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -69,7 +64,7 @@ namespace AccountData
         {
             if (txtSerial.Text == "")
             {
-                Msg("يجب اختيار التكلفة", "Please select Costing to Update", Color.Red);
+                Msg(sblbl, "يجب اختيار التكلفة", "Please select Costing to Update", Color.Red);
                 return;
             }
             Flag = 2;
@@ -81,10 +76,10 @@ namespace AccountData
         {
             if (txtSerial.Text == "")
             {
-                Msg("يجب اختيار التكلفة", "Please select Costing to delete", Color.Red);
+                Msg(sblbl, "يجب اختيار التكلفة", "Please select Costing to delete", Color.Red);
                 return;
             }
-            Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             EnableBtn(false);
             txtTotalValue.Enabled = false;
@@ -121,7 +116,7 @@ namespace AccountData
             double value;
             if (Flag != 3 && !double.TryParse(txtTotalValue.Text, out value))
             {
-                Msg("يرجى ادخال القيمة", "Please insert the value", Color.Red);
+                Msg(sblbl, "يرجى ادخال القيمة", "Please insert the value", Color.Red);
                 return;
             }
             try
@@ -143,7 +138,7 @@ namespace AccountData
                     btnAdd_Click(sender, e);
                 else
                     btnRefresh_Click(sender, e);
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -153,16 +148,11 @@ namespace AccountData
 
         private void Row(string caption, Control c, int y)
         {
-            Controls.Add(new Label { Text = caption, Location = new Point(12, y + 3), Size = new Size(150, 20) });
-            c.Location = new Point(170, y);
-            c.Size = new Size(190, 22);
-            Controls.Add(c);
+            ScreenParts.Row(this, caption, c, 12, y, 150, 190);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Costing" };
             btnAdd = new RibbonButton { Text = "Add" };
             btnEdit = new RibbonButton { Text = "Edit" };
             btnDelete = new RibbonButton { Text = "Delete" };
@@ -171,13 +161,7 @@ namespace AccountData
             btnBrowse = new RibbonButton { Text = "Browse" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnAdd, btnEdit, btnDelete, btnSave, btnRefresh, btnBrowse, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Costing", btnAdd, btnEdit, btnDelete, btnSave, btnRefresh, btnBrowse, btnExit, lblContact);
             btnAdd.Click += new EventHandler(btnAdd_Click);
             btnEdit.Click += new EventHandler(btnEdit_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -62,16 +63,10 @@ namespace AccountData
             sblbl.Text = string.Empty;
         }
 
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
-        }
-
         private void lblContactChange()
         {
             string[] ar = { "العملات", "ادخال", "تعديل", "حذف" }, en = { "Currencies", "Add new", "Edit", "Delete" };
-            lblContact.Text = GlobalVaribal.ILangInterFace == 0 ? ar[Flag] : en[Flag];
+            lblContact.Text = T(ar[Flag], en[Flag]);
         }
 
         private void FillTree()
@@ -133,7 +128,7 @@ namespace AccountData
         {
             if (txtCurrencyID.Text == "")
             {
-                Msg("يجب اختيار العملة", "Please select Currency to Update", Color.Red);
+                Msg(sblbl, "يجب اختيار العملة", "Please select Currency to Update", Color.Red);
                 return;
             }
             Flag = 2;
@@ -145,10 +140,10 @@ namespace AccountData
         {
             if (txtCurrencyID.Text == "")
             {
-                Msg("يجب اختيار العملة", "Please select Currency to Delete", Color.Red);
+                Msg(sblbl, "يجب اختيار العملة", "Please select Currency to Delete", Color.Red);
                 return;
             }
-            Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             DisableBtn();
             pnlFields.Enabled = false;
@@ -193,12 +188,12 @@ namespace AccountData
             sblbl.Text = "";
             if (Flag != 3 && txtCurrencyNameAr.Text == "" && txtCurrencyNameEn.Text == "")
             {
-                Msg("يجب ادخال الاسم", "Please fill the name", Color.Red);
+                Msg(sblbl, "يجب ادخال الاسم", "Please fill the name", Color.Red);
                 return;
             }
             if (Flag != 3 && (!double.TryParse(txtCurrencyConvert.Text, out _) || !int.TryParse(txtPartPrecision.Text, out _)))
             {
-                Msg("يجب ادخال سعر التحويل وعدد الخانات", "Please fill the rate and the part precision", Color.Red);
+                Msg(sblbl, "يجب ادخال سعر التحويل وعدد الخانات", "Please fill the rate and the part precision", Color.Red);
                 return;
             }
             try
@@ -251,7 +246,7 @@ namespace AccountData
                     Clear();
                     Per();
                 }
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -261,16 +256,11 @@ namespace AccountData
 
         private void Row(string caption, Control c, int x, int y)
         {
-            pnlFields.Controls.Add(new Label { Text = caption, Location = new Point(x, y + 3), Size = new Size(150, 20) });
-            c.Location = new Point(x + 150, y);
-            c.Size = new Size(160, 22);
-            pnlFields.Controls.Add(c);
+            ScreenParts.Row(pnlFields, caption, c, x, y, 142, 160);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Currencies" };
             btnNew = new RibbonButton { Text = "New" };
             btnUpdate = new RibbonButton { Text = "Update" };
             btnDelete = new RibbonButton { Text = "Delete" };
@@ -278,13 +268,7 @@ namespace AccountData
             btnRefresh = new RibbonButton { Text = "Refresh" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Currencies", btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit, lblContact);
             btnNew.Click += new EventHandler(btnNew_Click);
             btnUpdate.Click += new EventHandler(btnUpdate_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);

@@ -7,6 +7,7 @@ using AccountData.AccSetting;
 using DataAccess;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -27,8 +28,6 @@ namespace AccountData
         {
             InitializeComponent();
         }
-
-        static string T(string ar, string en) { return GlobalVaribal.ILangInterFace == 0 ? ar : en; }
 
         private void ShowNames()
         {
@@ -83,13 +82,11 @@ namespace AccountData
                         Db.ExecuteCommand("insert into Acc_Gen_SettingVoucher (VoucherNo, TypeVoucher, CompanyID, BranchID) values ({0}, {1}, {2}, {3})", dr["VoucherNo"], (int)voucherTypeHelper.WhenPayment, GlobalVaribal.CompanyID, GlobalVaribal.BranchID);
                     }
                 }
-                splbl.Text = T("تمت عملية الحفظ بنجاح", "Save successfull");
-                splbl.ForeColor = Color.Green;
+                Msg(splbl, "تمت عملية الحفظ بنجاح", "Save successfull", Color.Green);
             }
             catch (Exception ex)
             {
-                splbl.Text = T("لم يتم الحفظ", "Dont Save successfull");
-                splbl.ForeColor = Color.Red;
+                Msg(splbl, "لم يتم الحفظ", "Dont Save successfull", Color.Red);
                 TextJDWordS.JDWORDS.Log_Error(this.Name, "ribbonButton1_Click", ex, GlobalVaribal.SUserName);
             }
         }

@@ -6,6 +6,7 @@ using DataAccess;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.Editors.DateTimeAdv;
 using TextJDWordS;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -48,16 +49,10 @@ namespace AccountData
             sblbl.Text = string.Empty;
         }
 
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
-        }
-
         private void lblContactChange()
         {
             string[] ar = { "المجموعات", "ادخال", "تعديل", "حذف" }, en = { "Groups", "Add new", "Edit", "Delete" };
-            lblContact.Text = GlobalVaribal.ILangInterFace == 0 ? ar[Flag] : en[Flag];
+            lblContact.Text = T(ar[Flag], en[Flag]);
         }
 
         private static void Bind(ComboBoxEx c, object list, string ar, string en, string value)
@@ -123,7 +118,7 @@ namespace AccountData
         {
             if (txtGroupID.Text == "")
             {
-                Msg("يجب اختيار المجموعة", "Please select Group to Update", Color.Red);
+                Msg(sblbl, "يجب اختيار المجموعة", "Please select Group to Update", Color.Red);
                 return;
             }
             Flag = 2;
@@ -135,10 +130,10 @@ namespace AccountData
         {
             if (txtGroupID.Text == "")
             {
-                Msg("يجب اختيار المجموعة", "Please select Group to delete", Color.Red);
+                Msg(sblbl, "يجب اختيار المجموعة", "Please select Group to delete", Color.Red);
                 return;
             }
-            Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             EnableBtn(false);
             pnlData.Enabled = false;
@@ -185,7 +180,7 @@ namespace AccountData
         {
             if (Flag != 3 && txtGroupName.Text == "")
             {
-                Msg("يرجى ادخال اسم المجموعة", "Please insert the group name", Color.Red);
+                Msg(sblbl, "يرجى ادخال اسم المجموعة", "Please insert the group name", Color.Red);
                 return;
             }
             try
@@ -221,7 +216,7 @@ namespace AccountData
                     Clear();
                 else
                     btnRefresh_Click(sender, e);
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -231,16 +226,11 @@ namespace AccountData
 
         private void Row(string caption, Control c, int x, int y)
         {
-            pnlData.Controls.Add(new Label { Text = caption, Location = new Point(x, y + 3), Size = new Size(120, 20) });
-            c.Location = new Point(x + 125, y);
-            c.Size = new Size(180, 22);
-            pnlData.Controls.Add(c);
+            ScreenParts.Row(pnlData, caption, c, x, y, 117, 180);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Groups" };
             btnAdd = new RibbonButton { Text = "Add" };
             btnEdit = new RibbonButton { Text = "Edit" };
             btnDelete = new RibbonButton { Text = "Delete" };
@@ -249,13 +239,7 @@ namespace AccountData
             btnBrowse = new RibbonButton { Text = "Browse" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnAdd, btnEdit, btnDelete, btnSave, btnRefresh, btnBrowse, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Groups", btnAdd, btnEdit, btnDelete, btnSave, btnRefresh, btnBrowse, btnExit, lblContact);
             btnAdd.Click += new EventHandler(btnAdd_Click);
             btnEdit.Click += new EventHandler(btnEdit_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -64,16 +65,10 @@ namespace AccountData
             cmbPreservation.SelectedValue = -1;
         }
 
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
-        }
-
         private void lblContactChange()
         {
             string[] ar = { "المناطق", "ادخال", "تعديل", "حذف" }, en = { "Regions", "Add new", "Edit", "Delete" };
-            lblContact.Text = GlobalVaribal.ILangInterFace == 0 ? ar[Flag] : en[Flag];
+            lblContact.Text = T(ar[Flag], en[Flag]);
         }
 
         private void FillTree()
@@ -134,7 +129,7 @@ namespace AccountData
         {
             if (txtRegionID.Text == "")
             {
-                Msg("يجب اختيار المنطقة", "Please select Region to Update", Color.Red);
+                Msg(sblbl, "يجب اختيار المنطقة", "Please select Region to Update", Color.Red);
                 return;
             }
             Flag = 2;
@@ -147,10 +142,10 @@ namespace AccountData
         {
             if (txtRegionID.Text == "")
             {
-                Msg("يجب اختيار المنطقة", "Please select Region to Delete", Color.Red);
+                Msg(sblbl, "يجب اختيار المنطقة", "Please select Region to Delete", Color.Red);
                 return;
             }
-            Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             DisableBtn();
             lblContactChange();
@@ -196,12 +191,12 @@ namespace AccountData
             sblbl.Text = "";
             if (Flag != 3 && txtRegionNameAr.Text == "" && txtRegionNameEn.Text == "")
             {
-                Msg("يجب ادخال الاسم", "Please fill the name", Color.Red);
+                Msg(sblbl, "يجب ادخال الاسم", "Please fill the name", Color.Red);
                 return;
             }
             if (Flag != 3 && Convert.ToInt32(cmbPreservation.SelectedValue) == -1)
             {
-                Msg("يجب اختيار المحافظة", "Please select the governorate", Color.Red);
+                Msg(sblbl, "يجب اختيار المحافظة", "Please select the governorate", Color.Red);
                 return;
             }
             try
@@ -240,7 +235,7 @@ namespace AccountData
                     Clear();
                     Per();
                 }
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -250,16 +245,11 @@ namespace AccountData
 
         private void Row(string caption, Control c, int y)
         {
-            Controls.Add(new Label { Text = caption, Location = new Point(246, y + 3), Size = new Size(170, 20) });
-            c.Location = new Point(424, y);
-            c.Size = new Size(190, 22);
-            Controls.Add(c);
+            ScreenParts.Row(this, caption, c, 246, y, 170, 190);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Regions" };
             btnNew = new RibbonButton { Text = "New" };
             btnUpdate = new RibbonButton { Text = "Update" };
             btnDelete = new RibbonButton { Text = "Delete" };
@@ -267,13 +257,7 @@ namespace AccountData
             btnRefresh = new RibbonButton { Text = "Refresh" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Regions", btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit, lblContact);
             btnNew.Click += new EventHandler(btnNew_Click);
             btnUpdate.Click += new EventHandler(btnUpdate_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);

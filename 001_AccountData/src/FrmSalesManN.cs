@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
 using TextJDWordS;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -45,16 +46,10 @@ namespace AccountData
             txtSalesManID.Text = txtNameAr.Text = txtNameEn.Text = txtCommission.Text = sblbl.Text = string.Empty;
         }
 
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
-        }
-
         private void lblContactChange()
         {
             string[] ar = { "مندوبي المبيعات", "ادخال", "تعديل", "حذف" }, en = { "Salesmen", "Add new", "Edit", "Delete" };
-            lblContact.Text = GlobalVaribal.ILangInterFace == 0 ? ar[Flag] : en[Flag];
+            lblContact.Text = T(ar[Flag], en[Flag]);
         }
 
         private void FillTree()
@@ -105,7 +100,7 @@ namespace AccountData
         {
             if (txtSalesManID.Text == "")
             {
-                Msg("يجب اختيار المندوب", "Please select Salesman to Update", Color.Red);
+                Msg(sblbl, "يجب اختيار المندوب", "Please select Salesman to Update", Color.Red);
                 return;
             }
             Flag = 2;
@@ -118,10 +113,10 @@ namespace AccountData
         {
             if (txtSalesManID.Text == "")
             {
-                Msg("يجب اختيار المندوب", "Please select Salesman to delete", Color.Red);
+                Msg(sblbl, "يجب اختيار المندوب", "Please select Salesman to delete", Color.Red);
                 return;
             }
-            Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             DisableBtn();
             lblContactChange();
@@ -159,7 +154,7 @@ namespace AccountData
         {
             if (Flag != 3 && txtNameAr.Text == "" && txtNameEn.Text == "")
             {
-                Msg("يرجى ادخال الاسم", "Please insert name", Color.Red);
+                Msg(sblbl, "يرجى ادخال الاسم", "Please insert name", Color.Red);
                 return;
             }
             try
@@ -190,7 +185,7 @@ namespace AccountData
                 }
                 else
                     btnRefresh_Click(sender, e);
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -200,16 +195,11 @@ namespace AccountData
 
         private void Row(string caption, Control c, int y)
         {
-            Controls.Add(new Label { Text = caption, Location = new Point(246, y + 3), Size = new Size(170, 20) });
-            c.Location = new Point(424, y);
-            c.Size = new Size(190, 22);
-            Controls.Add(c);
+            ScreenParts.Row(this, caption, c, 246, y, 170, 190);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Salesmen" };
             btnAdd = new RibbonButton { Text = "Add" };
             btnEdit = new RibbonButton { Text = "Edit" };
             btnDelete = new RibbonButton { Text = "Delete" };
@@ -217,13 +207,7 @@ namespace AccountData
             btnRefresh = new RibbonButton { Text = "Refresh" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnAdd, btnEdit, btnDelete, btnSave, btnRefresh, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Salesmen", btnAdd, btnEdit, btnDelete, btnSave, btnRefresh, btnExit, lblContact);
             btnAdd.Click += new EventHandler(btnAdd_Click);
             btnEdit.Click += new EventHandler(btnEdit_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -37,12 +38,6 @@ namespace AccountData
         private void Per()
         {
             btnUpdate.Enabled = GlobalVaribal.BChangeSetting;
-        }
-
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
         }
 
         private void lblContactChange()
@@ -161,13 +156,13 @@ namespace AccountData
             sblbl.Text = "";
             if (txtCompNameAr.Text == "" && txtCompNameEn.Text == "")
             {
-                Msg("يجب ادخال اسم الشركة", "Please fill the company name", Color.Red);
+                Msg(sblbl, "يجب ادخال اسم الشركة", "Please fill the company name", Color.Red);
                 return;
             }
             // FillSettings loads the main currency at every login.
             if (Convert.ToInt32(cmbCurrency.SelectedValue) == -1)
             {
-                Msg("يجب اختيار العملة الرئيسية", "Please select the main currency", Color.Red);
+                Msg(sblbl, "يجب اختيار العملة الرئيسية", "Please select the main currency", Color.Red);
                 return;
             }
             try
@@ -203,7 +198,7 @@ namespace AccountData
                 LogFile();
                 GlobalVaribal.FillSettings();
                 btnRefresh_Click(sender, e);
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -213,28 +208,17 @@ namespace AccountData
 
         private void Row(string caption, Control c, int x, int y)
         {
-            pnlFields.Controls.Add(new Label { Text = caption, Location = new Point(x, y + 3), Size = new Size(150, 20) });
-            c.Location = new Point(x + 150, y);
-            c.Size = new Size(250, 22);
-            pnlFields.Controls.Add(c);
+            ScreenParts.Row(pnlFields, caption, c, x, y, 142, 250);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Settings" };
             btnUpdate = new RibbonButton { Text = "Update" };
             btnSave = new RibbonButton { Text = "Save" };
             btnRefresh = new RibbonButton { Text = "Refresh" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnUpdate, btnSave, btnRefresh, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Settings", btnUpdate, btnSave, btnRefresh, btnExit, lblContact);
             btnUpdate.Click += new EventHandler(btnUpdate_Click);
             btnSave.Click += new EventHandler(btnSave_Click);
             btnRefresh.Click += new EventHandler(btnRefresh_Click);

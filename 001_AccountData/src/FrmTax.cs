@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DataAccess;
 using DevComponents.DotNetBar.Controls;
+using static AccountData.ScreenParts;
 
 namespace AccountData
 {
@@ -48,16 +49,10 @@ namespace AccountData
             cmbAccount.SelectedValue = "0";
         }
 
-        private void Msg(string ar, string en, Color color)
-        {
-            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? ar : en;
-            sblbl.ForeColor = color;
-        }
-
         private void lblContactChange()
         {
             string[] ar = { "الضرائب", "ادخال", "تعديل", "حذف" }, en = { "Taxes", "Add new", "Edit", "Delete" };
-            lblContact.Text = GlobalVaribal.ILangInterFace == 0 ? ar[Flag] : en[Flag];
+            lblContact.Text = T(ar[Flag], en[Flag]);
         }
 
         private void FillTree()
@@ -103,7 +98,7 @@ namespace AccountData
         {
             if (txtTaxID.Text == "")
             {
-                Msg("يجب اختيار الضريبة", "Please select Tax to Update", Color.Red);
+                Msg(sblbl, "يجب اختيار الضريبة", "Please select Tax to Update", Color.Red);
                 return;
             }
             Flag = 2;
@@ -115,10 +110,10 @@ namespace AccountData
         {
             if (txtTaxID.Text == "")
             {
-                Msg("يجب اختيار الضريبة", "Please select Tax to Delete", Color.Red);
+                Msg(sblbl, "يجب اختيار الضريبة", "Please select Tax to Delete", Color.Red);
                 return;
             }
-            Msg("اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
+            Msg(sblbl, "اذا كنت متاكد من عملية الحذف اضغط حفظ", "If you are sure of the deletion process press SAVE", Color.Red);
             Flag = 3;
             DisableBtn();
             txtTaxValue.Enabled = cmbAccount.Enabled = false;
@@ -165,7 +160,7 @@ namespace AccountData
             sblbl.Text = "";
             if (Flag != 3 && !double.TryParse(txtTaxValue.Text, out _))
             {
-                Msg("يجب ادخال نسبة الضريبة", "Please fill the tax rate", Color.Red);
+                Msg(sblbl, "يجب ادخال نسبة الضريبة", "Please fill the tax rate", Color.Red);
                 return;
             }
             try
@@ -201,7 +196,7 @@ namespace AccountData
                     lblContactChange();
                     Clear();
                 }
-                Msg("تمت العملية بنجاح", "Saved successfully", Color.Green);
+                Msg(sblbl, "تمت العملية بنجاح", "Saved successfully", Color.Green);
             }
             catch (Exception ex)
             {
@@ -211,16 +206,11 @@ namespace AccountData
 
         private void Row(string caption, Control c, int y)
         {
-            Controls.Add(new Label { Text = caption, Location = new Point(246, y + 3), Size = new Size(170, 20) });
-            c.Location = new Point(424, y);
-            c.Size = new Size(190, 22);
-            Controls.Add(c);
+            ScreenParts.Row(this, caption, c, 246, y, 170, 190);
         }
 
         private void InitializeComponent()
         {
-            ribbon1 = new Ribbon { CaptionBarVisible = false, OrbVisible = false };
-            RibbonTab ribbonTab1 = new RibbonTab { Text = "Taxes" };
             btnNew = new RibbonButton { Text = "New" };
             btnUpdate = new RibbonButton { Text = "Update" };
             btnDelete = new RibbonButton { Text = "Delete" };
@@ -228,13 +218,7 @@ namespace AccountData
             btnRefresh = new RibbonButton { Text = "Refresh" };
             btnExit = new RibbonButton { Text = "Close" };
             lblContact = new RibbonLabel();
-            foreach (RibbonItem item in new RibbonItem[] { btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit, lblContact })
-            {
-                RibbonPanel panel = new RibbonPanel();
-                panel.Items.Add(item);
-                ribbonTab1.Panels.Add(panel);
-            }
-            ribbon1.Tabs.Add(ribbonTab1);
+            ribbon1 = OneTabRibbon("Taxes", btnNew, btnUpdate, btnDelete, btnSave, btnRefresh, btnExit, lblContact);
             btnNew.Click += new EventHandler(btnNew_Click);
             btnUpdate.Click += new EventHandler(btnUpdate_Click);
             btnDelete.Click += new EventHandler(btnDelete_Click);
