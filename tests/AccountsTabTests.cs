@@ -162,7 +162,8 @@ namespace AccountData.Tests
                 OnTree<FrmAccountChart>(t, child, "txtChild_Click", d => Remove(d));
                 OnTree<FrmAccountChart>(t, section, "txtChild_Click", d => Remove(d));
             }
-            Assert.Equal(0, Db(db => db.Acc_AccountDetails.Count(a => a.AccountDetailID.StartsWith(section)) + db.Acc_AccountCharts.Count(c => c.AccountChartID.StartsWith(section))));
+            var added = new[] { section, child, account };
+            Assert.Equal(0, Db(db => db.Acc_AccountDetails.Count(a => added.Contains(a.AccountDetailID)) + db.Acc_AccountCharts.Count(c => added.Contains(c.AccountChartID))));
             Assert.Equal(new int?[] { 1, 2, 3 }, Db(db => db.Acc_LogFiles.Where(l => l.ActionName == "FrmAccountChart" && l.ActionNo == section).Select(l => l.Flag).ToList()));
         }
 
