@@ -116,10 +116,24 @@ namespace AccountData.AccSetting
                     if (Frm.DsSettingAccount.Tables["Services"].Rows.Count > 0)
                     {
 
-                        if (GlobalVaribal.ILangInterFace == 0)
-                            txtAccountServecs.Text = "لا يوجد حسابات";
+                        if (Frm.DsSettingAccount.Tables["Services"].Rows.Count == 1)
+                        {
+                            using (AccountsysDataContext Db = new AccountsysDataContext())
+                            {
+                                var X = (from trn in Db.Acc_AccountDetails
+                                         where trn.AccountDetailID == Convert.ToString(Frm.DsSettingAccount.Tables["Services"].Rows[0]["AccountNo"])
+                                         && trn.BranchID == GlobalVaribal.BranchID
+                                         select trn).SingleOrDefault();
+                                txtAccountServecs.Text = Convert.ToString(X.AccountDetailNameAr);
+                            }
+                        }
                         else
-                            txtAccountServecs.Text = "No Accounts ";
+                        {
+                            if (GlobalVaribal.ILangInterFace == 0)
+                                txtAccountServecs.Text = "مخصص";
+                            else
+                                txtAccountServecs.Text = "Customized";
+                        }
                         foreach (DataRow dr in Frm.DsSettingAccount.Tables["Services"].Rows)
                         {
                             DsSettingAccount.Tables["Services"].Rows.Add(dr.ItemArray);
@@ -572,6 +586,7 @@ namespace AccountData.AccSetting
             FrmServicesTreeSetting Frm = new FrmServicesTreeSetting(3, "Cash");
             if (Frm.ShowDialog() == DialogResult.Yes)
             {
+                DsSettingAccount.Tables["Cash"].Rows.Clear();
                 if (Frm.DsSettingAccount.Tables["Cash"].Rows.Count > 0)
                 {
                     if (Frm.DsSettingAccount.Tables["Cash"].Rows.Count == 1)
@@ -618,6 +633,7 @@ namespace AccountData.AccSetting
             FrmServicesTreeSetting Frm = new FrmServicesTreeSetting(4, "DiscountOut");
             if (Frm.ShowDialog() == DialogResult.Yes)
             {
+                DsSettingAccount.Tables["DiscountOut"].Rows.Clear();
                 if (Frm.DsSettingAccount.Tables["DiscountOut"].Rows.Count > 0)
                 {
                     if (Frm.DsSettingAccount.Tables["DiscountOut"].Rows.Count == 1)
@@ -665,6 +681,7 @@ namespace AccountData.AccSetting
             FrmServicesTreeSetting Frm = new FrmServicesTreeSetting(5, "DiscountIn");
             if (Frm.ShowDialog() == DialogResult.Yes)
             {
+                DsSettingAccount.Tables["DiscountIn"].Rows.Clear();
                 if (Frm.DsSettingAccount.Tables["DiscountIn"].Rows.Count > 0)
                 {
                     if (Frm.DsSettingAccount.Tables["DiscountIn"].Rows.Count == 1)
@@ -708,6 +725,7 @@ namespace AccountData.AccSetting
             FrmServicesTreeSetting Frm = new FrmServicesTreeSetting(6, "Tax");
             if (Frm.ShowDialog() == DialogResult.Yes)
             {
+                DsSettingAccount.Tables["Tax"].Rows.Clear();
                 if (Frm.DsSettingAccount.Tables["Tax"].Rows.Count > 0)
                 {
                     if (Frm.DsSettingAccount.Tables["Tax"].Rows.Count == 1)
