@@ -71,10 +71,11 @@ namespace AccountData.AccSetting
                 if (DGV_Data.Rows[e.RowIndex].Cells["Col_DateFrom"].Value != null)
                 {
 
-                    // Col_Parint holds the row index of the row whose range bounds this one. A
-                    // date outside that row's start and end, inclusive, is cleared.
-                    DateTime DateEnd = Convert.ToDateTime(DGV_Data.Rows[Convert.ToInt32(DGV_Data.Rows[e.RowIndex].Cells["Col_Parint"].Value)].Cells["Col_DateEnd"].Value);
-                    DateTime DateStart = Convert.ToDateTime(DGV_Data.Rows[Convert.ToInt32(DGV_Data.Rows[e.RowIndex].Cells["Col_Parint"].Value)].Cells["Col_DateFrom"].Value);
+                    // Col_Parint holds the row index, or for rows loaded by Fill the YearID, of the
+                    // row whose range bounds this one. A date outside that row's start and end,
+                    // inclusive, is cleared.
+                    DateTime DateEnd = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateEnd"].Value);
+                    DateTime DateStart = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateFrom"].Value);
 
                     if (Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateFrom"].Value) < DateStart || Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateFrom"].Value) > DateEnd)
                     {
@@ -87,8 +88,8 @@ namespace AccountData.AccSetting
             {
                 if (DGV_Data.Rows[e.RowIndex].Cells["Col_DateEnd"].Value != null)
                 {
-                    DateTime DateEnd = Convert.ToDateTime(DGV_Data.Rows[Convert.ToInt32(DGV_Data.Rows[e.RowIndex].Cells["Col_Parint"].Value)].Cells["Col_DateEnd"].Value);
-                    DateTime DateStart = Convert.ToDateTime(DGV_Data.Rows[Convert.ToInt32(DGV_Data.Rows[e.RowIndex].Cells["Col_Parint"].Value)].Cells["Col_DateFrom"].Value);
+                    DateTime DateEnd = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateEnd"].Value);
+                    DateTime DateStart = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateFrom"].Value);
 
                     if (Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateEnd"].Value) < DateStart || Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateEnd"].Value) > DateEnd)
                     {
@@ -97,6 +98,19 @@ namespace AccountData.AccSetting
                 }
             }
 
+        }
+
+        private int ParentRowIndex(int rowIndex)
+        {
+            object parent = DGV_Data.Rows[rowIndex].Cells["Col_Parint"].Value;
+            if (DGV_Data.Rows[rowIndex].Cells["Col_ID"].Value == null)
+                return Convert.ToInt32(parent);
+            foreach (DataGridViewRow row in DGV_Data.Rows)
+            {
+                if (Equals(row.Cells["Col_ID"].Value, parent))
+                    return row.Index;
+            }
+            return rowIndex;
         }
 
         private int MAx()
