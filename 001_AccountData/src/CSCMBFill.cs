@@ -130,7 +130,7 @@ namespace AccountData
                 // branch. A detail ID used as a chart ID anywhere in the table drops that account
                 // here.
                 var xuser = (from trn2 in dbContact.Acc_AccountDetails                            
-                             select trn2.AccountChartID).ToList();
+                             select trn2.AccountChartID);
                 var dtAc_AccountDetail = (from trn in dbContact.Acc_AccountDetails
                                           where (!xuser.Contains(trn.AccountDetailID)  && trn.CompanyID == GlobalVaribal.CompanyID && trn.BranchID == GlobalVaribal.BranchID)
                                           select trn).ToList();
