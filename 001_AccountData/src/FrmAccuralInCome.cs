@@ -409,9 +409,8 @@ namespace AccountData
 
         /// <summary>
         /// Posts every ticked cheque as one voucher: first a debit line per cheque, then a credit
-        /// line per cheque, then it marks the cheques as collected. Each of the three steps uses
-        /// its own context and SubmitChanges, so each commits on its own. If a later step throws,
-        /// the lines an earlier step wrote stay in Acc_Tran_days.
+        /// line per cheque, then it marks the cheques as collected. The three steps share one
+        /// context and one SubmitChanges, so they commit together or not at all.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -427,6 +426,13 @@ namespace AccountData
             // journal lines are written, yet the cheque step and the status message still run.
             if (GvTranCheck.Rows.Count > 0)
             {
+                int voucherType;
+                if (!int.TryParse(textBox1.Text, out voucherType))
+                {
+                    lblState.Text = "اختار نوع السند";
+                    lblState.ForeColor = Color.Red;
+                    return;
+                }
                 using (AccountsysDataContext Db = new AccountsysDataContext())
                 {
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
@@ -472,14 +478,10 @@ namespace AccountData
                             // even when some rows are skipped.
                             Count++;
                             // The line is queued only. Nothing is written until SubmitChanges
-                            // after the loop.
+                            // at the end of the last step.
                             Db.Acc_Tran_days.InsertOnSubmit(n1);
                         }
                     }
-                    Db.SubmitChanges();
-                }
-                using (AccountsysDataContext Db = new AccountsysDataContext())
-                {
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
                     {
                         if (Convert.ToBoolean(GvTranCheck.Rows[i].Cells["Tran"].Value))
@@ -525,11 +527,7 @@ namespace AccountData
                             Db.Acc_Tran_days.InsertOnSubmit(n1);
                         }
                     }
-                    Db.SubmitChanges();
-                }
 
-                using (AccountsysDataContext Db = new AccountsysDataContext())
-                {
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
                     {
                         if (Convert.ToBoolean(GvTranCheck.Rows[i].Cells["Tran"].Value))
