@@ -430,6 +430,7 @@ namespace AccountData
                             tvBank.Nodes.Clear();
                             FillTree();
                             Per();
+                            DisableBtn();
                             Clear();
                             txtBankNameAr.Focus();
                             // After an insert the form stays in add mode with the next ID ready,
@@ -468,6 +469,12 @@ namespace AccountData
                         {
                             AccountsysDataContext DB = new AccountsysDataContext();
                             Acc_Bank Update = DB.Acc_Banks.Where(s => s.BankID == Convert.ToInt32(txtBankID.Text) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID).SingleOrDefault();
+                            if (Update == null)
+                            {
+                                sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? "يجب اختيار البنك" : "Please select bank to Update";
+                                sblbl.ForeColor = System.Drawing.Color.Red;
+                                break;
+                            }
                             Update.BankNameAr = txtBankNameAr.Text;
                             Update.BankNameEn = txtBankNameEn.Text;
                            Update.CompanyID = GlobalVaribal.CompanyID;
@@ -518,6 +525,12 @@ namespace AccountData
                         // pick the row.
                         AccountsysDataContext DB = new AccountsysDataContext();
                         Acc_Bank Del = DB.Acc_Banks.Where(s => s.BankID == Convert.ToInt32(txtBankID.Text) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID).SingleOrDefault();
+                        if (Del == null)
+                        {
+                            sblbl.Text = GlobalVaribal.ILangInterFace == 0 ? "يجب اختيار البنك" : "Please select bank to delete";
+                            sblbl.ForeColor = System.Drawing.Color.Red;
+                            break;
+                        }
                         DB.Acc_Banks.DeleteOnSubmit(Del);
                         DB.SubmitChanges();
                         LogFile();
