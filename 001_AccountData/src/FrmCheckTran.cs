@@ -351,17 +351,17 @@ namespace AccountData
             // Count - 1 leaves out the grid's trailing new-row placeholder.
             for (int i = 0; i < GVTranAction.Rows.Count-1; i++)
             {
-                if (GVTranAction.Rows[i].Cells["ColADebt"].Value != null && user23.Where(t=>Convert .ToString(t.AccountDetailID) ==GVTranAction.Rows [i].Cells["ColADebt"].Value ).Count ()==0)
+                if (GVTranAction.Rows[i].Cells["ColADebt"].Value != null && user23.Where(t=>Convert .ToString(t.AccountDetailID) ==Convert.ToString(GVTranAction.Rows [i].Cells["ColADebt"].Value )).Count ()==0)
                 {
                     MessageBox.Show("حساب المدين اجباري");
                     return false;
                 }
-                if (GVTranAction.Rows[i].Cells["Col_ACraedit"].Value != null && user23.Where(t => Convert.ToString(t.AccountDetailID) == GVTranAction.Rows[i].Cells["Col_ACraedit"].Value).Count() == 0)
+                if (GVTranAction.Rows[i].Cells["Col_ACraedit"].Value != null && user23.Where(t => Convert.ToString(t.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_ACraedit"].Value)).Count() == 0)
                 {
                     MessageBox.Show("حساب الدائن اجباري");
                     return false;
                 }
-                if (GVTranAction.Rows[i].Cells["Col_Account"].Value != null && user23.Where(t => Convert.ToString(t.AccountDetailID) == GVTranAction.Rows[i].Cells["Col_Account"].Value).Count() == 0)
+                if (GVTranAction.Rows[i].Cells["Col_Account"].Value != null && user23.Where(t => Convert.ToString(t.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Account"].Value)).Count() == 0)
                 {
                     MessageBox.Show("الحساب اجباري");
                     return false;
@@ -381,8 +381,8 @@ namespace AccountData
                     MessageBox.Show("الحالة اجباري");
                     return false;
                 }
-                if(GVTranAction.Rows[i].Cells["Col_Bank"].Value!=null &&  GVTranAction.Rows[i].Cells["Col_Bank"].Value!=string .Empty &&
-                  (int) GVTranAction.Rows[i].Cells["Col_Bank"].Value!=0 &&(GVTranAction.Rows[i].Cells["Col_Bank"].Value!=null && LVTBank.Where(t => Convert.ToString( t.BankID ) == GVTranAction.Rows[i].Cells["Col_Bank"].Value).Count() > 0))
+                if(GVTranAction.Rows[i].Cells["Col_Bank"].Value==null ||  Convert.ToString(GVTranAction.Rows[i].Cells["Col_Bank"].Value)==string .Empty ||
+                  Convert.ToInt32(GVTranAction.Rows[i].Cells["Col_Bank"].Value)==0 ||(LVTBank.Where(t => Convert.ToString( t.BankID ) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Bank"].Value)).Count() == 0))
                 {
                     MessageBox.Show("البنك اجباري");
                     return false ;
