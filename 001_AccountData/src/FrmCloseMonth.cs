@@ -140,9 +140,9 @@ namespace AccountData
                         // SingleOrDefault throws when more than one row matches.
                         var result = (from s in dataContext.Acc_Tran_days where s.Month == item.Month && s.Year == item.Year && s.TranNumber == item.TranNumber && s.Vo_no == item.Vo_no && s.VoutcherTypeNo == item.VoutcherTypeNo select s).SingleOrDefault();
 
-                        // Each row is flipped from its own Fix value, so a month with mixed values
-                        // stays mixed after the click.
-                        if (item.Fix == 0)
+                        // Every row of the month takes the value named by the clicked row's caption,
+                        // so a month with mixed values becomes uniform after the click.
+                        if (Convert.ToString(this.GVCloseMonth.Rows[e.RowIndex].Cells["gvClose"].Value) == "إغلاق الشهر")
                         {
                             result.Fix = 1;
 
