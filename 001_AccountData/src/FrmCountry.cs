@@ -400,7 +400,7 @@ namespace AccountData
                         LogFile();
                         tvCountry.Nodes.Clear();
                         FillTree();
-                        Per();
+                        DisableBtn();
                         Clear();
                         txtCountryNameAr.Focus();
                         // The form stays in add mode (Flag is still 1) with the next ID proposed,
@@ -488,8 +488,11 @@ namespace AccountData
                     //Delete
                     AccountsysDataContext db2 = new AccountsysDataContext();
                     Acc_Country cnt2 = db2.Acc_Countries.SingleOrDefault(s => s.CountryID == Convert.ToInt32(txtCountryID.Text) && s.CompanyID == GlobalVaribal.CompanyID & s.BranchID == GlobalVaribal.BranchID);
-                    db2.Acc_Countries.DeleteOnSubmit(cnt2);
-                    db2.SubmitChanges();
+                    if (cnt2 != null)
+                    {
+                        db2.Acc_Countries.DeleteOnSubmit(cnt2);
+                        db2.SubmitChanges();
+                    }
                     // The log keeps the deleted ID, which Clear below removes from the form.
                     LogFile();
                     tvCountry.Nodes.Clear();
