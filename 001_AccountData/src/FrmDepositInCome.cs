@@ -444,6 +444,13 @@ namespace AccountData
             // the status still reports the new voucher number.
             if (GvTranCheck.Rows.Count > 0)
             {
+                int voucherTypeNo;
+                if (!int.TryParse(textBox1.Text, out voucherTypeNo))
+                {
+                    lblState.Text = "اختار نوع السند";
+                    lblState.ForeColor = Color.Red;
+                    return;
+                }
 
 
                 #region دين صادر
