@@ -470,16 +470,16 @@ namespace AccountData
                             // An update is a delete of the row found by the key taken from the
                             // selected tree node, followed by an insert of a new row built from
                             // the form. This lets check number, bank and customer change even
-                            // though they make up the lookup key. Each context submits on its own,
-                            // so the delete is already committed when the insert runs.
+                            // though they make up the lookup key. Both submits share one
+                            // transaction, so a failed insert leaves the old row in place.
+                            db.Connection.Open();
+                            db.Transaction = db.Connection.BeginTransaction();
                             var AccCh = db.Acc_CheckInComes.SingleOrDefault(s => s.CheckNo == Convert.ToInt32(SplitCheckNo)
                                                                             && s.AccountDetailID == SplitCustomer
                                                                             && s.BankID == Convert.ToInt32(SplitBank));
                             db.Acc_CheckInComes.DeleteOnSubmit(AccCh);
                             db.SubmitChanges();
-                        }
-                        using (AccountsysDataContext con = new AccountsysDataContext())
-                        {
+                            AccountsysDataContext con = db;
                             Acc_CheckInCome IpCh = new Acc_CheckInCome();
                             IpCh.CheckNo = Convert.ToInt32(txtCheckNo.Text);
                             IpCh.Amount = Convert.ToDouble(txtAmount.Text);
@@ -523,6 +523,7 @@ namespace AccountData
 
                             con.Acc_CheckInComes.InsertOnSubmit(IpCh);
                             con.SubmitChanges();
+                            db.Transaction.Commit();
                         }
 
                         LogFile();
@@ -638,20 +639,10 @@ namespace AccountData
                         cmbReturn.SelectedValue = AccCh.ReturnVoucherTID;
                         txtNotes.Text = AccCh.Note;
 
-                        // The boxes are only ever ticked here, never unticked. A value other than
-                        // 1 leaves the box as it already was.
-                        if (AccCh.DepositCH == 1)
-                        {
-                            cbDeposit.Checked = true;
-                        }
-                        if (AccCh.AccuralCH == 1)
-                        {
-                            cbAccural.Checked = true;
-                        }
-                        if (AccCh.ReturnCH == 1)
-                        {
-                            cbReturn.Checked = true;
-                        }
+                        // A box is ticked when its stored value is 1 and unticked otherwise.
+                        cbDeposit.Checked = AccCh.DepositCH == 1;
+                        cbAccural.Checked = AccCh.AccuralCH == 1;
+                        cbReturn.Checked = AccCh.ReturnCH == 1;
                         txtFixAcc.Text = AccCh.FixAcc.ToString();
                         txtFixD.Text = AccCh.FixD.ToString();
                     }
