@@ -867,6 +867,7 @@ namespace AccountData
                 GvDataService.Rows[e.RowIndex].Cells["Total"].Value = (Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["Qty"].Value) * Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["Price"].Value) - Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["DiscountValue"].Value))
                  + (((Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["Price"].Value) * Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["Qty"].Value)) - Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["DiscountValue"].Value)) * Convert.ToDouble(GvDataService.Rows[e.RowIndex].Cells["Tax"].FormattedValue.ToString()) / 100);
                 TotalAll();
+                txtDiscountValue_Leave(txtDiscountValue, EventArgs.Empty);
 
             }
             catch (Exception ex)
@@ -965,8 +966,9 @@ namespace AccountData
 
         private void txtInvoiceNo_Leave(object sender, EventArgs e)
         {
-            if (txtInvoiceNo.Text != string.Empty)
-                Retrive(Convert.ToInt32(txtInvoiceNo.Text.Trim()));
+            int no;
+            if (txtInvoiceNo.Text != string.Empty && int.TryParse(txtInvoiceNo.Text.Trim(), out no))
+                Retrive(no);
         }
 
         private void CmbSalseMan_Leave(object sender, EventArgs e)
