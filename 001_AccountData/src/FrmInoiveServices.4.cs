@@ -177,11 +177,12 @@ namespace AccountData
 
         private void txtoffer_Leave(object sender, EventArgs e)
         {
-            // The offer is loaded only when Flag is 1; Convert.ToInt32 throws on text that is not
-            // a whole number.
-            if (this.txtoffer.Text != string.Empty && Flag == 1)
+            // The offer is loaded only when Flag is 1; text that is not a whole number is
+            // ignored.
+            int offerID;
+            if (this.txtoffer.Text != string.Empty && Flag == 1 && int.TryParse(this.txtoffer.Text, out offerID))
             {
-                OfferRetrive(Convert.ToInt32(this.txtoffer.Text));
+                OfferRetrive(offerID);
             }
 
         }
