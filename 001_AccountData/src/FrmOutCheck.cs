@@ -382,7 +382,7 @@ namespace AccountData
                 DataAccess.Acc_AccountDetail select = cmd.Acc_AccountDetails.Where(s => s.AccountDetailID == txtCustomer.Text).SingleOrDefault();
                 if (select != null)
                 {
-                    cmbCustomer.Text = select.AccountDetailNameEn;
+                    cmbCustomer.SelectedValue = select.AccountDetailID;
                 }
                 else
                 {
@@ -526,14 +526,8 @@ namespace AccountData
                         cmbReturn.SelectedValue = select.ReturnVoucherTID;
                         txtNotes.Text = select.Note;
                         // AccuralCH and ReturnCH hold 1 for checked, as written by cbChecked.
-                        if (Convert.ToInt32(select.AccuralCH) == 1)
-                        {
-                            cbAccural.Checked = true;
-                        }
-                        if (Convert.ToInt32(select.ReturnCH) == 1)
-                        {
-                            cbReturn.Checked = true;
-                        }
+                        cbAccural.Checked = Convert.ToInt32(select.AccuralCH) == 1;
+                        cbReturn.Checked = Convert.ToInt32(select.ReturnCH) == 1;
                     }
                     catch (Exception)
                     {
@@ -1097,15 +1091,17 @@ namespace AccountData
                             // An edit is stored as a delete of the row found by the key taken from
                             // the tree selection, followed by the insert of a new row built from
                             // the fields. This lets the cheque number, bank and customer all
-                            // change. The two steps run in separate data contexts, and each
-                            // SubmitChanges commits on its own.
-                            DataAccess.Acc_CheckOutCome select = cmd.Acc_CheckOutComes.Where(s => s.CheckNo == Convert.ToInt32(SplitCheckNo)  && s.AccountDetailID == SplitCustomer && s.BankID == Convert.ToInt32(SplitBank)).SingleOrDefault();
-                            cmd.Acc_CheckOutComes.DeleteOnSubmit(select);
-                            cmd.SubmitChanges();
-                        }
-
-                        using (DataAccess.AccountsysDataContext _AccountsysDataContext = new DataAccess.AccountsysDataContext())
-                        {
+                            // change. Both steps share one transaction, which commits only after
+                            // the insert succeeds.
+                            cmd.Connection.Open();
+                            cmd.Transaction = cmd.Connection.BeginTransaction();
+                            DataAccess.Acc_CheckOutCome select = SplitCheckNo == "" ? null : cmd.Acc_CheckOutComes.Where(s => s.CheckNo == Convert.ToInt32(SplitCheckNo)  && s.AccountDetailID == SplitCustomer && s.BankID == Convert.ToInt32(SplitBank)).SingleOrDefault();
+                            if (select != null)
+                            {
+                                cmd.Acc_CheckOutComes.DeleteOnSubmit(select);
+                                cmd.SubmitChanges();
+                            }
+                            DataAccess.AccountsysDataContext _AccountsysDataContext = cmd;
                             DataAccess.Acc_CheckOutCome obj_Acc_CheckOutCome = new DataAccess.Acc_CheckOutCome();
                             obj_Acc_CheckOutCome.CheckNo = Convert.ToInt32(txtCheckNo.Text);
                             obj_Acc_CheckOutCome.Amount = Convert.ToDouble(txtAmount.Text);
@@ -1137,6 +1133,7 @@ namespace AccountData
 
                             _AccountsysDataContext.Acc_CheckOutComes.InsertOnSubmit(obj_Acc_CheckOutCome);
                             _AccountsysDataContext.SubmitChanges();
+                            cmd.Transaction.Commit();
 
 
                         }
@@ -1176,9 +1173,12 @@ namespace AccountData
                     // The row is found by the key captured from the tree, not by the values shown
                     // in the fields.
                     DataAccess.AccountsysDataContext _AcDataContext = new DataAccess.AccountsysDataContext();
-                    DataAccess.Acc_CheckOutCome _Acc_CheckOutCome = _AcDataContext.Acc_CheckOutComes.Where(s => s.CheckNo == Convert.ToInt32(SplitCheckNo)  && s.AccountDetailID == SplitCustomer && s.BankID == Convert.ToInt32(SplitBank)).SingleOrDefault();
-                    _AcDataContext.Acc_CheckOutComes.DeleteOnSubmit(_Acc_CheckOutCome);
-                    _AcDataContext.SubmitChanges();
+                    DataAccess.Acc_CheckOutCome _Acc_CheckOutCome = SplitCheckNo == "" ? null : _AcDataContext.Acc_CheckOutComes.Where(s => s.CheckNo == Convert.ToInt32(SplitCheckNo)  && s.AccountDetailID == SplitCustomer && s.BankID == Convert.ToInt32(SplitBank)).SingleOrDefault();
+                    if (_Acc_CheckOutCome != null)
+                    {
+                        _AcDataContext.Acc_CheckOutComes.DeleteOnSubmit(_Acc_CheckOutCome);
+                        _AcDataContext.SubmitChanges();
+                    }
                     // Logged before Flag is reset, so the entry records the delete action, 3.
                     LogFile();
                     Flag = 0;
