@@ -178,9 +178,9 @@ namespace AccountData
                 #endregion Delete
                 if (cbBank.Checked == true)
                 {
-                    // Validation carries on after ValidGV returns, so the cheque-total check below
-                    // can still set splbl and Valid again.
+                    // Validation stops here when ValidGV has rejected a cheque row.
                     ValidGV();
+                    if (!Valid) return;
                 }
                 // bank checks
                 double _zx = (from DataGridViewRow t in GVTranAction.Rows select Convert.ToDouble(t.Cells["Col_Amount"].Value)).Sum();
@@ -238,6 +238,8 @@ namespace AccountData
             {
                 for (int i = 0; i < GVTranAction.Rows.Count; i++)
                 {
+                    // The grid's trailing new-row placeholder holds no cheque.
+                    if (GVTranAction.Rows[i].IsNewRow) continue;
                     // Each row has its own try, so an exception on one row skips only that row and
                     // the loop carries on.
                     try
@@ -252,9 +254,9 @@ namespace AccountData
                             splbl.ForeColor = Color.Red;
                             Valid = false; return;
                         }
-                        // The account match compares the boxed AccountDetailID against the cell
-                        // value as object references, not as numbers.
-                        List<Acc_AccountDetail> LAccount = LAccount5.Where(x => (object)x.AccountDetailID == GVTranAction.Rows[i].Cells["Col_Account"].Value).ToList();
+                        // The account match compares the AccountDetailID against the cell value
+                        // by their values.
+                        List<Acc_AccountDetail> LAccount = LAccount5.Where(x => Convert.ToString(x.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Account"].Value)).ToList();
                         if (LAccount.Count == 0)
                         {
                             if (GlobalVaribal.ILangInterFace == 0) splbl.Text = "يرجى اختيار العميل"; else splbl.Text = "Please select customer";
