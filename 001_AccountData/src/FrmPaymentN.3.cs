@@ -416,6 +416,8 @@ namespace AccountData
                             _Payment.PaymentType = Convert.ToInt32(cmbPayType.SelectedValue);
                             _Payment.SalesManCash = Convert.ToInt32(cmbCollector.SelectedValue);
                             _Payment.Subject = txtSubject.Text;
+                            _Payment.Month = Convert.ToDateTime(dtpDate.Text).Date.Month;
+                            _Payment.Year = Convert.ToDateTime(dtpDate.Text).Date.Year;
                             _Payment.BCash = cbCash.Checked;
                             _Payment.BOthers = cbOthers.Checked;
                             _Payment.BBank = cbBank.Checked;
@@ -728,6 +730,7 @@ namespace AccountData
                                     _Check.NameAccount = GVTranAction.Rows[i].Cells["Col_Account"].Value.ToString();
                                     _Check.VType = Convert.ToInt32(cmbVoucherType.SelectedValue);
                                     _Check.Vo_no = Convert.ToInt32(txtVoucherNo.Text);
+                                    _Check.StatusTypeID = 1;
                                     _Check.CompanyID = GlobalVaribal.CompanyID;
                                     _Check.BranchID = GlobalVaribal.BranchID;
                                     _AccountsysDataContext.Acc_TblChecks.InsertOnSubmit(_Check);
@@ -768,9 +771,9 @@ namespace AccountData
                         #region Delete
 
                         DataAccess.AccountsysDataContext dtt = new AccountsysDataContext();
-                        // The voucher is looked up by number alone, so SingleOrDefault throws if
-                        // more than one voucher type uses this number.
-                        DataAccess.Acc_Payment _del = dtt.Acc_Payments.SingleOrDefault(s => s.PaymentID == Convert.ToInt32(txtVoucherNo.Text));
+                        // The voucher is looked up by number and voucher type within the current
+                        // company and branch.
+                        DataAccess.Acc_Payment _del = dtt.Acc_Payments.SingleOrDefault(s => s.PaymentID == Convert.ToInt32(txtVoucherNo.Text) && s.VoucherType == Convert.ToInt32(cmbVoucherType.SelectedValue) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID);
                         dtt.Acc_Payments.DeleteOnSubmit(_del);
                         dtt.Acc_Tran_days.DeleteAllOnSubmit(dtt.Acc_Tran_days.Where(a => a.Vo_no == Convert.ToInt32(txtVoucherNo.Text) && a.VoutcherTypeNo == Convert.ToInt32(cmbVoucherType.SelectedValue) && a.CompanyID == GlobalVaribal.CompanyID && a.BranchID == GlobalVaribal.BranchID));
                         var _emp2 = dtt.Acc_TblChecks.Where(s => s.Vo_no == Convert.ToInt32(txtVoucherNo.Text)
