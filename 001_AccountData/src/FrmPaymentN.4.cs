@@ -110,12 +110,9 @@ namespace AccountData
                             txtDiscountValue.Text = Result.DiscountValue == null ? "0" : Result.DiscountValue.ToString();
                             cmbCollector.SelectedValue = Result.SalesManCash;
                             txtSubject.Text = Result.Subject.ToString();
-                            if (Result.BBank != null)
-                                cbBank.Checked = Convert.ToBoolean(Result.BBank);
-                            if (Result.BCash != null)
-                                cbCash.Checked = Convert.ToBoolean(Result.BCash);
-                            if (Result.BOthers != null)
-                                cbOthers.Checked = Convert.ToBoolean(Result.BOthers);
+                            cbBank.Checked = Convert.ToBoolean(Result.BBank);
+                            cbCash.Checked = Convert.ToBoolean(Result.BCash);
+                            cbOthers.Checked = Convert.ToBoolean(Result.BOthers);
                             if (Result.AccountCash != null)
                                 cmbCash.SelectedValue = Result.AccountCash;
                             if (Result.AccountBank != null)
@@ -156,10 +153,11 @@ namespace AccountData
                                 cmbDiscount.SelectedValue = Result.AccountDiscount;
                             }
                             else
-                            { txtDiscountValue.Text = "0"; }
+                            { txtDiscountValue.Text = "0"; cbDiscount.Checked = false; }
                             cmbTransactionStatus.SelectedValue = Result.TransactionStatusID;
                             // Convert.ToBoolean returns false for a null BBank, so cheque lines
                             // are loaded only for vouchers flagged as bank payments.
+                            GVTranAction.Rows.Clear();
                             if (Convert.ToBoolean(Result.BBank))
                             {
                                 // Cheque lines use the same number, type, company and branch keys
@@ -197,7 +195,7 @@ namespace AccountData
                             Status = false;
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception Err) { Status = false; JDWORDS.Log_Error(Name, "txtVoucherNo_Leave", Err, GlobalVaribal.SUserName); }
                 }
             }
             catch (Exception Err) { JDWORDS.Log_Error(Name, "txtVoucherNo_Leave", Err, GlobalVaribal.SUserName); }
@@ -324,7 +322,7 @@ namespace AccountData
         {
             // The amount is reformatted with the shared currency format string and then
             // allocations are recalculated.
-            txtAmount.Text = Convert.ToDouble(txtAmount.Text).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            txtAmount.Text = (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDouble(txtAmount.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
             Calculat();
         }
 
@@ -436,22 +434,22 @@ namespace AccountData
         {
             // These Leave handlers rewrite the text in the shared currency format. They have no
             // try block, so a parse error leaves the handler.
-            txtCash.Text = Convert.ToDouble(txtCash.Text).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            txtCash.Text = (string.IsNullOrEmpty(txtCash.Text) ? 0 : Convert.ToDouble(txtCash.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
         }
 
         private void txtBank_Leave(object sender, EventArgs e)
         {
-            txtBank.Text = Convert.ToDouble(txtBank.Text).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            txtBank.Text = (string.IsNullOrEmpty(txtBank.Text) ? 0 : Convert.ToDouble(txtBank.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
         }
 
         private void txtOthers_Leave(object sender, EventArgs e)
         {
-            txtOthers.Text = Convert.ToDouble(txtOthers.Text).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            txtOthers.Text = (string.IsNullOrEmpty(txtOthers.Text) ? 0 : Convert.ToDouble(txtOthers.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
         }
 
         private void txtDiscountValue_Leave(object sender, EventArgs e)
         {
-            txtDiscountValue.Text = Convert.ToDouble(txtDiscountValue.Text).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            txtDiscountValue.Text = (string.IsNullOrEmpty(txtDiscountValue.Text) ? 0 : Convert.ToDouble(txtDiscountValue.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
         }
 
         #endregion
