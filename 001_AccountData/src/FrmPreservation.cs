@@ -303,6 +303,7 @@ namespace AccountData
             {
                 Flag = 2;
                 DisableBtn();
+                Per();
                 EnableTxt();
                 lblContactChange();
                 txtPreservationNameAr.Focus();
@@ -373,6 +374,7 @@ namespace AccountData
                     FillTree();
                     Flag = 0;
                     EnableBtn();
+                    Per();
                     DisableTxt();
                     lblContactChange();
                     Clear();
@@ -397,6 +399,7 @@ namespace AccountData
                     FillTree();
                     Flag = 0;
                     EnableBtn();
+                    Per();
                     DisableTxt();
                     lblContactChange();
                     Clear();
@@ -517,6 +520,8 @@ namespace AccountData
                         {
                             if (Convert.ToInt32(cmbCountry.SelectedValue) != -1)
                             {
+                                // The ID for a new city always comes from Max, even if a node was picked.
+                                Max();
                                 AccountsysDataContext db = new AccountsysDataContext();
                                 Acc_Preservation R = new Acc_Preservation
                                 {
