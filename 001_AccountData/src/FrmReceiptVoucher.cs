@@ -59,7 +59,7 @@ namespace AccountData
                     {
                         using (AccountsysDataContext db = new AccountsysDataContext())
                         {
-                            var r = from ord in db.Acc_Tran_days where ord.Vo_no == Convert.ToInt32(txtVouvherNo.Text) select ord;
+                            var r = from ord in db.Acc_Tran_days where ord.Vo_no == Convert.ToInt32(txtVouvherNo.Text) && ord.VoutcherTypeNo == iVoucherType select ord;
                             foreach (var Tran in r)
                             {
                                 // Only debit rows are loaded; the balancing credit line is rebuilt
@@ -134,10 +134,39 @@ namespace AccountData
                     }
                     catch (Exception)
                     {
-                        throw;
+                        if (GlobalVaribal.ILangInterFace == 0)
+                        {
+                            lblStatus.Text = "تاكد من القيم المدخلة";
+                        }
+                        else
+                        {
+                            lblStatus.Text = "check for date in fialed";
+                        }
+                        lblStatus.ForeColor = Color.Red;
                     }
                 }
             }
+        }
+
+        private bool VoucherClosed(int iVouvherNo)
+        {
+            using (AccountsysDataContext db = new AccountsysDataContext())
+            {
+                if (!db.Acc_Tran_days.Any(a => a.Vo_no == iVouvherNo && a.VoutcherTypeNo == iVoucherType && (a.Fix == 1 || a.FixMonth == 1)))
+                {
+                    return false;
+                }
+            }
+            if (GlobalVaribal.ILangInterFace == 0)
+            {
+                lblStatus.Text = "لايمكن تعديل هذا القيد مغلق";
+            }
+            else
+            {
+                lblStatus.Text = "this Voucher is close";
+            }
+            lblStatus.ForeColor = Color.Red;
+            return true;
         }
 
         /// <summary>
@@ -498,7 +527,8 @@ namespace AccountData
         {
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab)
             {
-                if (Valdation())
+                double dDebitIn, dRateIn;
+                if (Valdation() && double.TryParse(txtDebit.Text, out dDebitIn) && double.TryParse(txtExchange.Text, out dRateIn))
                 {
                     // This is the amount in the row's currency: debit divided by rate, rounded to
                     // 3 places. For example, 100 / 3.75 = 26.667. A rate of 0 gives Infinity, not
@@ -631,6 +661,11 @@ namespace AccountData
                 // and only the failure message is shown.
                 int iVouvherNo = Convert.ToInt32(txtVouvherNo.Text);
                 dDeptValue = 0.0;
+                if ((Flag == 2 || Flag == 3) && VoucherClosed(iVouvherNo))
+                {
+                    Per();
+                    return;
+                }
                 switch (Flag)
                 {
                     case 1:
@@ -681,19 +716,17 @@ namespace AccountData
                         {
                             using (AccountsysDataContext db = new AccountsysDataContext())
                             {
+                                db.Connection.Open();
+                                db.Transaction = db.Connection.BeginTransaction();
                                 // Edit and delete match rows by voucher number and this form's
                                 // voucher type.
                                 var r = db.Acc_Tran_days.Where(a => a.Vo_no == iVouvherNo && a.VoutcherTypeNo == iVoucherType);
                                 db.Acc_Tran_days.DeleteAllOnSubmit(r);
-                                // The old rows are committed here, before the new ones are built
-                                // in a second context. If anything in the second block throws, the
-                                // voucher is left with no rows and only the failure message shows.
+                                // The old rows are removed here inside the transaction opened
+                                // above; it commits only after the new rows are written too.
                                 // LogFile also runs twice per edit, both times with Flag 2.
                                 db.SubmitChanges();
                                 LogFile();
-                            }
-                            using (AccountsysDataContext db = new AccountsysDataContext())
-                            {
                                 // Same line layout as in add mode; the two blocks must stay in
                                 // step.
                                 for (int i = 0; i <= Convert.ToInt64(GvTran.Rows.Count) - 1; i++)
@@ -746,6 +779,7 @@ namespace AccountData
                                 rtDept.CConverter = 1;
                                 db.Acc_Tran_days.InsertOnSubmit(rtDept);
                                 db.SubmitChanges();
+                                db.Transaction.Commit();
                                 LogFile();
                                 fillCmb();
                                 Clear();
