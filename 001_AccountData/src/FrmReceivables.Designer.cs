@@ -674,7 +674,7 @@ namespace AccountData
         {
             try
             {
-                if (Convert.ToString(cmbParent.SelectedValue) == string.Empty)
+                if (Convert.ToString(cmbParent.SelectedValue) == string.Empty || Convert.ToString(cmbParent.SelectedValue) == "-1")
                 {
                     if (GlobalVaribal.ILangInterFace == 0)
                     {
@@ -1044,6 +1044,7 @@ namespace AccountData
                     Flag = 3;
                     DisableBtn();
                     EnableTxt();
+                    txtReceivablesID.Enabled = false;
                     lblContactChange();
                 }
                 else
@@ -1451,7 +1452,7 @@ namespace AccountData
         {
             try
             {
-                if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && !(e.KeyChar == '.'))
+                if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar))
                 {
                     e.Handled = true;
                 }
