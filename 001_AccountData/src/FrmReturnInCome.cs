@@ -165,9 +165,9 @@ namespace AccountData
                     Acc_VoutcherType drfin = fin.Acc_VoutcherTypes.Where(s => s.VoutcherTypeID == Convert.ToInt32(textBox1.Text)).SingleOrDefault();
                     if (drfin != null)
                     {
-                        // The name shown here is chosen by ILangView, while the list binding in
-                        // the else branch follows ILangInterFace.
-                        if (GlobalVaribal.ILangView == 0)
+                        // The name shown here is chosen by ILangInterFace, the same setting the
+                        // list binding in the else branch follows.
+                        if (GlobalVaribal.ILangInterFace == 0)
                         {
                             cmbVoucher.Text = drfin.VoutcherTypeNameAr;
                         }
@@ -396,6 +396,13 @@ namespace AccountData
             // Resetting Count between the loops would give both sides the same numbers.
             Count = 0; VoucherNo = Max();
             #endregion
+            int typeNo;
+            if (!int.TryParse(textBox1.Text, out typeNo))
+            {
+                lblState.Text = "اختار نوع السند";
+                lblState.ForeColor = Color.Red;
+                return;
+            }
             // This test counts every row, ticked or not.
             if (GvTranCheck.Rows.Count > 0)
             {
