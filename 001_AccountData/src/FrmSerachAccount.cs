@@ -69,6 +69,9 @@ namespace AccountData
         {
             // CellDoubleClick fills the fields. Setting OK before closing makes ShowDialog report
             // a pick.
+            var hit = GvSerachAccount.HitTest(GvSerachAccount.PointToClient(Control.MousePosition).X, GvSerachAccount.PointToClient(Control.MousePosition).Y);
+            if (hit.Type != DataGridViewHitTestType.Cell || hit.RowIndex < 0)
+                return;
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
 
@@ -78,6 +81,8 @@ namespace AccountData
         {
             if (e.KeyCode == Keys.Return)
             {
+                if (GvSerachAccount.CurrentRow == null)
+                    return;
                 sAccountID = Convert.ToString(GvSerachAccount.CurrentRow.Cells["gvAccountNo"].Value);
                 sAccountNameEn = Convert.ToString(GvSerachAccount.CurrentRow.Cells["gvAccountNameEn"].Value);
                 sAccountNameAr = Convert.ToString(GvSerachAccount.CurrentRow.Cells["gvAccountNameAr"].Value);
