@@ -77,7 +77,7 @@ namespace AccountData
 
         private void GvSerachAccount_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && GvSerachAccount.CurrentRow != null)
             {
                 sAccountID = Convert.ToString(GvSerachAccount.CurrentRow.Cells["gvAccountNo"].Value);
                 sAccountNameEn = Convert.ToString(GvSerachAccount.CurrentRow.Cells["gvAccountNameEn"].Value);
