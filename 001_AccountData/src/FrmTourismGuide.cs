@@ -232,8 +232,8 @@ namespace AccountData
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            // An empty national-number box is taken to mean that no guide is loaded.
-            if (txtGuideNo.Text == "")
+            // Empty name and national-number boxes are taken to mean that no guide is loaded.
+            if (txtGuideNo.Text == "" && txtGuideNameAr.Text == "" && txtGuideNameEn.Text == "")
             {
                 if (GlobalVaribal.ILangInterFace == 0)
                     sblbl.Text = "يجب اختيار الدليل السياحي";
@@ -382,7 +382,7 @@ namespace AccountData
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (txtGuideNo.Text == "")
+            if (txtGuideNo.Text == "" && txtGuideNameAr.Text == "" && txtGuideNameEn.Text == "")
             {
                 if (GlobalVaribal.ILangInterFace == 0)
                     sblbl.Text = "يجب اختيار الدليل السياحي";
