@@ -94,7 +94,6 @@ namespace AccountData
                     }
                     if ((bool)GVTranAction.CurrentRow.Cells["BBank"].Value)
                     {
-                        GVTranAction.CurrentRow.Cells["Col_Plus"].Value = "+";
                         DataRow dr_new1 = this.DataGv.NewRow();
                         dr_new1["ID"] = (int)GVTranAction.CurrentRow.Cells["Col_Vo_No"].Value;
                         dr_new1["NameTypeAr"] = GVTranAction.CurrentRow.Cells["Col_VoucherType"].Value;
@@ -377,7 +376,7 @@ namespace AccountData
                             // The same "-1" skip applies to receipt part rows.
                             if ((string)GVTranAction.Rows[i].Cells["Col_AccountNo"].Value == "-1") { }
                             else
-                                if (GVTranAction.Rows[i].Cells["Col_Trans"].Value != null)
+                                if (Convert.ToBoolean(GVTranAction.Rows[i].Cells["Col_Trans"].Value))
                                 {
                                     // The receipt is matched on number and voucher type together.
                                     // SingleOrDefault throws if more than one record matches.
@@ -388,7 +387,7 @@ namespace AccountData
                                     {
                                         Acc_Tran_day _Tran_day = new Acc_Tran_day();
                                         _Tran_day.TranNumber = TranNumber;
-                                        _Tran_day.AccountDetailNO = (string)GVTranAction.Rows[i].Cells["Col_AccountNo"].Value;
+                                        _Tran_day.AccountDetailNO = (string)GVTranAction.Rows[i].Cells["Cash"].Value;
                                         _Tran_day.VoutcherTypeNo = (int)GVTranAction.Rows[i].Cells["VTID"].Value;
                                         _Tran_day.Vo_no = (int)GVTranAction.Rows[i].Cells["Col_Vo_No"].Value;
                                         _Tran_day.Vo_date = (DateTime)GVTranAction.Rows[i].Cells["Col_date"].Value;
@@ -451,6 +450,33 @@ namespace AccountData
                                         _Tran_day.Credit = (double)GVTranAction.Rows[i].Cells["AmountOthers"].Value;
                                         _Tran_day.C_Debt = (double)0;
                                         _Tran_day.C_Credit = (double)GVTranAction.Rows[i].Cells["AmountOthers"].Value;
+                                        _Tran_day.Subject = (string)GVTranAction.Rows[i].Cells["Col_Subject"].Value;
+                                        _Tran_day.CostCenter = 0;
+                                        _Tran_day.SalesMan = 0;
+                                        _Tran_day.Fix = 0;
+                                        _Tran_day.cname = "";
+                                        _Tran_day.Month = Convert.ToDateTime(GVTranAction.Rows[i].Cells["Col_date"].Value).Month;
+                                        _Tran_day.Year = Convert.ToDateTime(GVTranAction.Rows[i].Cells["Col_date"].Value).Year;
+                                        _Tran_day.CConverter = 1;
+                                        _Tran_day.CurrancyID = 0;
+                                        _Tran_day.TranType = 1;
+                                        _Tran_day.TranStatusID = 2;
+                                        TranNumber += 1;
+                                        db.Acc_Tran_days.InsertOnSubmit(_Tran_day);
+                                    }
+
+                                    if ((double)GVTranAction.Rows[i].Cells["Col_DiscountValue"].Value != 0)
+                                    {
+                                        Acc_Tran_day _Tran_day = new Acc_Tran_day();
+                                        _Tran_day.TranNumber = TranNumber;
+                                        _Tran_day.AccountDetailNO = (string)GVTranAction.Rows[i].Cells["ParentID"].Value;
+                                        _Tran_day.VoutcherTypeNo = (int)GVTranAction.Rows[i].Cells["VTID"].Value;
+                                        _Tran_day.Vo_no = (int)GVTranAction.Rows[i].Cells["Col_Vo_No"].Value;
+                                        _Tran_day.Vo_date = (DateTime)GVTranAction.Rows[i].Cells["Col_date"].Value;
+                                        _Tran_day.Debt = (double)0;
+                                        _Tran_day.Credit = (double)GVTranAction.Rows[i].Cells["Col_DiscountValue"].Value;
+                                        _Tran_day.C_Debt = (double)0;
+                                        _Tran_day.C_Credit = (double)GVTranAction.Rows[i].Cells["Col_DiscountValue"].Value;
                                         _Tran_day.Subject = (string)GVTranAction.Rows[i].Cells["Col_Subject"].Value;
                                         _Tran_day.CostCenter = 0;
                                         _Tran_day.SalesMan = 0;
@@ -575,7 +601,7 @@ namespace AccountData
             // Month is reused here to hold a day of the month.
             Month = DATPR.Date.Day;
             DATRB = DATRB.Date.AddDays(1 - (Month));
-            DATPR = DATPR.Date.AddDays(30 - (Month));
+            DATPR = DATPR.Date.AddDays(31 - (Month));
             Date1.Text = DATRB.Date.ToShortDateString();
             Date22.Text = DATPR.Date.ToShortDateString();
         }
