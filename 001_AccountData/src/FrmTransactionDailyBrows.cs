@@ -39,7 +39,7 @@ namespace AccountData
         {
             // dt stays empty until Load succeeds, so a double-click on an empty grid returns
             // nothing.
-            if (dt.Rows.Count > 0)
+            if (dt.Rows.Count > 0 && e.Row is GridViewDataRowInfo)
             {
                
                 vo_no =Convert.ToInt32( e.Row.Cells["Col_VoNo"].Value);

@@ -101,6 +101,12 @@ namespace Telerik.WinControls.UI
         public int Index => Row.Index;
     }
 
+    /// <summary>A row that shows data, as against a header or filter row.</summary>
+    public class GridViewDataRowInfo : GridViewRowInfo
+    {
+        internal GridViewDataRowInfo(DataGridViewRow row) : base(row) { }
+    }
+
     public class GridViewCellInfoCollection
     {
         readonly DataGridViewRow row;

@@ -286,7 +286,7 @@ namespace Telerik.WinControls.UI
             owner.PerformLayout();
         }
 
-        internal GridViewRowInfo Wrap(DataGridViewRow row) => row == null || row.IsNewRow ? null : new GridViewRowInfo(row);
+        internal GridViewRowInfo Wrap(DataGridViewRow row) => row == null || row.IsNewRow ? null : new GridViewDataRowInfo(row);
 
         /// <summary>Shows the rows that pass the filter row and, for a child template, match the parent's current row.</summary>
         internal void ApplyFilter()
