@@ -467,6 +467,7 @@ namespace AccountData
                             txtNameAr.Focus();
                             Max();
                             Per();
+                            DisableBtn();
                             if (GlobalVaribal.ILangInterFace == 0)
                             {
                                 sblbl.Text = "تمت العملية بنجاح";
