@@ -566,6 +566,7 @@ namespace AccountData
                                     tvVoutcher.Nodes.Clear();
                                     FillTree();
                                     Per();
+                                    DisableBtn();
                                     // Add mode continues after an insert. Clear wipes the ID, so
                                     // Max must follow to offer the next number.
                                     Clear();
