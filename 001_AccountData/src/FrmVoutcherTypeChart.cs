@@ -360,6 +360,7 @@ namespace AccountData
                         txtVoutcherTypeChartNameAr.Focus();
                         Max();
                         Per();
+                        DisableBtn();
                         if (GlobalVaribal.ILangInterFace == 0)
                         {
                             sblbl.Text = "تمت العملية بنجاح";
@@ -391,6 +392,11 @@ namespace AccountData
                     {
                         AccountsysDataContext conn = new AccountsysDataContext();
                         Acc_VoutcherTypeChart VoutcherTypeChart = conn.Acc_VoutcherTypeCharts.SingleOrDefault(s => s.VoutcherTypeChartID == Convert.ToInt32(txtVoutcherTypeChartID.Text) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID);
+                        if (VoutcherTypeChart == null)
+                        {
+                            btnRefresh_Click(sender, e);
+                            break;
+                        }
                         VoutcherTypeChart.VoutcherTypeChartAr = txtVoutcherTypeChartNameAr.Text;
                         VoutcherTypeChart.VoutcherTypeChartEn = txtVoutcherTypeChartNameEn.Text;
                         VoutcherTypeChart.CompanyID = GlobalVaribal.CompanyID;
@@ -435,6 +441,11 @@ namespace AccountData
                 case 3:
                     AccountsysDataContext conn1 = new AccountsysDataContext();
                     Acc_VoutcherTypeChart VoutcherTypeChart1 = conn1.Acc_VoutcherTypeCharts.SingleOrDefault(s => s.VoutcherTypeChartID == Convert.ToInt32(txtVoutcherTypeChartID.Text));
+                    if (VoutcherTypeChart1 == null)
+                    {
+                        btnRefresh_Click(sender, e);
+                        break;
+                    }
                     conn1.Acc_VoutcherTypeCharts.DeleteOnSubmit(VoutcherTypeChart1);
                     conn1.SubmitChanges(); 
                     LogFile();
