@@ -46,6 +46,8 @@ namespace AccountData
                         cmbUserType.SelectedValue = _user.UserTypeID;
 
                         Acc_UserPermission getPermitions = Acc.Acc_UserPermissions.Where(u => u.UserID == Convert.ToInt32(TreeUser.SelectedNode.Tag)).SingleOrDefault();
+                        if (getPermitions == null)
+                        { getPermitions = new Acc_UserPermission(); }
 
                         if (getPermitions != null)
                         {
