@@ -25,11 +25,11 @@ namespace AccountData
             btnPayable.Enabled = GlobalVaribal.BVOutCome;
             btnBank.Enabled = GlobalVaribal.BVBank;
             btnCurrencies.Enabled = GlobalVaribal.BVCurrency;
-            // btnv2 is the Ribbon control that holds every tab, not a button. A false
-            // BVVoucherType therefore disables the whole ribbon, while btnv1 is the single
+            // btnv2 is the Ribbon control that holds every tab, not a button, so it stays
+            // enabled whatever BVVoucherType holds, while btnv1 is the single
             // voucher-type button.
             btnv1.Enabled = GlobalVaribal.BVVoucherType;
-            btnv2.Enabled = GlobalVaribal.BVVoucherType;
+            btnv2.Enabled = true;
             BtnProSetting.Enabled = GlobalVaribal.BChangeSetting;
         }
         #endregion
