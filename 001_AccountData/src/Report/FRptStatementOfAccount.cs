@@ -178,12 +178,12 @@ namespace AccountData.Report
             Month = DateTime.Now.Date.Month;
             // For 17 May, FD is 17 January and LD is 17 December. January and December both have
             // 31 days, so neither keeps a clamped day. After the day shifts, FD is 1 January and
-            // LD is 30 December.
+            // LD is 31 December.
             FD = DateTime.Now.Date.AddMonths(1-Month);
             LD = DateTime.Now.Date.AddMonths( 12-Month);
             Day = LD.Date.Day;
             FD = FD.Date.AddDays(1-Day);
-            LD = LD.Date.AddDays(30 - Day);
+            LD = LD.Date.AddDays(31 - Day);
             Date1.Text = FD.Date.ToShortDateString();
             Date22.Text = LD.Date.ToShortDateString();
 
@@ -288,7 +288,7 @@ namespace AccountData.Report
         }
         private void GVTranAction_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == GVTranAction.Columns["Col_Vo_No"].Index)
+            if (e.RowIndex >= 0 && e.ColumnIndex == GVTranAction.Columns["Col_Vo_No"].Index)
             {
                 if ((int)GVTranAction.Rows[e.RowIndex].Cells["Col_Vo_No"].Value != 0)
                 {
