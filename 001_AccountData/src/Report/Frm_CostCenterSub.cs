@@ -55,13 +55,16 @@ namespace AccountData.Report
             try
             {
 
-                for (int i = 0; i < TreeView1.Nodes.Count; i++)
+                var pending = Enumerable.Range(0, TreeView1.Nodes.Count).Select(k => TreeView1.Nodes[k]).ToList();
+                for (int i = 0; i < pending.Count; i++)
                 {
-                    if (TreeView1.Nodes[i].Checked)
+                    var node = pending[i];
+                    pending.AddRange(Enumerable.Range(0, node.Nodes.Count).Select(k => node.Nodes[k]));
+                    if (node.Checked)
                     {
                         // Each checked ID is prepended with a trailing comma, so checking 3 then 7
-                        // gives "7,3,". Only root-level nodes are read.
-                        SCostCenter = TreeView1.Nodes[i].Value + "," + SCostCenter;
+                        // gives "7,3,". Nodes at every level of the tree are read.
+                        SCostCenter = node.Value + "," + SCostCenter;
                     }
                 }
                 // Callers should test for Yes, not OK.
