@@ -416,9 +416,10 @@ namespace AccountData
                 }
                 #endregion
             }
-            catch
+            catch (Exception ex)
             {
-
+                Error.Text = ex.Message;
+                Error.ForeColor = System.Drawing.Color.Red;
             }
         }
         private void btnExist_Click(object sender, EventArgs e)
