@@ -87,14 +87,14 @@ namespace AccountData
                         }
                         break;
                     case 2:
-                        // Both date bounds are strict, so a voucher dated exactly at the From or
-                        // To value is not found. If Vo_date holds a time, the comparison uses it
-                        // too. The picker texts are parsed with the current culture, and text that
+                        // Both date bounds cover whole days, so a voucher dated on the From or
+                        // To day is found, whatever time Vo_date holds. The picker texts are
+                        // parsed with the current culture, and text that
                         // does not parse throws a FormatException.
                         var result2 = from tranu in db.Acc_Tran_days
                                       join vt in db.Acc_VoutcherTypes
                                       on tranu.VoutcherTypeNo equals vt.VoutcherTypeID
-                                      where tranu.Vo_date > Convert.ToDateTime(dtFrom.Text) && tranu.Vo_date < Convert.ToDateTime(dtTo.Text)
+                                      where tranu.Vo_date >= Convert.ToDateTime(dtFrom.Text).Date && tranu.Vo_date < Convert.ToDateTime(dtTo.Text).Date.AddDays(1)
                                       group new { t = tranu, v = vt } by new
                                       {
                                           tranu.Vo_no,
@@ -222,11 +222,11 @@ namespace AccountData
                         break;
                     case 5:
                         // Both conditions must hold: the voucher number must match and the date
-                        // must fall strictly inside the range.
+                        // must fall within the range, boundary days included.
                         var result5 = from tranu in db.Acc_Tran_days
                                       join vt in db.Acc_VoutcherTypes
                                       on tranu.VoutcherTypeNo equals vt.VoutcherTypeID
-                                      where tranu.Vo_date > Convert.ToDateTime(dtFrom.Text) && tranu.Vo_date < Convert.ToDateTime(dtTo.Text)
+                                      where tranu.Vo_date >= Convert.ToDateTime(dtFrom.Text).Date && tranu.Vo_date < Convert.ToDateTime(dtTo.Text).Date.AddDays(1)
                                       && tranu.Vo_no == Convert.ToInt32(txtNo.Text)
                                       group new { t = tranu, v = vt } by new
                                       {
@@ -267,12 +267,12 @@ namespace AccountData
                         break;
                     case 6:
                         // Both conditions must hold: the voucher type must match and the date must
-                        // fall strictly inside the range. This combines the rules for a null type
-                        // selection and for strict date bounds.
+                        // fall within the range. This combines the rules for a null type
+                        // selection and for whole-day date bounds.
                         var result6 = from tranu in db.Acc_Tran_days
                                       join vt in db.Acc_VoutcherTypes
                                       on tranu.VoutcherTypeNo equals vt.VoutcherTypeID
-                                      where tranu.Vo_date > Convert.ToDateTime(dtFrom.Text) && tranu.Vo_date < Convert.ToDateTime(dtTo.Text)
+                                      where tranu.Vo_date >= Convert.ToDateTime(dtFrom.Text).Date && tranu.Vo_date < Convert.ToDateTime(dtTo.Text).Date.AddDays(1)
                                       && tranu.VoutcherTypeNo == Convert.ToInt32(cmbVoutcherType.SelectedValue)
                                       group new { t = tranu, v = vt } by new
                                       {
