@@ -122,6 +122,8 @@ namespace GeneralClasses
 
                 string _Word = Microsoft.VisualBasic.Strings.Mid(ReportName, 1, 1);
 
+                while (ReportName != "اعدادت الأصناف الرئيسية" && _DT.Columns.Count < 7)
+                    _DT.Columns.Add();
 
                 // First footer row: phone, PO box and website, each written as a label cell
                 // followed by a value cell. In the non-special branch the blank cell at index 2
@@ -725,6 +727,9 @@ namespace GeneralClasses
                 // **************** Fill CompanyInformation
                 System.Data.DataTable _dt = DT_CompanyInformation.Copy();
 
+                while (ReportName != "اعدادت الأصناف الرئيسية" && _DT.Columns.Count < 7)
+                    _DT.Columns.Add();
+
                 DataRow _DR = _DT.NewRow();
                 if (ReportName == "اعدادت الأصناف الرئيسية")
                 {
@@ -1005,9 +1010,10 @@ namespace GeneralClasses
 
                 // The picture is loaded from a fixed path on drive C. It is embedded in the
                 // workbook rather than linked, and placed 50 points from the top-left corner with
-                // a size of 300 by 45 points. If the file is missing this throws, and the outer
-                // catch ends the export before any save dialog appears.
-                _ws.Shapes.AddPicture("C:\\xl_pic.JPG", Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoCTrue, 50, 50, 300, 45);
+                // a size of 300 by 45 points. If the file is missing, the picture is skipped and
+                // the export continues.
+                if (File.Exists("C:\\xl_pic.JPG"))
+                    _ws.Shapes.AddPicture("C:\\xl_pic.JPG", Microsoft.Office.Core.MsoTriState.msoFalse, Microsoft.Office.Core.MsoTriState.msoCTrue, 50, 50, 300, 45);
 
 
 
@@ -1291,6 +1297,9 @@ namespace GeneralClasses
                 System.Data.DataTable _dt = DT_CompanyInformation.Copy();
 
                 string _Word = Microsoft.VisualBasic.Strings.Mid(ReportName, 1, 1);
+
+                while (ReportName != "اعدادت الأصناف الرئيسية" && _DT.Columns.Count < 7)
+                    _DT.Columns.Add();
 
                 DataRow _DR = _DT.NewRow();
                 if (ReportName == "اعدادت الأصناف الرئيسية")
