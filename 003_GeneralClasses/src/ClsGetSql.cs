@@ -145,6 +145,7 @@ namespace GeneralClasses
             }
             catch (Exception ex)
             {
+                throw;
                 
             }
             finally
