@@ -50,7 +50,7 @@ namespace GeneralClasses
                     // unchanged.
                     if (a == true)
                         i++;
-                    else if (ReportName == "القيود اليومية" | ReportName == "تقرير الحركات المالية" | ReportName == "تقرير الشيكات" | ReportName == "تقرير حركات مراكز التكلفة" | ReportName == "تقرير الشركات والفروع" | ReportName == "تقرير الموازنة")
+                    else if (ReportName == "تقرير القيود اليومية" | ReportName == "تقرير الحركات المالية" | ReportName == "تقرير الشيكات" | ReportName == "تقرير حركات مراكز التكلفة" | ReportName == "تقرير الشركات والفروع" | ReportName == "تقرير الموازنة")
                     {
                         a = true;
                         break;
@@ -2115,7 +2115,7 @@ namespace GeneralClasses
                     RotateItem = 0;
                     // Visible grid columns before the matching one are counted in RotateItem,
                     // which widens the merge to the right.
-                    for (int mfo = StartColumToHeader; mfo <= Dgv.ColumnCount - 1; mfo++)
+                    for (int mfo = Math.Max(StartColumToHeader - 1, 0); mfo <= Dgv.ColumnCount - 1; mfo++)
                     {
 
                         Application.DoEvents();
@@ -2139,9 +2139,10 @@ namespace GeneralClasses
                                 excelApp.Cells[1,StartColumToHeader] = col.HeaderText;
                                 excelApp.get_Range(excelApp.Cells[1, StartColumToHeader], excelApp.Cells[1, RotateItem + StartColumToHeader]).Style = "NewStyleH" + StartColumToHeader.ToString();
                                 MegerColumne = 0;
-                                // The next header starts searching from the grid column after the
-                                // match. This index counts hidden columns too.
-                                StartColumToHeader = mfo + 1;
+                                // The next header starts in the Excel column after the match and
+                                // searches from the grid column after it. This index counts hidden
+                                // columns too.
+                                StartColumToHeader = mfo + 2;
                                 break;
                             }
                             RotateItem++;
