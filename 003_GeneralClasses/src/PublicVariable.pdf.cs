@@ -209,6 +209,8 @@ namespace GeneralClasses
         /// </summary>
         public static bool GetFileDB()
         {
+            FileStream _file = null;
+            StreamReader _line = null;
             try
             {
                 var _obj = new ClsGetSql();
@@ -227,8 +229,8 @@ namespace GeneralClasses
                 // deleted below.
                 _obj.EncryptOrDecryptFile(PublicVariable.SQLFilePathDec, PublicVariable.SQLFilePath, keys, iv, (int)ClsGetSql.CryptoAction.ActionDecrypt);
 
-                var _file = System.IO.File.OpenRead(PublicVariable.SQLFilePath);
-                StreamReader _line = new StreamReader(_file);
+                _file = System.IO.File.OpenRead(PublicVariable.SQLFilePath);
+                _line = new StreamReader(_file);
 
                 // The file format is one value per line: connection type, server, database, and
                 // then, only when the type is 1, the user name and password. A missing or
@@ -253,6 +255,9 @@ namespace GeneralClasses
             }
             catch (Exception ex)
             {
+                if (_line != null) _line.Close();
+                if (_file != null) _file.Close();
+                try { if (File.Exists(PublicVariable.SQLFilePath)) File.Delete(PublicVariable.SQLFilePath); } catch { }
                 return false;
             }
         }
