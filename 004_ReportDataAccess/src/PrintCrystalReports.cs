@@ -827,6 +827,7 @@ namespace ReportDataAccess
                  // BalanceFilnal comes from the last row's Balance as read from the data source;
                  // the two are not reconciled here. The English branch leaves both columns
                  // untouched.
+                 if (dtBalance.Rows.Count > 0)
                  dtCustomers.Rows[i]["TextBalance"] = JDWORDS.JDWORDS(Convert.ToDouble(dtBalance.Rows[0]["AccountDetaiBalance"]) + Convert.ToDouble(dtBalance.Rows[0]["SDept"])
                      - Convert.ToDouble(dtBalance.Rows[0]["SCredit"])); 
                  dtCustomers.Rows[i]["BalanceFilnal"] = Convert.ToDouble(dtCustomers.Rows[dtCustomers.Rows.Count - 1]["Balance"]);
