@@ -164,7 +164,7 @@ namespace AccountData
                     Acc_VoutcherType dr = da.Acc_VoutcherTypes.Where(s => s.VoutcherTypeID == Convert.ToInt32(textBox1.Text)).SingleOrDefault();
                     if (dr != null)
                     {
-                        if (GlobalVaribal.ILangView == 0)
+                        if (GlobalVaribal.ILangInterFace == 0)
                         {
                             cmbVoucher.Text = dr.VoutcherTypeNameAr;
                         }
@@ -228,7 +228,7 @@ namespace AccountData
                 Acc_AccountDetail dr = da.Acc_AccountDetails.Where(s => s.AccountDetailID == txtDeptAccount.Text).SingleOrDefault();
                 if (dr != null)
                 {
-                    if (GlobalVaribal.ILangView == 0)
+                    if (GlobalVaribal.ILangInterFace == 0)
                     {
                         cmbDeptAccount.Text = dr.AccountDetailNameAr;
                     }
@@ -283,7 +283,7 @@ namespace AccountData
                 Acc_AccountDetail dr = da.Acc_AccountDetails.Where(s => s.AccountDetailID == textCreditAccount.Text).SingleOrDefault();
                 if (dr != null)
                 {
-                    if (GlobalVaribal.ILangView == 0)
+                    if (GlobalVaribal.ILangInterFace == 0)
                     {
                         cmbCreditAccount.Text = dr.AccountDetailNameAr;
                     }

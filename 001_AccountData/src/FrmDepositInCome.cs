@@ -179,7 +179,7 @@ namespace AccountData
                                              select s).SingleOrDefault();
                     if (def2 != null)
                     {
-                        if (GlobalVaribal.ILangView == 0)
+                        if (GlobalVaribal.ILangInterFace == 0)
                         {
                             // Setting Text on a DropDownList combo selects the item with that
                             // text. It does not raise SelectionChangeCommitted, so textBox1 is not
@@ -248,7 +248,7 @@ namespace AccountData
                                           select s).SingleOrDefault();
                 if (def2 != null)
                 {
-                    if (GlobalVaribal.ILangView == 0)
+                    if (GlobalVaribal.ILangInterFace == 0)
                     {
                         cmbDeptAccount.Text = def2.AccountDetailNameAr;
                     }
@@ -305,7 +305,7 @@ namespace AccountData
                                           select s).SingleOrDefault();
                 if (def2 != null)
                 {
-                    if (GlobalVaribal.ILangView == 0)
+                    if (GlobalVaribal.ILangInterFace == 0)
                     {
                         cmbCreditAccount.Text = def2.AccountDetailNameAr;
                     }

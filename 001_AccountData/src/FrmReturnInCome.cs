@@ -228,7 +228,7 @@ namespace AccountData
                 Acc_AccountDetail drfin = fin.Acc_AccountDetails.Where(s => s.AccountDetailID == txtDeptAccount.Text).SingleOrDefault();
                 if (drfin != null)
                 {
-                    if (GlobalVaribal.ILangView == 0)
+                    if (GlobalVaribal.ILangInterFace == 0)
                     {
                         cmbDeptAccount.Text = drfin.AccountDetailNameAr;
                     }
@@ -280,7 +280,7 @@ namespace AccountData
                 Acc_AccountDetail drfin = fin.Acc_AccountDetails.Where(s => s.AccountDetailID == textCreditAccount.Text).SingleOrDefault();
                 if (drfin != null)
                 {
-                    if (GlobalVaribal.ILangView == 0)
+                    if (GlobalVaribal.ILangInterFace == 0)
                     {
                         cmbCreditAccount.Text = drfin.AccountDetailNameAr;
                     }
