@@ -430,9 +430,9 @@ namespace AccountData
         }
 
         /// <summary>
-        /// Posting runs in three passes, each with its own data context and SubmitChanges: debit
-        /// lines, then credit lines, then the cheque marks. An exception in a later pass leaves the
-        /// earlier passes saved.
+        /// Posting runs in three passes, debit lines, then credit lines, then the cheque marks,
+        /// which share one data context and one SubmitChanges, so they commit together or not at
+        /// all.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -508,17 +508,12 @@ namespace AccountData
                             db.Acc_Tran_days.InsertOnSubmit(t);
                         }
                     }
-
-                    db.SubmitChanges();
-                }
                 #endregion
 
 
                 #region دائن وارد
                 // Count is not reset here, so credit lines continue numbering after the last debit
                 // line.
-                using (AccountsysDataContext db = new AccountsysDataContext())
-                {
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
                     {
 
@@ -554,23 +549,18 @@ namespace AccountData
                             db.Acc_Tran_days.InsertOnSubmit(t);
                         }
                     }
-
-                    db.SubmitChanges();
-                }
                 #endregion
 
 
 
-                using (AccountsysDataContext db = new AccountsysDataContext())
-                {
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
                     {
 
                         if (Convert.ToBoolean(GvTranCheck.Rows[i].Cells["Tran"].Value))
                         {
                             // A cheque is found by account id, cheque number and bank id together.
-                            // With no match def2 is null and the next line throws, after the
-                            // journal lines are already saved. More than one match makes
+                            // With no match def2 is null and the next line throws, before
+                            // anything is saved. More than one match makes
                             // SingleOrDefault throw.
                             Acc_CheckInCome def2 = (from x in db.Acc_CheckInComes
                                                     where x.AccountDetailID == Convert.ToString(GvTranCheck.Rows[i].Cells["gvAccountID"].Value) &&
@@ -588,7 +578,8 @@ namespace AccountData
 
                         }
                     }
-                    // All cheque marks are committed together in this one submit.
+                    // The journal lines and the cheque marks are committed together in this one
+                    // submit.
                     db.SubmitChanges();
                 }
 

@@ -407,9 +407,8 @@ namespace AccountData
             if (GvTranCheck.Rows.Count > 0)
             {
                 #region Insert Table Acc_Tran_day for Debit account
-                // Each of the three blocks has its own data context and its own SubmitChanges, so
-                // they are stored one after another. If a later block throws, the rows already
-                // submitted by an earlier block stay in the table.
+                // The three blocks share one data context and one SubmitChanges, so they are
+                // stored together or not at all.
                 using (AccountsysDataContext fin = new AccountsysDataContext())
                 {
 
@@ -460,12 +459,8 @@ namespace AccountData
                         }
 
                     }
-                    fin.SubmitChanges();
-                }
                 #endregion
                 #region Insert Table Acc_Tran_day for Credit account
-                using (AccountsysDataContext fin = new AccountsysDataContext())
-                {
 
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
                     {
@@ -508,19 +503,15 @@ namespace AccountData
                         }
 
                     }
-                    fin.SubmitChanges();
-                }
                 #endregion
                 #region Update Table Acc_Check
-                using (AccountsysDataContext Rectain = new AccountsysDataContext())
-                {
                     for (int i = 0; i < GvTranCheck.Rows.Count; i++)
                     {
                         if (Convert.ToBoolean(GvTranCheck.Rows[i].Cells["Tran"].Value) == true)
                         {
                             // Account, cheque number and bank together pick one cheque.
                             // SingleOrDefault throws if more than one row matches.
-                            var Rectine = Rectain.Acc_CheckInComes.Where(x => x.AccountDetailID == Convert.ToString(GvTranCheck.Rows[i].Cells["gvAccountID"].Value)
+                            var Rectine = fin.Acc_CheckInComes.Where(x => x.AccountDetailID == Convert.ToString(GvTranCheck.Rows[i].Cells["gvAccountID"].Value)
                                                                                     && x.CheckNo == Convert.ToInt32(GvTranCheck.Rows[i].Cells["gvCheckNo"].Value)
                                                                                     && x.BankID == Convert.ToInt32(GvTranCheck.Rows[i].Cells["gvBankID"].Value)).SingleOrDefault();
                             Rectine.ReturnVoNo = VoucherNo;
@@ -532,7 +523,7 @@ namespace AccountData
 
                         }
                     }
-                    Rectain.SubmitChanges();
+                    fin.SubmitChanges();
                 }
                 #endregion
                 lblState.Text = VoucherNo + " تم عمليت الترحيل على سند رقم ";
