@@ -145,6 +145,7 @@ namespace AccountData
                 // Invoice totals are rebuilt from every row after each edit, so a single changed
                 // cell is enough to refresh the footer.
                 TotalAll();
+                txtDiscountValue_Leave(txtDiscountValue, EventArgs.Empty);
             }
             catch (Exception ex)
             {
