@@ -326,7 +326,9 @@ namespace AccountData.Tests
             Insert(new[] { 71, 72 }.Select(v => new Acc_VoutcherType { VoutcherTypeID = v, VoutcherTypeNameAr = "قبض " + v, VoutcherTypeNameEn = "Receipt " + v, VoutcherTypes = 1, VoutcherTypeChartID = 71, CompanyID = 7, BranchID = 7 }).ToArray());
             using (var f = Show(new FrmGenSetteng()))
             {
-                Answer<FrmServicesTreeSetting>(d =>
+                // Picked twice: the second pick replaces the first, so the account is saved once.
+                for (int time = 0; time < 2; time++)
+                    Answer<FrmServicesTreeSetting>(d =>
                 {
                     Dialogs.Get<RadTreeView>(d, "TreeView1").Nodes.Single(n => Equals(n.Value, "78")).Nodes.Single().Checked = true;
                     Dialogs.Call(d, "buttonX1_Click");

@@ -78,6 +78,9 @@ namespace AccountData.Tests
             fill();
             Dialogs.Call(f, "btnSave_Click");
             Assert.Equal(added, Db(db => read(db, id)));
+            // Add mode goes on after the insert, with the next, unsaved number in the box: Edit stays off.
+            object editButton = Dialogs.Get<object>(f, edit.Replace("_Click", ""));
+            Assert.False((bool)editButton.GetType().GetProperty("Enabled").GetValue(editButton));
             Pick(f, tree, id);
             Dialogs.Call(f, edit);
             change();
@@ -317,7 +320,13 @@ namespace AccountData.Tests
                 Dialogs.Call(f, "buttonX1_Click");
                 var year = Db(db => db.Acc_Tbl_Years.Single(y => y.YearName == "2031"));
                 Assert.Equal(new object[] { before + 1, new DateTime(2031, 1, 1), new DateTime(2031, 12, 31), 1, 1 }, new object[] { year.YearNo, year.DateFrom, year.DateTo, year.Status, year.BranchID });
-                Assert.Equal(before + 1, Dialogs.Get<DataGridView>(f, "DGV_Data").Rows.Count);
+                var grid = Dialogs.Get<DataGridView>(f, "DGV_Data");
+                Assert.Equal(before + 1, grid.Rows.Count);
+                // A saved year's start date is edited within its range and kept.
+                int last = grid.Rows.Count - 1;
+                grid.Rows[last].Cells["Col_DateFrom"].Value = new DateTime(2031, 2, 1);
+                Dialogs.Call(f, "DGV_Data_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["Col_DateFrom"].Index, last));
+                Assert.Equal(new DateTime(2031, 2, 1), grid.Rows[last].Cells["Col_DateFrom"].Value);
             }
         }
 

@@ -108,6 +108,9 @@ namespace AccountData.Tests
             using (var form = Open(() => new FRptStatementOfAccount()))
             {
                 Dialogs.Get<ComboBox>(form, "CmbCust").SelectedValue = "881001";
+                // The one-year preset runs to 31 December.
+                Dialogs.Call(form, "Btn_OneYear_Click");
+                Assert.Equal(new DateTime(DateTime.Today.Year, 12, 31), Dialogs.Get<DateTimePicker>(form, "Date22").Value.Date);
                 Dates(form, "Date1", "Date22");
                 Dialogs.Call(form, "buttonX1_Click");
                 // Opening 1000 + 500 before 1 March, then the 1 March credit; April and company 141 stay out.

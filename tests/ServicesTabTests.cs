@@ -329,6 +329,11 @@ namespace AccountData.Tests
             Assert.Equal(new[] { 92.25, 14.76, 107.01 }, totals());
             Dialogs.Call(f, "txtDiscountValue_Leave");
             Assert.Equal(new[] { 92.25, 14.76, 107.01 }, totals());
+            // A line edited after the discount keeps the discount in the totals.
+            var g = Dialogs.Get<DataGridView>(f, "GvDataService");
+            g.Rows[1].Cells["Qty"].Value = 2;
+            Dialogs.Call(f, "GvDataService_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["Qty"].Index, 1));
+            Assert.Equal(new[] { 104.75, 16.76, 121.51 }, totals());
             f.Close();
         }
 
