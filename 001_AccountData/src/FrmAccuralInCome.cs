@@ -426,8 +426,7 @@ namespace AccountData
             // journal lines are written, yet the cheque step and the status message still run.
             if (GvTranCheck.Rows.Count > 0)
             {
-                int voucherType;
-                if (!int.TryParse(textBox1.Text, out voucherType))
+                if (!int.TryParse(textBox1.Text, out _))
                 {
                     lblState.Text = "اختار نوع السند";
                     lblState.ForeColor = Color.Red;

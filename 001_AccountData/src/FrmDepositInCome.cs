@@ -444,8 +444,7 @@ namespace AccountData
             // the status still reports the new voucher number.
             if (GvTranCheck.Rows.Count > 0)
             {
-                int voucherTypeNo;
-                if (!int.TryParse(textBox1.Text, out voucherTypeNo))
+                if (!int.TryParse(textBox1.Text, out _))
                 {
                     lblState.Text = "اختار نوع السند";
                     lblState.ForeColor = Color.Red;

@@ -479,7 +479,6 @@ namespace AccountData
                                                                             && s.BankID == Convert.ToInt32(SplitBank));
                             db.Acc_CheckInComes.DeleteOnSubmit(AccCh);
                             db.SubmitChanges();
-                            AccountsysDataContext con = db;
                             Acc_CheckInCome IpCh = new Acc_CheckInCome();
                             IpCh.CheckNo = Convert.ToInt32(txtCheckNo.Text);
                             IpCh.Amount = Convert.ToDouble(txtAmount.Text);
@@ -521,8 +520,8 @@ namespace AccountData
                             IpCh.FixAcc = Convert.ToInt32(txtFixAcc.Text);
                             IpCh.FixD = Convert.ToInt32(txtFixD.Text);
 
-                            con.Acc_CheckInComes.InsertOnSubmit(IpCh);
-                            con.SubmitChanges();
+                            db.Acc_CheckInComes.InsertOnSubmit(IpCh);
+                            db.SubmitChanges();
                             db.Transaction.Commit();
                         }
 

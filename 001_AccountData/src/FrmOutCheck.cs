@@ -1101,7 +1101,6 @@ namespace AccountData
                                 cmd.Acc_CheckOutComes.DeleteOnSubmit(select);
                                 cmd.SubmitChanges();
                             }
-                            DataAccess.AccountsysDataContext _AccountsysDataContext = cmd;
                             DataAccess.Acc_CheckOutCome obj_Acc_CheckOutCome = new DataAccess.Acc_CheckOutCome();
                             obj_Acc_CheckOutCome.CheckNo = Convert.ToInt32(txtCheckNo.Text);
                             obj_Acc_CheckOutCome.Amount = Convert.ToDouble(txtAmount.Text);
@@ -1131,8 +1130,8 @@ namespace AccountData
                             obj_Acc_CheckOutCome.AccuralCH = cbAccuralVal;
                             obj_Acc_CheckOutCome.ReturnCH = cbReturnVal;
 
-                            _AccountsysDataContext.Acc_CheckOutComes.InsertOnSubmit(obj_Acc_CheckOutCome);
-                            _AccountsysDataContext.SubmitChanges();
+                            cmd.Acc_CheckOutComes.InsertOnSubmit(obj_Acc_CheckOutCome);
+                            cmd.SubmitChanges();
                             cmd.Transaction.Commit();
 
 

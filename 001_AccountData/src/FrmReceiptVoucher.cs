@@ -527,8 +527,7 @@ namespace AccountData
         {
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab)
             {
-                double dDebitIn, dRateIn;
-                if (Valdation() && double.TryParse(txtDebit.Text, out dDebitIn) && double.TryParse(txtExchange.Text, out dRateIn))
+                if (Valdation() && double.TryParse(txtDebit.Text, out _) && double.TryParse(txtExchange.Text, out _))
                 {
                     // This is the amount in the row's currency: debit divided by rate, rounded to
                     // 3 places. For example, 100 / 3.75 = 26.667. A rate of 0 gives Infinity, not

@@ -396,8 +396,7 @@ namespace AccountData
             // Resetting Count between the loops would give both sides the same numbers.
             Count = 0; VoucherNo = Max();
             #endregion
-            int typeNo;
-            if (!int.TryParse(textBox1.Text, out typeNo))
+            if (!int.TryParse(textBox1.Text, out _))
             {
                 lblState.Text = "اختار نوع السند";
                 lblState.ForeColor = Color.Red;
