@@ -33,8 +33,8 @@ namespace AccountData
         /// This holds every account detail. validation checks all three account columns against it,
         /// not against the narrower debit and credit lists.
         /// </summary>
-        public List<Acc_AccountDetail> user23 = new List<Acc_AccountDetail>();
-        public List<Acc_TblStatusCheck> user2 = new List<Acc_TblStatusCheck>();
+        public List<Acc_AccountDetail> LAccount = new List<Acc_AccountDetail>();
+        public List<Acc_TblStatusCheck> LStatus = new List<Acc_TblStatusCheck>();
         /// <summary>
         /// The caller must set this and SAccountC before the form loads. FillAccount limits the
         /// debit and credit account lists to these IDs.
@@ -108,7 +108,7 @@ namespace AccountData
                 {
                     // ToList loads the statuses before the context is disposed at the end of the
                     // using block.
-                    user2 = (from trn2 in db.Acc_TblStatusChecks
+                    LStatus = (from trn2 in db.Acc_TblStatusChecks
                              select trn2).ToList();
                     if (GlobalVaribal.ILangInterFace == 0)
                     {
@@ -120,7 +120,7 @@ namespace AccountData
                         Col_Status.DisplayMember = "NameEn";
 
                     }
-                    Col_Status.DataSource = user2;
+                    Col_Status.DataSource = LStatus;
                     Col_Status.ValueMember = "ID";
                 }
             }
@@ -146,7 +146,7 @@ namespace AccountData
                     userC = (from trn2 in db.Acc_AccountDetails
                              where SAccountC.Contains(trn2.AccountDetailID)
                              select trn2).ToList();
-                    user23 = (from trn2 in db.Acc_AccountDetails
+                    LAccount = (from trn2 in db.Acc_AccountDetails
                               select trn2).ToList();
                     if (GlobalVaribal.ILangInterFace == 0)
                     {
@@ -162,7 +162,7 @@ namespace AccountData
                         ColADebt.DisplayMember = "AccountDetailNameEn";
 
                     }
-                    Col_Account.DataSource = user23;
+                    Col_Account.DataSource = LAccount;
                     Col_Account.ValueMember = "AccountDetailID";
 
 
@@ -351,17 +351,17 @@ namespace AccountData
             // Count - 1 leaves out the grid's trailing new-row placeholder.
             for (int i = 0; i < GVTranAction.Rows.Count-1; i++)
             {
-                if (GVTranAction.Rows[i].Cells["ColADebt"].Value != null && user23.Where(t=>Convert .ToString(t.AccountDetailID) ==Convert.ToString(GVTranAction.Rows [i].Cells["ColADebt"].Value )).Count ()==0)
+                if (GVTranAction.Rows[i].Cells["ColADebt"].Value != null && LAccount.Where(t=>Convert .ToString(t.AccountDetailID) ==Convert.ToString(GVTranAction.Rows [i].Cells["ColADebt"].Value )).Count ()==0)
                 {
                     MessageBox.Show("حساب المدين اجباري");
                     return false;
                 }
-                if (GVTranAction.Rows[i].Cells["Col_ACraedit"].Value != null && user23.Where(t => Convert.ToString(t.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_ACraedit"].Value)).Count() == 0)
+                if (GVTranAction.Rows[i].Cells["Col_ACraedit"].Value != null && LAccount.Where(t => Convert.ToString(t.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_ACraedit"].Value)).Count() == 0)
                 {
                     MessageBox.Show("حساب الدائن اجباري");
                     return false;
                 }
-                if (GVTranAction.Rows[i].Cells["Col_Account"].Value != null && user23.Where(t => Convert.ToString(t.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Account"].Value)).Count() == 0)
+                if (GVTranAction.Rows[i].Cells["Col_Account"].Value != null && LAccount.Where(t => Convert.ToString(t.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Account"].Value)).Count() == 0)
                 {
                     MessageBox.Show("الحساب اجباري");
                     return false;
@@ -370,7 +370,7 @@ namespace AccountData
                 // non-numeric value throws in Convert.ToInt32.
                 if (GVTranAction.Rows[i].Cells["Col_Status"].Value != null &&GVTranAction.Rows[i].Cells["Col_Status"].Value!=string .Empty )
                 {
-                    if ( user2.Where(t => Convert.ToInt32(t.ID) == Convert.ToInt32 (GVTranAction.Rows[i].Cells["Col_Status"].Value )).Count() == 0)
+                    if ( LStatus.Where(t => Convert.ToInt32(t.ID) == Convert.ToInt32 (GVTranAction.Rows[i].Cells["Col_Status"].Value )).Count() == 0)
                     {
                         MessageBox.Show("الحالة اجباري");
                         return false ;

@@ -183,10 +183,10 @@ namespace AccountData
                     if (!Valid) return;
                 }
                 // bank checks
-                double _zx = (from DataGridViewRow t in GVTranAction.Rows select Convert.ToDouble(t.Cells["Col_Amount"].Value)).Sum();
+                double chequeTotal = (from DataGridViewRow t in GVTranAction.Rows select Convert.ToDouble(t.Cells["Col_Amount"].Value)).Sum();
                 // Only applies when the bank split is checked. Example: cheques of 300 and 200
                 // give 500, which must equal txtBank.
-                if (_zx != Convert.ToDouble(txtBank.Text) && cbBank.Checked == true)
+                if (chequeTotal != Convert.ToDouble(txtBank.Text) && cbBank.Checked == true)
                 {
                     if (GlobalVaribal.ILangInterFace == 0) splbl.Text = "قيمة الشيكات لا تساوي قيمة المصروف"; else splbl.Text = "Checks value not equal payment value";
                     splbl.ForeColor = Color.Red;
@@ -207,9 +207,9 @@ namespace AccountData
                 // txtAmount. Example: 400 + 600 against an amount of 1000 passes.
                 if(GVInvoicePayment.Rows.Count>0)
                 {
-                    double _zx1 = (from DataGridViewRow t in GVInvoicePayment.Rows select Convert.ToDouble(t.Cells["Col_PayAmmount"].Value)).Sum();
-                    double _zx2 = Convert.ToDouble(txtAmount.Text);
-                    if(_zx2!=_zx1)
+                    double payTotal = (from DataGridViewRow t in GVInvoicePayment.Rows select Convert.ToDouble(t.Cells["Col_PayAmmount"].Value)).Sum();
+                    double amount = Convert.ToDouble(txtAmount.Text);
+                    if(amount!=payTotal)
                     {
                         if (GlobalVaribal.ILangInterFace == 0) splbl.Text = "قيمة القيمة لا تساوي قيمة الفواتير"; else splbl.Text = "Checks value not equal payment value";
                             splbl.ForeColor = Color.Red;
@@ -229,7 +229,7 @@ namespace AccountData
 
         /// <summary>
         /// Checks each cheque row in GVTranAction against the loaded bank list (LVTBank) and
-        /// account list (LAccount5). On the first row with no match it sets splbl and Valid =
+        /// account list (LVTAccount). On the first row with no match it sets splbl and Valid =
         /// false, then returns from this method only.
         /// </summary>
         void ValidGV()
@@ -256,7 +256,7 @@ namespace AccountData
                         }
                         // The account match compares the AccountDetailID against the cell value
                         // by their values.
-                        List<Acc_AccountDetail> LAccount = LAccount5.Where(x => Convert.ToString(x.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Account"].Value)).ToList();
+                        List<Acc_AccountDetail> LAccount = LVTAccount.Where(x => Convert.ToString(x.AccountDetailID) == Convert.ToString(GVTranAction.Rows[i].Cells["Col_Account"].Value)).ToList();
                         if (LAccount.Count == 0)
                         {
                             if (GlobalVaribal.ILangInterFace == 0) splbl.Text = "يرجى اختيار العميل"; else splbl.Text = "Please select customer";

@@ -25,7 +25,7 @@ namespace AccountData
         bool Status = true;
         DataTable DtPayInvoice = new DataTable();
         List<Acc_Bank> LVTBank;
-        List<Acc_AccountDetail> LAccount5 = new List<Acc_AccountDetail>();
+        List<Acc_AccountDetail> LVTAccount = new List<Acc_AccountDetail>();
         #endregion
 
         #region New-Save -Delete-Eidt
@@ -414,7 +414,7 @@ namespace AccountData
                 cmbBank.DataSource = LAccount6;
                 // This list is kept in a field, unlike the other account lists, so the grid's
                 // account column can be looked up again after loading.
-                LAccount5 = CSCMBFill.FillCmbAccount();
+                LVTAccount = CSCMBFill.FillCmbAccount();
                 if (GlobalVaribal.ILangInterFace == 0)
                 {
                     Col_Account.DisplayMember = "AccountDetailNameAr";
@@ -424,7 +424,7 @@ namespace AccountData
                     Col_Account.DisplayMember = "AccountDetailNameEn";
                 }
                 Col_Account.ValueMember = "AccountDetailID";
-                Col_Account.DataSource = LAccount5;
+                Col_Account.DataSource = LVTAccount;
                 // Suggest-append completion only works against the column's own items, hence the
                 // ListItems source.
                 Col_Account.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
