@@ -27,9 +27,9 @@ namespace Telerik.WinControls.Data
 namespace Telerik.WinControls.UI
 {
     public enum GridViewAutoSizeColumnsMode { None, Fill }
-    public enum GridViewClipboardCopyMode { Enable, Disable, Disabled = Disable }
-    public enum GridViewClipboardCutMode { Enable, Disable, Disabled = Disable }
-    public enum GridViewClipboardPasteMode { Enable, Disable, Disabled = Disable }
+    public enum GridViewClipboardCopyMode { Enable, Disable }
+    public enum GridViewClipboardCutMode { Enable, Disable }
+    public enum GridViewClipboardPasteMode { Enable, Disable }
     public enum GridFilterMenuStyle { Default }
 
     public class TableViewDefinition { }

@@ -54,9 +54,9 @@ namespace AccountData.Tourism
             this.GvTran.MasterTemplate.AllowDragToGroup = false;
             this.GvTran.MasterTemplate.AutoGenerateColumns = false;
             this.GvTran.MasterTemplate.AutoSizeColumnsMode = Telerik.WinControls.UI.GridViewAutoSizeColumnsMode.Fill;
-            this.GvTran.MasterTemplate.ClipboardCopyMode = Telerik.WinControls.UI.GridViewClipboardCopyMode.Disabled;
-            this.GvTran.MasterTemplate.ClipboardCutMode = Telerik.WinControls.UI.GridViewClipboardCutMode.Disabled;
-            this.GvTran.MasterTemplate.ClipboardPasteMode = Telerik.WinControls.UI.GridViewClipboardPasteMode.Disabled;
+            this.GvTran.MasterTemplate.ClipboardCopyMode = Telerik.WinControls.UI.GridViewClipboardCopyMode.Disable;
+            this.GvTran.MasterTemplate.ClipboardCutMode = Telerik.WinControls.UI.GridViewClipboardCutMode.Disable;
+            this.GvTran.MasterTemplate.ClipboardPasteMode = Telerik.WinControls.UI.GridViewClipboardPasteMode.Disable;
             gridViewTextBoxColumn1.EnableExpressionEditor = false;
             gridViewTextBoxColumn1.FieldName = "Serial";
             gridViewTextBoxColumn1.HeaderText = "رقم";
