@@ -429,7 +429,6 @@ namespace AccountData
                             LogFile();
                             tvBank.Nodes.Clear();
                             FillTree();
-                            Per();
                             DisableBtn();
                             Clear();
                             txtBankNameAr.Focus();

@@ -466,7 +466,6 @@ namespace AccountData
                             Clear();
                             txtNameAr.Focus();
                             Max();
-                            Per();
                             DisableBtn();
                             if (GlobalVaribal.ILangInterFace == 0)
                             {

@@ -565,7 +565,6 @@ namespace AccountData
                                     // children would land under the previous root.
                                     tvVoutcher.Nodes.Clear();
                                     FillTree();
-                                    Per();
                                     DisableBtn();
                                     // Add mode continues after an insert. Clear wipes the ID, so
                                     // Max must follow to offer the next number.

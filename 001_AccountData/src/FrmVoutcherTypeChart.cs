@@ -359,7 +359,6 @@ namespace AccountData
                         Clear();
                         txtVoutcherTypeChartNameAr.Focus();
                         Max();
-                        Per();
                         DisableBtn();
                         if (GlobalVaribal.ILangInterFace == 0)
                         {
