@@ -74,8 +74,9 @@ namespace AccountData.AccSetting
                     // Col_Parint holds the row index, or for rows loaded by Fill the YearID, of the
                     // row whose range bounds this one. A date outside that row's start and end,
                     // inclusive, is cleared.
-                    DateTime DateEnd = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateEnd"].Value);
-                    DateTime DateStart = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateFrom"].Value);
+                    DataGridViewRow parent = DGV_Data.Rows[ParentRowIndex(e.RowIndex)];
+                    DateTime DateEnd = Convert.ToDateTime(parent.Cells["Col_DateEnd"].Value);
+                    DateTime DateStart = Convert.ToDateTime(parent.Cells["Col_DateFrom"].Value);
 
                     if (Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateFrom"].Value) < DateStart || Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateFrom"].Value) > DateEnd)
                     {
@@ -88,8 +89,9 @@ namespace AccountData.AccSetting
             {
                 if (DGV_Data.Rows[e.RowIndex].Cells["Col_DateEnd"].Value != null)
                 {
-                    DateTime DateEnd = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateEnd"].Value);
-                    DateTime DateStart = Convert.ToDateTime(DGV_Data.Rows[ParentRowIndex(e.RowIndex)].Cells["Col_DateFrom"].Value);
+                    DataGridViewRow parent = DGV_Data.Rows[ParentRowIndex(e.RowIndex)];
+                    DateTime DateEnd = Convert.ToDateTime(parent.Cells["Col_DateEnd"].Value);
+                    DateTime DateStart = Convert.ToDateTime(parent.Cells["Col_DateFrom"].Value);
 
                     if (Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateEnd"].Value) < DateStart || Convert.ToDateTime(DGV_Data.Rows[e.RowIndex].Cells["Col_DateEnd"].Value) > DateEnd)
                     {
