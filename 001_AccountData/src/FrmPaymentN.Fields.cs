@@ -163,7 +163,6 @@ namespace AccountData
                                 // Cheque lines use the same number, type, company and branch keys
                                 // as the voucher header.
                                 List<Acc_TblCheck> _Result = ACC.Acc_TblChecks.Where(s => s.Vo_no == Convert.ToInt32(txtVoucherNo.Text) && s.VType == Convert.ToInt32(cmbVoucherType.SelectedValue) && s.CompanyID == GlobalVaribal.CompanyID && s.BranchID == GlobalVaribal.BranchID).ToList();
-                                GVTranAction.Rows.Clear();
                                 foreach (Acc_TblCheck so in _Result)
                                 {
                                     GVTranAction.Rows.Add(so.CheckNO, so.DueDate, so.BankID, so.AccountID, so.Amount, so.Note);
@@ -322,7 +321,7 @@ namespace AccountData
         {
             // The amount is reformatted with the shared currency format string and then
             // allocations are recalculated.
-            txtAmount.Text = (string.IsNullOrEmpty(txtAmount.Text) ? 0 : Convert.ToDouble(txtAmount.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            Reformat(txtAmount);
             Calculat();
         }
 
@@ -430,26 +429,33 @@ namespace AccountData
             catch (Exception Err) { JDWORDS.Log_Error(Name, "cbDiscount_CheckedChanged", Err, GlobalVaribal.SUserName); }
         }
 
+        /// <summary>
+        /// Rewrites an amount box in the shared currency format; an empty box becomes 0. There is
+        /// no try block, so a parse error leaves the calling Leave handler.
+        /// </summary>
+        private static void Reformat(Control box)
+        {
+            box.Text = (string.IsNullOrEmpty(box.Text) ? 0 : Convert.ToDouble(box.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+        }
+
         private void txtCash_Leave(object sender, EventArgs e)
         {
-            // These Leave handlers rewrite the text in the shared currency format. They have no
-            // try block, so a parse error leaves the handler.
-            txtCash.Text = (string.IsNullOrEmpty(txtCash.Text) ? 0 : Convert.ToDouble(txtCash.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            Reformat(txtCash);
         }
 
         private void txtBank_Leave(object sender, EventArgs e)
         {
-            txtBank.Text = (string.IsNullOrEmpty(txtBank.Text) ? 0 : Convert.ToDouble(txtBank.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            Reformat(txtBank);
         }
 
         private void txtOthers_Leave(object sender, EventArgs e)
         {
-            txtOthers.Text = (string.IsNullOrEmpty(txtOthers.Text) ? 0 : Convert.ToDouble(txtOthers.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            Reformat(txtOthers);
         }
 
         private void txtDiscountValue_Leave(object sender, EventArgs e)
         {
-            txtDiscountValue.Text = (string.IsNullOrEmpty(txtDiscountValue.Text) ? 0 : Convert.ToDouble(txtDiscountValue.Text)).ToString(GlobalVaribalCurrancy.TOStringCurrncyS);
+            Reformat(txtDiscountValue);
         }
 
         #endregion
