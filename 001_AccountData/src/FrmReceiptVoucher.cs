@@ -527,12 +527,12 @@ namespace AccountData
         {
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.Tab)
             {
-                if (Valdation() && double.TryParse(txtDebit.Text, out _) && double.TryParse(txtExchange.Text, out _))
+                if (Valdation() && double.TryParse(txtDebit.Text, out double debit) && double.TryParse(txtExchange.Text, out double rate))
                 {
                     // This is the amount in the row's currency: debit divided by rate, rounded to
                     // 3 places. For example, 100 / 3.75 = 26.667. A rate of 0 gives Infinity, not
                     // an exception.
-                    double dCreditRate = Convert.ToDouble(txtDebit.Text) / Convert.ToDouble(txtExchange.Text);
+                    double dCreditRate = debit / rate;
                     dCreditRate = Math.Round(dCreditRate, 3);
                     GvTran.Rows.Add(txtAccountId.Text, txtAccountName.Text, txtDebit.Text, txtSubject.Text, cmbCurrency.SelectedValue, txtExchange.Text, dCreditRate);
                     ClearAction();
