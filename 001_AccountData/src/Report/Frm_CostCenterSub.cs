@@ -55,11 +55,11 @@ namespace AccountData.Report
             try
             {
 
-                var pending = Enumerable.Range(0, TreeView1.Nodes.Count).Select(k => TreeView1.Nodes[k]).ToList();
+                var pending = TreeView1.Nodes.ToList();
                 for (int i = 0; i < pending.Count; i++)
                 {
                     var node = pending[i];
-                    pending.AddRange(Enumerable.Range(0, node.Nodes.Count).Select(k => node.Nodes[k]));
+                    pending.AddRange(node.Nodes);
                     if (node.Checked)
                     {
                         // Each checked ID is prepended with a trailing comma, so checking 3 then 7
