@@ -284,6 +284,13 @@ namespace AccountData.Tests
                 Dialogs.Call(f, "btnDelete_Click");
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Null(Account(id));
+                // The parent combo's placeholder is no parent.
+                Pick(f, "tvReceivables", group);
+                Dialogs.Call(f, "btnAdd_Click");
+                Dialogs.Get<ComboBox>(f, "cmbParent").SelectedValue = "-1";
+                Save("0");
+                Assert.Equal("Parent is required", Dialogs.Get<ToolStripStatusLabel>(f, "splbl").Text);
+                Assert.False(Db(db => db.Acc_AccountDetails.Any(a => a.AccountChartID == "-1")));
             }
             using (var f = Chart("76", group))
                 Remove(f);

@@ -834,8 +834,9 @@ namespace AccountData
         {
             try
             {
-                // A combo with no selected item converts to an empty string here.
-                if (Convert.ToString(this.cmbParent.SelectedValue) == string.Empty)
+                // A combo with no selected item converts to an empty string here; "-1" is the
+                // placeholder row that FillcmbParent puts at index 0.
+                if (Convert.ToString(this.cmbParent.SelectedValue) == string.Empty || Convert.ToString(this.cmbParent.SelectedValue) == "-1")
                 {
                     if (GlobalVaribal.ILangInterFace == 0)
                     {
