@@ -204,6 +204,15 @@ namespace AccountData.Tests
                 Text(f, "txtCostCenterNameAr", "مركز ت");
                 Text(f, "txtCostCenterNameEn", "Centre T");
                 Dialogs.Call(f, "btnSave_Click");
+                // A childless root offered as its own parent is refused and stays a root.
+                Pick(f, "tvCostCenter", main);
+                Dialogs.Call(f, "btnUpdate_Click");
+                Dialogs.Get<ComboBox>(f, "cmbMainCenter").SelectedValue = main;
+                Dialogs.Call(f, "btnSave_Click");
+                Assert.Equal("A cost center cannot be its own parent", Status(f));
+                Assert.Equal(-1, Db(db => db.Acc_CostCenters.Single(c => c.CostCenterID == main).MainCenter));
+                Dialogs.Call(f, "btnRefresh_Click");
+                Dialogs.Call(f, "btnNew_Click");
                 Dialogs.Get<ComboBox>(f, "cmbMainCenter").SelectedValue = main;
                 Text(f, "txtCostCenterNameAr", "فرع ت");
                 Text(f, "txtCostCenterNameEn", "Sub T");

@@ -593,7 +593,20 @@ namespace AccountData
                     break;
 
                 case 2: //لعمليات التعديل
-                    if (txtCostCenterNameAr.Text != "" || txtCostCenterNameEn.Text != "")
+                    // A root offered as its own parent in the combo is refused.
+                    if (Convert.ToInt32(cmbMainCenter.SelectedValue) == Convert.ToInt32(txtCostCenterID.Text))
+                    {
+                        if (GlobalVaribal.ILangInterFace == 0)
+                        {
+                            sblbl.Text = "لا يمكن ان يكون مركز الكلفة رئيسيا لنفسه";
+                        }
+                        else
+                        {
+                            sblbl.Text = "A cost center cannot be its own parent";
+                        }
+                        sblbl.ForeColor = Color.Red;
+                    }
+                    else if (txtCostCenterNameAr.Text != "" || txtCostCenterNameEn.Text != "")
                     {
                         DataAccess.AccountsysDataContext db = new DataAccess.AccountsysDataContext();
                         DataAccess.Acc_CostCenter CSE = (from s in db.Acc_CostCenters
