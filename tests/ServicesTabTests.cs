@@ -264,6 +264,16 @@ namespace AccountData.Tests
             var lines = Db(db => db.Acc_ServiceInvoiceDetails.Where(d => d.ServiceInvoiceID == no).OrderBy(d => d.ServiceID).ToList());
             Assert.Equal(new double?[] { 104.4, 14.5 }, lines.Select(d => (double?)Math.Round(d.Total.Value, 3)));
             Assert.Equal(new object[] { 12.5, "1503", "1502" }, new object[] { lines[1].Price, lines[1].InvoiceAccount, Db(db => db.Acc_ServiceInvoiceHeaders.Single(h => h.ServiceInvoiceID == no).BoxAccount) });
+            // A number that is taken is not saved, and says so; one that is no number loads nothing.
+            Text(f, "txtInvoiceNo", no.ToString());
+            Header(f);
+            Select(f, "CmbBox", "1502");
+            Line(f, "ServicesID", 1501, "Qty", 1, "Price", 5, "AccountInvoice", Sales);
+            Dialogs.Call(f, "btnSave_Click");
+            Assert.Equal("لم يتم الحفظ", Dialogs.Get<DevComponents.DotNetBar.LabelItem>(f, "splbl").Text);
+            Text(f, "txtInvoiceNo", "no. 1");
+            Dialogs.Call(f, "txtInvoiceNo_Leave");
+            Dialogs.Call(f, "btnRefresh_Click");
             Dialogs.Call(f, "btnEdit_Click");
             Modal("FrmServiceInvoiceBrowse", Pick("Gv_SerivceInvoice", "Col_ServiceInvoiceID", no), () => Dialogs.Call(f, "Serivice_browse_Click"));
             Assert.Equal(new object[] { 2, "1501", "118.9" }, new object[] { Lines(f), Text(f, "txtCustomer"), Text(f, "txtTotalVaue") });

@@ -256,13 +256,14 @@ namespace AccountData
 
         #region Textchanges
         /// <summary>
-        /// Typing an invoice number and leaving the box loads that invoice. Non-numeric text makes
-        /// Convert.ToInt32 throw, because this handler has no catch.
+        /// Typing an invoice number and leaving the box loads that invoice. Text that is not a
+        /// whole number loads nothing.
         /// </summary>
         private void txtInvoiceNo_Leave(object sender, EventArgs e)
         {
-            if (txtInvoiceNo.Text != string.Empty)
-                Retrive(Convert.ToInt32(txtInvoiceNo.Text));
+            int no;
+            if (txtInvoiceNo.Text != string.Empty && int.TryParse(txtInvoiceNo.Text.Trim(), out no))
+                Retrive(no);
         }
         private void txtCustomer_TextChanged(object sender, EventArgs e)
         {

@@ -22,8 +22,8 @@ namespace AccountData
         private void btnSave_Click(object sender, EventArgs e)
         {
 
-            // Any exception from parsing, lookup or SubmitChanges is only logged, so the user sees
-            // no message and the form keeps its current mode and data.
+            // Any exception from parsing, lookup or SubmitChanges is logged and shown as not saved
+            // in the status bar; the form keeps its current mode and data.
             try
             {
                 // Flag selects the action: 1 inserts a new invoice, 2 updates the invoice shown, 3
@@ -246,7 +246,7 @@ namespace AccountData
                     case 3:
                         AccountsysDataContext DelHeaderDB = new AccountsysDataContext();
                         // A missing invoice gives null here, and DeleteOnSubmit on null throws, so
-                        // the delete is logged and nothing is removed.
+                        // the delete is logged, shown as not saved, and nothing is removed.
                         Acc_ServiceInvoiceHeader DelHeaderOBJ =
                         DelHeaderDB.Acc_ServiceInvoiceHeaders.SingleOrDefault(s => s.ServiceInvoiceID == Convert.ToInt32(txtInvoiceNo.Text));
                         DelHeaderDB.Acc_ServiceInvoiceHeaders.DeleteOnSubmit(DelHeaderOBJ);
@@ -292,6 +292,16 @@ namespace AccountData
             catch (Exception ex)
             {
                 JDWORDS.Log_Error(this.Name, "btnSave_click", ex, GlobalVaribal.SUserName);
+                if (GlobalVaribal.ILangInterFace == 0)
+                {
+                    splbl.Text = "لم يتم الحفظ";
+                    splbl.ForeColor = Color.Red;
+                }
+                else
+                {
+                    splbl.Text = "Dont Save successfull";
+                    splbl.ForeColor = Color.Red;
+                }
             }
         }
 
