@@ -287,6 +287,15 @@ namespace AccountData.Tests
             Dialogs.Call(f, "btnSave_Click");
             Assert.False(Db(db => db.Acc_ServiceInvoiceDetails.Any(d => d.ServiceInvoiceID == no) || db.Acc_ServiceInvoiceHeaders.Any(h => h.ServiceInvoiceID == no)));
             f.Close();
+            // The English interface names the customer and the cash box in English.
+            Session.GetProperty("ILangInterFace").SetValue(null, 1);
+            using (var english = new FrmInoiveServices())
+            {
+                english.Show();
+                Select(english, "CmbCustomer", "1501");
+                Select(english, "CmbBox", "1502");
+                Assert.Equal(new[] { "A1501", "A1502" }, new[] { "CmbCustomer", "CmbBox" }.Select(c => Text(english, c)));
+            }
         }
 
         [Fact]

@@ -507,7 +507,7 @@ namespace AccountData
             }
             else
             {
-                        this.CmbCustomer.DisplayMember = "AccountDetailNameAr"; }
+                        this.CmbCustomer.DisplayMember = "AccountDetailNameEn"; }
                     // Combo values are AccountDetailID, so SelectedValue is the account key and
                     // not the display text.
                     this.CmbCustomer.ValueMember = "AccountDetailID";
@@ -526,7 +526,7 @@ namespace AccountData
                     }
                     else
                     {
-                        this.CmbBox.DisplayMember = "AccountDetailNameAr";
+                        this.CmbBox.DisplayMember = "AccountDetailNameEn";
                     }
                     this.CmbBox.ValueMember = "AccountDetailID";
                     this.CmbBox.DataSource = ListBoxAccount;
