@@ -147,6 +147,19 @@ namespace AccountData.Tests
                 Assert.Equal(11, printed.Rows.Count);
                 Assert.Equal(new object[] { DBNull.Value, 1500.0, 1500.0, 1800.0, 1800.0 },
                     new[] { "AccountDetailID", "OpenBalanceDebt", "OpenBalanceCredit", "SDebtTotalBalanceDiff", "SCreditTotalBalanceDiff" }.Select(c => printed.Rows[10][c]));
+                // Under the filter, the hidden 881003 sits between the grid rows of 99 and its table row:
+                // 99 collapses and expands in place, and collapsing 8810 takes the hidden child too.
+                void Plus(string account)
+                {
+                    grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["Col_AccountNo"].Value) == account).Cells["Col_Plus"];
+                    Dialogs.Call(form, "DGV_TrailBalance_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Col_Plus"].Index, grid.CurrentRow.Index));
+                }
+                Plus("99");
+                Assert.Equal(new object[] { "2", "2101", "3", "3101", "88", "8810", "881001", "881002", "99" }, Column(grid, "Col_AccountNo"));
+                Plus("99");
+                Plus("8810");
+                Dialogs.Get<CheckBox>(form, "ChB_ZeroAccount").Checked = false;
+                Assert.Equal(new object[] { "2", "2101", "3", "3101", "88", "8810", "99", "9901" }, Column(grid, "Col_AccountNo"));
                 // Posted lines only: the receipt of 15 March drops out.
                 Dialogs.Get<ComboBox>(form, "Cmb_PostingOption").SelectedIndex = 2;
                 Dialogs.Call(form, "Btn_Search_Click");

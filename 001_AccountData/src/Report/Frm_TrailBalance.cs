@@ -162,10 +162,10 @@ namespace AccountData.Report
                         nrow["SDebtTotalBalanceDiff"] = Dt.Rows[IRow]["SDebtTotalBalanceDiff"];
                         nrow["SCreditTotalBalanceDiff"] = Dt.Rows[IRow]["SCreditTotalBalanceDiff"];
 
-                        // Grid row index is used as the table position, so grid rows must map
-                        // one-to-one onto table rows. Children keep their returned order right
-                        // under the parent: a parent at 4 with three children fills 5, 6 and 7.
-                        Dt_Data.Rows.InsertAt(nrow, GVD.CurrentRow.Index + IRow + 1);
+                        // The current row's table position, not its grid index, which the zero
+                        // filter can shift. Children keep their returned order right under the
+                        // parent: a parent at 4 with three children fills 5, 6 and 7.
+                        Dt_Data.Rows.InsertAt(nrow, Dt_Data.Rows.IndexOf(((DataRowView)GVD.CurrentRow.DataBoundItem).Row) + IRow + 1);
                     }
 
                 }
@@ -179,7 +179,7 @@ namespace AccountData.Report
             else if (Convert.ToString(GVD.CurrentRow.Cells["Col_Plus"].Value) == "-")
             {
                 GVD.CurrentRow.Cells["Col_Plus"].Value = "+";
-                int R = GVD.CurrentRow.Index + 1; List<string> List_ID = new List<string>();
+                int R = Dt_Data.Rows.IndexOf(((DataRowView)GVD.CurrentRow.DataBoundItem).Row) + 1; List<string> List_ID = new List<string>();
 
                 DgvRemoveID(Convert.ToString(GVD.CurrentRow.Cells["Col_AccountNo"].Value), List_ID);
                 // This is the same table object as Dt_Data, so removing rows here changes the
@@ -194,9 +194,9 @@ namespace AccountData.Report
                     while (true)
                     {
 
-                        // The while loop removes every consecutive row with this AccountNo. It
-                        // stops at the first row that does not match, or at the end of the grid.
-                        if (R <= (DGV_TrailBalance.Rows.Count - 1) && Convert.ToString(DGV_TrailBalance.Rows[R].Cells["Col_AccountNo"].Value) == (List_ID[s]))
+                        // The while loop removes every consecutive table row with this AccountNo.
+                        // It stops at the first row that does not match, or at the end of the table.
+                        if (R <= (dt.Rows.Count - 1) && Convert.ToString(dt.Rows[R]["AccountDetailID"]) == (List_ID[s]))
                         {
                             dt.Rows.RemoveAt(R);
                         }
@@ -241,21 +241,22 @@ namespace AccountData.Report
 
         }
         /// <summary>
-        /// Collects the AccountNo of every row whose Col_AccountID equals CurrentID. It recurses
+        /// Collects the AccountNo of every table row, shown or hidden by the zero filter, whose
+        /// AccountChartID equals CurrentID. It recurses
         /// only into children marked "-", because collapsed children have no rows of their own
         /// below them.
         /// </summary>
         void DgvRemoveID(string CurrentID, List<string> RemoveID)
         {
-            for (int IRow = 0; IRow < DGV_TrailBalance.Rows.Count; IRow++)
+            foreach (DataRow row in (DGV_TrailBalance.DataSource as DataTable).Rows)
             {
-                if (Convert.ToString(DGV_TrailBalance.Rows[IRow].Cells["Col_AccountID"].Value) == CurrentID)
+                if (Convert.ToString(row["AccountChartID"]) == CurrentID)
                 {
-                    RemoveID.Add(Convert.ToString(DGV_TrailBalance.Rows[IRow].Cells["Col_AccountNo"].Value));
+                    RemoveID.Add(Convert.ToString(row["AccountDetailID"]));
 
-                    if (DGV_TrailBalance.Rows[IRow].Cells["Col_Plus"].Value == "-")
+                    if (Convert.ToString(row["Plus"]) == "-")
                     {
-                        DgvRemoveID(Convert.ToString(DGV_TrailBalance.Rows[IRow].Cells["Col_AccountNo"].Value), RemoveID);
+                        DgvRemoveID(Convert.ToString(row["AccountDetailID"]), RemoveID);
                     }
 
                 }
