@@ -133,6 +133,15 @@ namespace AccountData.Tests
                 Row(g, 2, "9132", null, 0.0, 40.0, "rest", 1, 1.0, 0.0, 40.0, 913);
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Equal(new[] { 0.0, 60.0, 40.0 }, Lines(914, 9141, t => t.Credit.Value));
+                // An edit whose new lines fail keeps the old ones.
+                Dialogs.Call(f, "btnRefresh_Click");
+                Dialogs.Call(f, "btnUpdate_Click");
+                Pick(f, "cmbVoucherType", 914);
+                Text(f, "txtVouvherNo", 9141);
+                Dialogs.Call(f, "txtVouvherNo_Leave");
+                g.Rows[1].Cells["txtCredit"].Value = "sixty";
+                Assert.ThrowsAny<Exception>(() => Dialogs.Call(f, "btnSave_Click"));
+                Assert.Equal(new[] { 0.0, 60.0, 40.0 }, Lines(914, 9141, t => t.Credit.Value));
 
                 Dialogs.Call(f, "btnRefresh_Click");
                 Dialogs.Call(f, "btnDelete_Click");

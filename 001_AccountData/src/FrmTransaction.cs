@@ -361,8 +361,10 @@ namespace AccountData
                         using (AccountsysDataContext db = new AccountsysDataContext())
                         {
                             // An edit replaces lines rather than updating them. All lines of this
-                            // number and type are deleted and committed here, before any new line
-                            // is queued in the next context.
+                            // number and type are deleted inside a transaction that commits only
+                            // after the new lines are written, so a failed insert keeps the old ones.
+                            db.Connection.Open();
+                            db.Transaction = db.Connection.BeginTransaction();
                             var deleteUsers =
                       from di in db.Acc_Tran_days
                       where di.Vo_no == iVouvherNo && di.VoutcherTypeNo == Convert.ToInt32(cmbVoucherType.SelectedValue)
@@ -371,12 +373,8 @@ namespace AccountData
 
                             db.SubmitChanges();
 
-                        }
-
-                        // The lines are re-inserted from the grid with fresh TranNumbers, so line
-                        // numbers follow the current grid order.
-                        using (AccountsysDataContext db = new AccountsysDataContext())
-                        {
+                            // The lines are re-inserted from the grid with fresh TranNumbers, so
+                            // line numbers follow the current grid order.
                             for (int i = 0; i <= Convert.ToInt64(GvTran.Rows.Count) - 2; i++)
                             {
                                 Acc_Tran_day ntran = new Acc_Tran_day
@@ -408,6 +406,7 @@ namespace AccountData
                             }
 
                             db.SubmitChanges();
+                            db.Transaction.Commit();
                             fillCmb();
                             Clear();
                             Max();
