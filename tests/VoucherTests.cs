@@ -194,6 +194,13 @@ namespace AccountData.Tests
 
                 Text(f, "txtVouvherNo", number);
                 Assert.Equal(new[] { "9130", "9131", "9132", "9132" }, Printed(f).Rows.Cast<DataRow>().Select(r => r["AccountDetailNO"]));
+                // An edit whose new lines fail keeps the voucher.
+                Dialogs.Call(f, "btnRefresh_Click");
+                Dialogs.Call(f, "btnUpdate_Click");
+                Text(f, "txtVouvherNo", number);
+                Dialogs.Get<DataGridView>(f, "GvTran").Rows[0].Cells["Credit"].Value = "x";
+                Dialogs.Call(f, "btnSave_Click");
+                Assert.Equal(new[] { 400.0, 0, 0, 0 }, Lines(913, number, t => t.Debt.Value));
 
                 Dialogs.Call(f, "btnRefresh_Click");
                 Dialogs.Call(f, "btnDelete_Click");

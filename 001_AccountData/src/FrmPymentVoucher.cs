@@ -672,16 +672,16 @@ namespace AccountData
                             break;
                         case 2:
                             // Edit replaces the voucher: every stored row with this number and
-                            // type, including the debit line, is removed and committed first. The
-                            // grid is then written back as new rows.
-                            using (AccountsysDataContext nEdit = new AccountsysDataContext())
-                            {
-                                var D1 = nEdit.Acc_Tran_days.Where(a => a.Vo_no == iVouvherNo && a.VoutcherTypeNo == iVoucherType);
-                                nEdit.Acc_Tran_days.DeleteAllOnSubmit(D1);
-                                nEdit.SubmitChanges();
-                            }
+                            // type, including the debit line, is removed, then the grid is written
+                            // back as new rows. Both run in one transaction, committed only after
+                            // the new rows are written, so a failed insert keeps the old voucher.
                             using (AccountsysDataContext nVoucherdetail = new AccountsysDataContext())
                             {
+                                nVoucherdetail.Connection.Open();
+                                nVoucherdetail.Transaction = nVoucherdetail.Connection.BeginTransaction();
+                                var D1 = nVoucherdetail.Acc_Tran_days.Where(a => a.Vo_no == iVouvherNo && a.VoutcherTypeNo == iVoucherType);
+                                nVoucherdetail.Acc_Tran_days.DeleteAllOnSubmit(D1);
+                                nVoucherdetail.SubmitChanges();
                                 for (int i = 0; i <= Convert.ToInt64(GvTran.Rows.Count) - 1; i++)
                                 {
                                     dDeptValue = dDeptValue + Convert.ToDouble(GvTran.Rows[i].Cells["Credit"].Value);
@@ -733,6 +733,7 @@ namespace AccountData
                                 };
                                 nVoucherdetail.Acc_Tran_days.InsertOnSubmit(Tran);
                                 nVoucherdetail.SubmitChanges();
+                                nVoucherdetail.Transaction.Commit();
                                 // LogFile runs before Flag is reset, so the log records the edit.
                                 LogFile();
                                 fillCmb();
