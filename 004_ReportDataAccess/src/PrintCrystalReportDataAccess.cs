@@ -378,6 +378,7 @@ namespace ReportDataAccess
             cmd.Connection = conn;
             cmd.CommandType = CommandType.StoredProcedure;
             cmd.CommandText = "Sp_InComeStatment";
+            cmd.Parameters.AddWithValue("@year", Year);
             da.SelectCommand = cmd;
             da.Fill(data);
             return data;
