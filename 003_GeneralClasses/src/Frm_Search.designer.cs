@@ -53,7 +53,7 @@ namespace GeneralClasses
             this.LabelX1.Text = "بحث";
             // Txt_Fine
             this.Txt_Fine.Border.Class = "TextBoxBorder";
-            this.Txt_Fine.CharacterCasing = CharacterCasing.Upper;
+            this.Txt_Fine.CharacterCasing = CharacterCasing.Normal;
             this.Txt_Fine.Location = new System.Drawing.Point(71, 14);
             this.Txt_Fine.Name = "Txt_Fine";
             this.Txt_Fine.Size = new System.Drawing.Size(536, 20);
