@@ -136,6 +136,8 @@ namespace AccountData.Report
         void CellClickPlus(DataGridView GVD, DataTable Dt_Data)
         {
 
+            // The current row's table position, not its grid index, which the zero filter can shift.
+            int TableRow = Dt_Data.Rows.IndexOf(((DataRowView)GVD.CurrentRow.DataBoundItem).Row);
             if (Convert.ToString(GVD.CurrentRow.Cells["Col_Plus"].Value) == "+")
             {
                 DataTable Dt = new DataTable();
@@ -162,10 +164,9 @@ namespace AccountData.Report
                         nrow["SDebtTotalBalanceDiff"] = Dt.Rows[IRow]["SDebtTotalBalanceDiff"];
                         nrow["SCreditTotalBalanceDiff"] = Dt.Rows[IRow]["SCreditTotalBalanceDiff"];
 
-                        // The current row's table position, not its grid index, which the zero
-                        // filter can shift. Children keep their returned order right under the
-                        // parent: a parent at 4 with three children fills 5, 6 and 7.
-                        Dt_Data.Rows.InsertAt(nrow, Dt_Data.Rows.IndexOf(((DataRowView)GVD.CurrentRow.DataBoundItem).Row) + IRow + 1);
+                        // Children keep their returned order right under the parent: a parent
+                        // at 4 with three children fills 5, 6 and 7.
+                        Dt_Data.Rows.InsertAt(nrow, TableRow + IRow + 1);
                     }
 
                 }
@@ -179,7 +180,7 @@ namespace AccountData.Report
             else if (Convert.ToString(GVD.CurrentRow.Cells["Col_Plus"].Value) == "-")
             {
                 GVD.CurrentRow.Cells["Col_Plus"].Value = "+";
-                int R = Dt_Data.Rows.IndexOf(((DataRowView)GVD.CurrentRow.DataBoundItem).Row) + 1; List<string> List_ID = new List<string>();
+                int R = TableRow + 1; List<string> List_ID = new List<string>();
 
                 DgvRemoveID(Convert.ToString(GVD.CurrentRow.Cells["Col_AccountNo"].Value), List_ID);
                 // This is the same table object as Dt_Data, so removing rows here changes the
