@@ -252,11 +252,12 @@ namespace AccountData.Tests
             Insert(new Acc_ReceivableType { ReceivableTypeID = 77, ReceivableTypeNameAr = "عميل ت", ReceivableTypeNameEn = "Customer T" });
             Insert(new Acc_SalesMan { ID = 77, NameAr = "مندوب ت", NameEn = "Salesman T" });
             MainSection("76");
-            string group;
+            string group, other;
             using (var f = Chart("0", "76"))
             {
                 Dialogs.Get<CheckBox>(f, "cbReceivable").Checked = true;
                 group = Add(f, "Customers T");
+                other = Add(f, "Suppliers T");
             }
             using (var f = Show(new FrmAccountDetails()))
             {
@@ -279,8 +280,15 @@ namespace AccountData.Tests
                 }
                 Save("40");
                 Assert.Equal(new object[] { group, true, 40.0, 77 }, new object[] { Account(id).AccountChartID, Account(id).AccountCust, Account(id).AccountDetaiBalance, Account(id).RegionID });
+                // A parent picked in the combo numbers from its own accounts, whatever the tree has selected.
                 Pick(f, "tvReceivables", group);
                 Dialogs.Call(f, "btnAdd_Click");
+                foreach (var parent in new[] { other, group })
+                {
+                    Dialogs.Get<ComboBox>(f, "cmbParent").SelectedValue = parent;
+                    Dialogs.Call(f, "cmbParent_SelectionChangeCommitted");
+                    Assert.Equal(new[] { parent, parent + (parent == group ? "00002" : "00001") }, new[] { (string)Dialogs.Get<ComboBox>(f, "cmbParent").SelectedValue, Dialogs.Get<Control>(f, "txtReceivablesID").Text });
+                }
                 Save("0");
                 Assert.Equal("Name en duplicated", Dialogs.Get<ToolStripStatusLabel>(f, "splbl").Text);
                 Assert.Null(Account(group + "00002"));
@@ -301,8 +309,9 @@ namespace AccountData.Tests
                 Assert.Equal("Parent is required", Dialogs.Get<ToolStripStatusLabel>(f, "splbl").Text);
                 Assert.False(Db(db => db.Acc_AccountDetails.Any(a => a.AccountChartID == "-1")));
             }
-            using (var f = Chart("76", group))
-                Remove(f);
+            foreach (var node in new[] { group, other })
+                using (var f = Chart("76", node))
+                    Remove(f);
         }
 
         [Fact]

@@ -728,7 +728,10 @@ namespace AccountData
             {
                 using (DataAccess.AccountsysDataContext context = new DataAccess.AccountsysDataContext())
                 {
-                    if (this.tvReceivables.SelectedNode != null)
+                    // The tree's selection gives the parent until one is picked in the combo. With
+                    // neither, SelectedNode is null here, the exception is logged and nothing is
+                    // proposed.
+                    if (Convert.ToString(this.cmbParent.SelectedValue) == "-1")
                     {
                         string str;
                         string num2;
@@ -793,11 +796,11 @@ namespace AccountData
                     }
                     else
                     {
-                        // Without a tree selection the parent is taken from cmbParent instead of
-                        // the tree.
-                        string num2 = (from s in context.Acc_Receivables
-                                       where s.ParentID == this.cmbParent.SelectedValue
-                                       select s.ReceivablesID).Max();
+                        // With a parent picked in the combo, the parent is taken from cmbParent
+                        // instead of the tree.
+                        string num2 = (from s in context.Acc_AccountDetails
+                                       where s.AccountChartID == Convert.ToString(this.cmbParent.SelectedValue)
+                                       select s.AccountDetailID).Max();
                         if (num2 != null)
                         {
                             string str6 = num2.Substring(Convert.ToString(this.cmbParent.SelectedValue).Length, 5);
@@ -813,7 +816,6 @@ namespace AccountData
                         }
                         else
                         {
-                            this.cmbParent.SelectedValue = this.tvReceivables.SelectedNode.Tag;
                             this.txtReceivablesID.Text = Convert.ToString((string)(Convert.ToString(this.cmbParent.SelectedValue) + "00001"));
                         }
                     }
