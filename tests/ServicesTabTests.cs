@@ -36,7 +36,8 @@ namespace AccountData.Tests
                     new Acc_Gen_SettingAccount { AccountNo = "1503", TypeAccount = 2, CompanyID = 15, BranchID = 15 } });
                 db.Acc_ServiceTypes.InsertOnSubmit(new Acc_ServiceType { ServiceTypetID = 1501, ServiceTypeNameAr = "سياحة", CompanyID = 15, BranchID = 15 });
                 db.Acc_SalesMans.InsertOnSubmit(new Acc_SalesMan { ID = 1501, NameAr = "أحمد", CompanyID = 15, BranchID = 15 });
-                db.Acc_Services.InsertAllOnSubmit(new[] { 1501, 1502 }.Select(id => new Acc_Service { ServiceID = id, ServiceNameAr = "خدمة" + id, Tax = 1501, CompanyID = 15, BranchID = 15 }));
+                // 1503's tax has no rate row.
+                db.Acc_Services.InsertAllOnSubmit(new[] { 1501, 1502, 1503 }.Select(id => new Acc_Service { ServiceID = id, ServiceNameAr = "خدمة" + id, Tax = id == 1503 ? 1599 : 1501, CompanyID = 15, BranchID = 15 }));
                 db.SubmitChanges();
             }
             return true;
@@ -353,6 +354,10 @@ namespace AccountData.Tests
             g.Rows[1].Cells["Qty"].Value = 2;
             Dialogs.Call(f, "GvDataService_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["Qty"].Index, 1));
             Assert.Equal(new[] { 104.75, 16.76, 121.51 }, totals());
+            // A service whose tax has no rate is taxed at nothing, in its line and in the totals.
+            g.Rows[1].Cells["ServicesID"].Value = 1503;
+            Dialogs.Call(f, "GvDataService_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["ServicesID"].Index, 1));
+            Assert.Equal(new[] { 25.0, 104.433, 13.077, 117.51 }, new[] { Convert.ToDouble(g.Rows[1].Cells["Total"].Value) }.Concat(totals()));
             f.Close();
         }
 

@@ -795,7 +795,7 @@ namespace AccountData
                                 Acc_Tax TaxValue = context1.Acc_Taxes.Where(trn2 => trn2.TaxID == Rows.Tax).SingleOrDefault();
                                 // The line's tax rate comes from the Acc_Taxes row that the
                                 // service's Tax field points to.
-                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TaxValue.TaxValue;
+                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TaxValue?.TaxValue;
                             }
                         }
                         else
@@ -837,7 +837,7 @@ namespace AccountData
                             using (AccountsysDataContext context1 = new AccountsysDataContext())
                             {
                                 Acc_Tax TaxValue = context1.Acc_Taxes.Where(trn2 => trn2.TaxID == Rows.Tax).SingleOrDefault();
-                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TaxValue.TaxValue;
+                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TaxValue?.TaxValue;
                             }
                         }
                         else

@@ -40,9 +40,9 @@ namespace AccountData
                             {
                                 // The tax rate is looked up by the service's tax ID and copied
                                 // into the row. If no tax row matches, TVals is null, and the
-                                // error is logged with the Tax cell unchanged.
+                                // line takes no tax.
                                 var TVals = db.Acc_Taxes.Where(trn2 => trn2.TaxID == Rows.Tax).SingleOrDefault();
-                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TVals.TaxValue;
+                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TVals?.TaxValue;
                             }
                         }
                         else
@@ -82,7 +82,7 @@ namespace AccountData
                             using (DataAccess.AccountsysDataContext db = new DataAccess.AccountsysDataContext())
                             {
                                 var TVals = db.Acc_Taxes.Where(trn2 => trn2.TaxID == Rows.Tax).SingleOrDefault();
-                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TVals.TaxValue;
+                                GvDataService.Rows[e.RowIndex].Cells["Tax"].Value = TVals?.TaxValue;
                             }
                         }
                         else
