@@ -183,6 +183,9 @@ namespace AccountData.Tests
                 var forms = Dialogs.Get<ComboBox>(form, "cmbFormName");
                 forms.SelectedIndex = forms.Items.Count - 1;
                 Assert.Equal("FrmInvoice", Dialogs.Get<string>(form, "FilterFormName"));
+                // An entry that names no logged screen leaves no earlier screen behind.
+                forms.SelectedItem = "الحركات";
+                Assert.Equal("", Dialogs.Get<string>(form, "FilterFormName"));
             }
         }
 

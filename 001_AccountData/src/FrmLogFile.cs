@@ -341,8 +341,8 @@ namespace AccountData
         /// <summary>
         /// Maps the selected caption, in either language, back to the ActionName key used by the
         /// queries. The switch is on the exact displayed text and is case-sensitive. Text with no
-        /// case, such as the prompt at index 0, leaves FilterFormName at its previous value. This
-        /// handler also fires when FillcmbFormName sets SelectedIndex to 0 during Load.
+        /// case, such as the prompt at index 0, sets FilterFormName to "". This handler also fires
+        /// when FillcmbFormName sets SelectedIndex to 0 during Load.
         /// </summary>
         private void cmbFormName_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -464,7 +464,9 @@ namespace AccountData
                 case "فواتير مبيعات":
                     FilterFormName = "FrmInvoice";
                     break;
-                   
+                default:
+                    FilterFormName = "";
+                    break;
             }
         }
         /// <summary>
