@@ -186,6 +186,10 @@ namespace AccountData.Tests
                 // An entry that names no logged screen leaves no earlier screen behind.
                 forms.SelectedItem = "الحركات";
                 Assert.Equal("", Dialogs.Get<string>(form, "FilterFormName"));
+                // The date bounds show afternoon hours as they are.
+                var bound = Dialogs.Get<DateTimePicker>(form, "dt2");
+                bound.Value = new DateTime(2020, 5, 31, 15, 30, 0);
+                Assert.Equal("31-05-2020  15:30:00", bound.Text);
             }
         }
 

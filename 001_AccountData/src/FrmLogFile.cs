@@ -81,12 +81,12 @@ namespace AccountData
             FillcmbOperationName();
 
 
-            // "hh" shows the hour on a 12-hour clock. The date filters use the full picker Value,
+            // "HH" shows the hour on a 24-hour clock. The date filters use the full picker Value,
             // including the time part, not only the day.
             dt1.Format = DateTimePickerFormat.Custom;
-            dt1.CustomFormat = "dd-MM-yyyy  hh:mm:ss";
+            dt1.CustomFormat = "dd-MM-yyyy  HH:mm:ss";
             dt2.Format = DateTimePickerFormat.Custom;
-            dt2.CustomFormat = "dd-MM-yyyy  hh:mm:ss";
+            dt2.CustomFormat = "dd-MM-yyyy  HH:mm:ss";
 
         }
 
