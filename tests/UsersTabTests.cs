@@ -191,6 +191,14 @@ namespace AccountData.Tests
                 bound.Value = new DateTime(2020, 5, 31, 15, 30, 0);
                 Assert.Equal("31-05-2020  15:30:00", bound.Text);
             }
+            // Opened for a document number, a search lists that number's entries.
+            using (var form = new FrmLogFile("1601"))
+            {
+                form.Show();
+                Dialogs.Call(form, "ribbonButton1_Click_1");
+                using (var db = new AccountsysDataContext())
+                    Assert.Equal(db.Acc_LogFiles.Count(l => l.ActionNo == "1601"), Dialogs.Get<DataGridView>(form, "gvLogFile").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+            }
         }
 
         [Fact]

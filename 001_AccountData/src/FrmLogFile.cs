@@ -46,10 +46,9 @@ namespace AccountData
         }
 
         /// <summary>
-        /// Opens the screen preset to look up one document number. The Action No and form boxes are
-        /// ticked, so a search with nothing else changed runs FilterType 19, which filters on form
-        /// name plus action number. The form condition uses FilterFormName, which stays empty until
-        /// a listed screen is chosen in cmbFormName.
+        /// Opens the screen preset to look up one document number. The Action No box is ticked, so
+        /// a search with nothing else changed runs FilterType 16, which filters on the action
+        /// number alone.
         /// </summary>
         public FrmLogFile(string Vo_no)
         {
@@ -62,7 +61,6 @@ namespace AccountData
 
             InitializeComponent();
             cbActionNo.Checked = true;
-            cbFormName.Checked = true;
             // The search compares this text with ActionNo by exact equality.
             txtActionNo.Text = Vo_no;
         }
