@@ -120,6 +120,16 @@ namespace AccountData.Tests
                 Row(g, 1, "9131", null, 0.0, 100.0, "opening", 1, 1.0, 0.0, 100.0, 913);
                 g.CurrentCell = g.Rows[1].Cells[0];
                 Assert.Equal(new[] { "100", "100" }, new[] { "lblSumDebt", "lblSumCredit" }.Select(l => Dialogs.Get<ToolStripStatusLabel>(f, l).Text));
+                // The currency cell takes its currency's rate; the rate cell converts the line's debit and credit.
+                Func<string, object[]> select = column =>
+                {
+                    Dialogs.Call(f, "GvTran_CellStateChanged", g, new DataGridViewCellStateChangedEventArgs(g.Rows[0].Cells[column], DataGridViewElementStates.Selected));
+                    return new[] { "txtExchangeRate", "txtCDebt", "txtCCredit" }.Select(c => g.Rows[0].Cells[c].Value).ToArray();
+                };
+                g.Rows[0].Cells["txtExchangeRate"].Value = 4.0;
+                Assert.Equal(new object[] { "1", 100.0, 0.0 }, select("cmbCurrency"));
+                g.Rows[0].Cells["txtExchangeRate"].Value = 4.0;
+                Assert.Equal(new object[] { 4.0, 25.0, 0.0 }, select("txtExchangeRate"));
                 Dialogs.Call(f, "btnSave_Click");
                 Assert.Equal(new[] { 913.0, 913.0, 1.0, 1.0 }, Lines(914, 9141, t => t.CostCenter.Value).Concat(Lines(914, 9141, t => t.CurrancyID.Value)));
 

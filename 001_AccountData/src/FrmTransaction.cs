@@ -534,8 +534,8 @@ namespace AccountData
                         {
                             var qur = (from trn in db.Acc_Currencies
 
-                                       where trn.CurrencyID == Convert.ToInt32(cmbCurrency)
-                                       select trn.CurrencyConvert);
+                                       where trn.CurrencyID == Convert.ToInt32(e.Cell.Value)
+                                       select trn.CurrencyConvert).SingleOrDefault();
 
 
                             GvTran.Rows[e.Cell.RowIndex].Cells["txtExchangeRate"].Value = Convert.ToString(qur);
@@ -553,8 +553,8 @@ namespace AccountData
                     try
                     {
                         double cc = 0.0;
-                        double c = Convert.ToDouble(e.Cell.Value);
-                        // The converted amount is the cell value divided by the row's exchange
+                        double c = Convert.ToDouble(GvTran.Rows[e.Cell.RowIndex].Cells["txtCredit"].Value);
+                        // The converted amount is the line's amount divided by the row's exchange
                         // rate, rounded to 3 places. For example, 100 at a rate of 3 gives 33.333.
                         cc = c / Convert.ToDouble(GvTran.Rows[e.Cell.RowIndex].Cells["txtExchangeRate"].Value);
                         cc = Math.Round(cc, 3);
@@ -571,7 +571,7 @@ namespace AccountData
                     try
                     {
                         double cc = 0.0;
-                        double c = Convert.ToDouble(e.Cell.Value);
+                        double c = Convert.ToDouble(GvTran.Rows[e.Cell.RowIndex].Cells["txtDebt"].Value);
                         cc = c / Convert.ToDouble(GvTran.Rows[e.Cell.RowIndex].Cells["txtExchangeRate"].Value);
                         cc = Math.Round(cc, 3);
 
@@ -589,7 +589,7 @@ namespace AccountData
                     try
                     {
                         double cc = 0.0;
-                        double c = Convert.ToDouble(e.Cell.Value);
+                        double c = Convert.ToDouble(GvTran.Rows[e.Cell.RowIndex].Cells["txtCredit"].Value);
                         cc = c / Convert.ToDouble(GvTran.Rows[e.Cell.RowIndex].Cells["txtExchangeRate"].Value);
                         cc = Math.Round(cc, 3);
 
