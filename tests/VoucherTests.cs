@@ -342,6 +342,14 @@ namespace AccountData.Tests
             }
             Assert.Equal(new int?[] { 77, 913 }, Db(db => db.Acc_CheckInComes.Where(c => c.CheckNo == 913001).Select(c => new[] { c.VoNo, c.VoucherTID }).Single()));
             Assert.Equal(new int?[] { 78, 913 }, Db(db => db.Acc_CheckOutComes.Where(c => c.CheckNo == 913002).Select(c => new[] { c.VoNo, c.VoucherTID }).Single()));
+            // The flat list loads a cheque as the year and month tree does.
+            using (var f = Show(new FrmOutCheck()))
+            {
+                Dialogs.Get<ComboBox>(f, "cmbTreeType").SelectedIndex = 1;
+                var tree = Dialogs.Get<TreeView>(f, "tvChech");
+                tree.SelectedNode = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "913002");
+                Assert.Equal("450", Dialogs.Get<Control>(f, "txtAmount").Text);
+            }
 
             // Collecting the outgoing cheque posts it as one balanced voucher and marks it.
             using (var f = Show(new FrmAccuralOutCheck()))

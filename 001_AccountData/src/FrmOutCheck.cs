@@ -488,10 +488,9 @@ namespace AccountData
         {
             using (DataAccess.AccountsysDataContext cmd = new DataAccess.AccountsysDataContext())
             {
-                // Only level 2 nodes, which are cheques under their year and month, load a record.
-                // Year and month nodes do nothing. So do the nodes of the flat list, because they
-                // sit at level 0.
-                if (tvChech.SelectedNode.Level == 2)
+                // Only cheque nodes load a record: level 2 under their year and month, or any node
+                // of the flat list, where they sit at level 0. Year and month nodes do nothing.
+                if (tvChech.SelectedNode.Level == 2 || TreeType == 1)
                 {
                     try
                     {
