@@ -35,6 +35,10 @@ namespace AccountData.Tests
             Assert.Equal("1101", sheet.get_Range("A7", Missing.Value).Value);
             Assert.Equal("250", sheet.get_Range("G7", Missing.Value).Value);
             Assert.Null(sheet.get_Range("H7", Missing.Value).Value);
+            // Without the company's row, the export that asks where to save says why it stops.
+            Dialogs.Start();
+            CLS_Print.SaveToExcel(data, grid, company.Clone(), "Report");
+            Assert.Single(Dialogs.Shown);
         }
     }
 }

@@ -664,7 +664,7 @@ namespace GeneralClasses
             catch (Exception ex)
             {
                 string ss = ex.ToString();
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -938,7 +938,7 @@ namespace GeneralClasses
             catch (Exception ex)
             {
                 string ss = ex.ToString();
-                
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1042,7 +1042,7 @@ namespace GeneralClasses
             catch (Exception ex)
             {
                 string ss = ex.ToString();
-
+                MessageBox.Show(ex.Message);
             }
         }
      
@@ -1114,7 +1114,7 @@ namespace GeneralClasses
             catch (Exception ex)
             {
                 string ss = ex.ToString();
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1207,7 +1207,7 @@ namespace GeneralClasses
             catch (Exception ex)
             {
                 string ss = ex.ToString();
-
+                MessageBox.Show(ex.Message);
             }
         }
         
@@ -1514,7 +1514,7 @@ namespace GeneralClasses
             catch (Exception ex)
             {
                 string ss = ex.ToString();
-
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion
