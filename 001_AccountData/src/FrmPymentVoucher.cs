@@ -965,8 +965,18 @@ namespace AccountData
                 }
                 catch (Exception)
                 {
-                    // Errors go back to the TextChanged or Leave handler that called GetData.
-                    throw;
+                    // Text that is no voucher number, or a failed read, is reported here, as
+                    // FrmReceiptVoucher's GetData does, and not thrown out of the handler.
+                    if (GlobalVaribal.ILangInterFace == 0)
+                    {
+                        lblStatus.Text = "تاكد من القيم المدخلة";
+                        lblStatus.ForeColor = System.Drawing.Color.Red;
+                    }
+                    else
+                    {
+                        lblStatus.Text = "check for date in fialed";
+                        lblStatus.ForeColor = System.Drawing.Color.Red;
+                    }
                 }
 
             }
