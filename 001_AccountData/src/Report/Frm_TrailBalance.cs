@@ -91,8 +91,9 @@ namespace AccountData.Report
         {
 
             // Loads the top level, fetched with chart id "0". Binding a fresh table also drops any
-            // expanded rows.
+            // expanded rows, and the zero-account box is applied to the fresh table's view.
             DGV_TrailBalance.DataSource = SearchData("0");
+            ChB_ZeroAccount_CheckedChanged(ChB_ZeroAccount, EventArgs.Empty);
             Total();
 
             for (int IRow = 0; IRow < DGV_TrailBalance.Rows.Count; IRow++)
